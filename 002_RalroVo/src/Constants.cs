@@ -12,5 +12,13 @@ namespace RalroVo
         /// List separator
         /// </summary>
         internal const String LIST_SEPARATOR = "-----";
+        /// <summary>
+        /// Marker for a decimal that holds no value (see CalculateIndicators.RoundDecimalValue)
+        /// </summary>
+        internal const decimal defaultDecimal = decimal.MinValue;
+        /// <summary>
+        /// Marker for a decimal that could not be calculated
+        /// </summary>
+        internal const decimal negativeDefault = -1;
     }
 }

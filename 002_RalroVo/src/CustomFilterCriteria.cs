@@ -11,7 +11,7 @@ namespace RalroVo
     internal class CustomFilterCriteria
     {
         /// <summary> Getter for the list of custom filters. </summary>
-        internal List<CustomFilterRow> CustomFilterRows
+        internal List<SavedFilterCustomValueRow> CustomFilterRows
         {
             get { return this.customFilterRowList; }
         }
@@ -20,7 +20,7 @@ namespace RalroVo
         private List<string> tableList = new List<string>();
 
         /// <summary> List of custom fitler rows. </summary>
-        private List<CustomFilterRow> customFilterRowList = new List<CustomFilterRow>();
+        private List<SavedFilterCustomValueRow> customFilterRowList = new List<SavedFilterCustomValueRow>();
 
         /// <summary> Parent form reference. </summary>
         private MainForm parent;
@@ -43,10 +43,10 @@ namespace RalroVo
         {
             try
             {
-                List<CustomFilterRow> customFilterRowListCopy = new List<CustomFilterRow>(this.customFilterRowList);
-                foreach (CustomFilterRow customFilterRow in customFilterRowListCopy)
+                List<SavedFilterCustomValueRow> customFilterRowListCopy = new List<SavedFilterCustomValueRow>(this.customFilterRowList);
+                foreach (SavedFilterCustomValueRow customFilterRow in customFilterRowListCopy)
                 {
-                    string filterOperator = customFilterRow.FilterOperator;
+                    string filterOperator = customFilterRow.Operator;
 
                     string[] values = customFilterRow.Value.Split('|');
 
@@ -78,7 +78,7 @@ namespace RalroVo
                         secondFieldTableName = DBLayer.AddBrackets(secondFieldTableName);
                     }
 
-                    if (customFilterRow.FilterOperator == "NOT =")
+                    if (customFilterRow.Operator == "NOT =")
                     {
                         filterOperator = " != ";
                     }
@@ -136,7 +136,7 @@ namespace RalroVo
                             {
                                 AddExternalTableInConditionToWhereClause(whereClause, customFilterRow, "[Candlestick]", "[Candlesticks]");
                             }
-                            else if ((customFilterRow.FilterOperator == "NOT =" || customFilterRow.FilterOperator == "=") && (fieldType != "decimal" && fieldType != "int" && fieldType != "float") && customFilterRow.Value.Contains(","))
+                            else if ((customFilterRow.Operator == "NOT =" || customFilterRow.Operator == "=") && (fieldType != "decimal" && fieldType != "int" && fieldType != "float") && customFilterRow.Value.Contains(","))
                             {
                                 AddInConditionToWhereClause(whereClause, customFilterRow, filterOperator, firstFieldTableName);
                             }
@@ -258,7 +258,7 @@ namespace RalroVo
         /// <param name="customFilterRow"></param>
         /// <param name="filterOperator"></param>
         /// <param name="firstFieldTableName"></param>
-        private static void AddDateConditionToWhereClause(StringBuilder whereClause, CustomFilterRow customFilterRow, string filterOperator, string firstFieldTableName)
+        private static void AddDateConditionToWhereClause(StringBuilder whereClause, SavedFilterCustomValueRow customFilterRow, string filterOperator, string firstFieldTableName)
         {
             try
             {
@@ -284,7 +284,7 @@ namespace RalroVo
         /// <param name="customFilterRow"></param>
         /// <param name="filterOperator"></param>
         /// <param name="firstFieldTableName"></param>
-        private static void AddFalseBooleanConditionToWhereClause(StringBuilder whereClause, CustomFilterRow customFilterRow, string filterOperator, string firstFieldTableName)
+        private static void AddFalseBooleanConditionToWhereClause(StringBuilder whereClause, SavedFilterCustomValueRow customFilterRow, string filterOperator, string firstFieldTableName)
         {
             try
             {
@@ -305,7 +305,7 @@ namespace RalroVo
         /// <param name="customFilterRow"></param>
         /// <param name="filterOperator"></param>
         /// <param name="firstFieldTableName"></param>
-        private static void AddInConditionToWhereClause(StringBuilder whereClause, CustomFilterRow customFilterRow, string filterOperator, string firstFieldTableName)
+        private static void AddInConditionToWhereClause(StringBuilder whereClause, SavedFilterCustomValueRow customFilterRow, string filterOperator, string firstFieldTableName)
         {
             try
             {
@@ -349,7 +349,7 @@ namespace RalroVo
         /// <param name="customFilterRow"></param>
         /// <param name="fieldName"></param>
         /// <param name="tableName"></param>
-        private static void AddExternalTableInConditionToWhereClause(StringBuilder whereClause, CustomFilterRow customFilterRow, string fieldName, string tableName)
+        private static void AddExternalTableInConditionToWhereClause(StringBuilder whereClause, SavedFilterCustomValueRow customFilterRow, string fieldName, string tableName)
         {
             try
             {
@@ -359,7 +359,7 @@ namespace RalroVo
                 //Ticker is in fin viz data
                 whereClause.AppendLine(" AND ");
                 whereClause.AppendLine("finvizdata.[Ticker]");
-                if (customFilterRow.FilterOperator == "NOT =")
+                if (customFilterRow.Operator == "NOT =")
                 {
                     whereClause.AppendLine(" NOT IN ");
                 }
@@ -402,7 +402,7 @@ namespace RalroVo
         /// <param name="firstFieldTableName"></param>
         /// <param name="secondFieldTableName"></param>
         /// <param name="secondFieldName"></param>
-        private void AddOneNDaysAgoConditionToWhereClause(StringBuilder whereClause, CustomFilterRow customFilterRow, string filterOperator, string firstFieldTableName, string secondFieldTableName, string secondFieldName)
+        private void AddOneNDaysAgoConditionToWhereClause(StringBuilder whereClause, SavedFilterCustomValueRow customFilterRow, string filterOperator, string firstFieldTableName, string secondFieldTableName, string secondFieldName)
         {
             try
             { 
@@ -576,7 +576,7 @@ namespace RalroVo
         /// <param name="customFilterRow"></param>
         /// <param name="filterOperator"></param>
         /// <param name="secondFieldName"></param>
-        private void AddTwoNDaysAgoConditionToWhereClause(StringBuilder whereClause, CustomFilterRow customFilterRow, string filterOperator, string secondFieldName)
+        private void AddTwoNDaysAgoConditionToWhereClause(StringBuilder whereClause, SavedFilterCustomValueRow customFilterRow, string filterOperator, string secondFieldName)
         {
             try
             {

@@ -29,9 +29,9 @@ namespace RalroVo
         /// Returns the stored choices for one control as display strings, in the query's order.
         /// With decimals 0 they show as whole numbers, and with any other value to two places.
         /// </summary>
-        internal List<FilterValuesRow> RetrieveFilterValueRows(string controlName, int decimals)
+        internal List<SavedFilterControlsRow> RetrieveFilterValueRows(string controlName, int decimals)
         {
-            List<FilterValuesRow> result = new List<FilterValuesRow>();
+            List<SavedFilterControlsRow> result = new List<SavedFilterControlsRow>();
             StringBuilder sb;
             try
             {
@@ -69,7 +69,7 @@ namespace RalroVo
                                 // "100,000", does not decide how it is shown.
                                 double value = DBLayer.GetReaderValueDoubleByColumnName(reader, "[Value]");
 
-                                FilterValuesRow row = new FilterValuesRow();
+                                SavedFilterControlsRow row = new SavedFilterControlsRow();
 
                                 // The name comes from the argument, not from the table, because
                                 // the query selects only [Value].

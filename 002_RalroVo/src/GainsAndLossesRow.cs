@@ -118,6 +118,19 @@ namespace RalroVo
             this.brokerage = brokerage;
             this.accountName = accountName;
         }
+
+        /// <summary>
+        /// The form written by imports whose files say whether the trade was in a foreign market.
+        /// The flag has no column in [Gains & Losses], so the row is the same as the one above.
+        /// </summary>
+        internal GainsAndLossesRow(string ticker, int shares, DateTime openingDate, decimal openingPrice, decimal openingNetAmount,
+            DateTime closingDate, decimal closingPrice, decimal closingNetAmount,
+            decimal gain, decimal loss, bool isForeign, string brokerage,
+            string accountName)
+            : this(ticker, shares, openingDate, openingPrice, openingNetAmount, closingDate, closingPrice, closingNetAmount,
+                   gain, loss, brokerage, accountName)
+        {
+        }
         #endregion
     }
 }

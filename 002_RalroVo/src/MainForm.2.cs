@@ -3,6 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Management;
 using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
 
 using RalroVo;
 
@@ -308,6 +313,143 @@ namespace RalroVo
             // message.
             SendErrorReport(string.Empty, ex);
 
+        }
+        internal static void SendErrorReport(string errorMessage, Exception ex)
+        {
+            try
+            {
+                Int64 exceptionHash = Int64.MinValue;
+                if (ex != null)
+                {
+                    exceptionHash = ex.GetType().GetHashCode() + (ex.TargetSite == null ? 0 : ex.TargetSite.GetHashCode());
+                }
+
+                if (!reportedExceptionList.Contains(exceptionHash))
+                {
+                    StringBuilder exceptionBuilder = new StringBuilder();
+                    exceptionBuilder.AppendLine(APPLICATION_NAME + " " + VERSION_NUMBER);
+                    exceptionBuilder.AppendLine("Machine Name: " + System.Environment.MachineName.ToString());
+                    exceptionBuilder.AppendLine("User Name: " + System.Environment.UserName.ToString());
+                    exceptionBuilder.AppendLine("Culture: " + System.Globalization.CultureInfo.CurrentCulture.Name);
+                    exceptionBuilder.AppendLine("====================================================================================================");
+                    exceptionBuilder.AppendLine("Message: " + errorMessage);
+                    if (ex != null)
+                    {
+                        exceptionBuilder.AppendLine("====================================================================================================");
+                        exceptionBuilder.AppendLine(ex.ToString());
+                    }
+                    exceptionBuilder.AppendLine("====================================================================================================");
+                    exceptionBuilder.AppendLine("Stack Trace:");
+                    exceptionBuilder.AppendLine("====================================================================================================");
+                    foreach (StackFrame frame in new StackTrace().GetFrames())
+                    {
+                        exceptionBuilder.AppendLine("  " + frame.GetMethod().Name);
+                    }
+                    // The report is also written to the trace listeners, where it can be read
+                    // when the upload below fails.
+                    Trace.WriteLine(exceptionBuilder.ToString());
+
+                    FtpWebRequest request = (FtpWebRequest)WebRequest.Create(FTPConstants.ERROR_REPORTS_FILE_PATH + Guid.NewGuid() + " - " + DateTime.Now.ToString("yyyy.M.d.H.m.s.fff") + ".txt");
+                    request.Method = WebRequestMethods.Ftp.UploadFile;
+                    request.Credentials = new NetworkCredential(FTPConstants.USER_NAME, FTPConstants.PASSWORD);
+                    request.UsePassive = true;
+                    request.UseBinary = true;
+                    request.KeepAlive = false;
+                    byte[] fileBytes = new UTF8Encoding().GetBytes(exceptionBuilder.ToString());
+                    using (Stream writer = request.GetRequestStream())
+                    {
+                        writer.Write(fileBytes, 0, fileBytes.Length);
+                        reportedExceptionList.Add(exceptionHash);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                //  Eat it.  Nothing is left to report an error from the error reporting itself.
+            }
+        }
+
+        internal static void ShowSystemError(string message)
+        {
+            ShowSystemError(message, null);
+        }
+
+        internal static void ShowSystemError(string message, Exception ex)
+        {
+            MessageBox.Show(message, "System Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            if (ex != null)
+            {
+                SendErrorReport(message, ex);
+            }
+        }
+
+        internal static void ShowValidationMessage(string message)
+        {
+            MessageBox.Show(message, "Validation", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        internal void StartStatusForm(object text)
+        {
+            try
+            {
+                MainForm.statusForm = new StatusForm((string)text);
+                Application.Run(MainForm.statusForm);
+            }
+            catch (Exception ex)
+            {
+                MainForm.SendErrorReport(ex);
+            }
+        }
+
+        internal static void CloseStatusForm()
+        {
+            try
+            {
+                if (MainForm.statusForm != null)
+                {
+                    MainForm.statusForm.Invoke(new EventHandler(MainForm.statusForm.KillMe));
+                    MainForm.statusForm.Dispose();
+                    MainForm.statusForm = null;
+                }
+            }
+            catch (Exception ex)
+            {
+                MainForm.SendErrorReport(ex);
+            }
+        }
+
+        internal static void SearchAndDestroyStatusFormViaTimer()
+        {
+            try
+            {
+                MainForm.lookForStatusFormToClose = true;
+                Thread.Sleep(300);
+                MainForm.lookForStatusFormToClose = false;
+                MainForm.CloseStatusForm();
+            }
+            catch (Exception ex)
+            {
+                MainForm.SendErrorReport(ex);
+            }
+        }
+
+        private void closeStatusFormTimer_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                if (MainForm.lookForStatusFormToClose)
+                {
+                    if (MainForm.statusForm != null)
+                    {
+                        MainForm.CloseStatusForm();
+                        MainForm.lookForStatusFormToClose = false;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MainForm.SendErrorReport(ex);
+            }
         }
         //*************************************************************************************
     }

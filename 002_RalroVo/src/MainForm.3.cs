@@ -1,6 +1,7 @@
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -736,6 +737,237 @@ namespace RalroVo
                 SendErrorReport(ex);
             }
 
+        }
+
+        /// <summary>
+        /// Starts the grid's refresh when one has been asked for (pendingTickerDataGridViewRefresh)
+        /// and none is running. The timer is enabled in the designer, so it runs from the start;
+        /// MainForm_Load asks for the first load.
+        /// </summary>
+        private void dataGridViewRefreshTimer_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                if (pendingTickerDataGridViewRefresh &&
+                    !tickerDataGridViewRefreshBackgroundWorker.IsBusy)
+                {
+                    // Cleared before the refresh starts, so a request made while it runs starts
+                    // one more refresh afterwards.
+                    pendingTickerDataGridViewRefresh = false;
+                    tickerDataGridViewRefreshBackgroundWorker.RunWorkerAsync();
+                }
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Runs the screener query off the UI thread; the grid itself is bound in
+        /// RunWorkerCompleted.
+        /// </summary>
+        private void tickerDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                RefreshTickerDataGridView();
+
+                if (tickerDataGridViewRefreshBackgroundWorker.CancellationPending)
+                    e.Cancel = true;
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Back on the UI thread: binds the new table unless the refresh was cancelled or the
+        /// window is closing.
+        /// </summary>
+        private void tickerDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                if (!e.Cancelled && !pendingFormClose && !this.IsDisposed)
+                    FinishLoadingTickerDataGridView();
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Puts the columns of the screener grid in the order kept in [Column Order].
+        /// </summary>
+        private void ApplyColumnOrder(MyTickerDataGridView dataGridView)
+        {
+            GetColumnOrderForDataGridView(dataGridView);
+        }
+
+        /// <summary>
+        /// Puts the columns of a grid in the order kept for it (by its Name) in [Column Order].
+        /// Saved columns the grid no longer has are skipped, and columns that were never saved
+        /// keep their places after the saved ones.
+        /// </summary>
+        internal void GetColumnOrderForDataGridView(DataGridView dataGridView)
+        {
+            try
+            {
+                List<string> columnOrderList =
+                    DBLayer.ColumnOrderDAO.RetrieveColumnOrder(dataGridView.Name);
+
+                int displayIndex = 0;
+
+                foreach (string columnName in columnOrderList)
+                {
+                    if (dataGridView.Columns.Contains(columnName))
+                    {
+                        dataGridView.Columns[columnName].DisplayIndex = displayIndex;
+                        displayIndex++;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Keeps the order in which the grid shows its columns in [Column Order], replacing what
+        /// was kept for the grid before.
+        /// </summary>
+        internal void SaveColumnOrder(DataGridView dataGridView)
+        {
+            try
+            {
+                DBLayer.DeleteRecords("[Column Order]", "[Control Name]", dataGridView.Name);
+
+                foreach (DataGridViewColumn column in dataGridView.Columns)
+                {
+                    DBLayer.ColumnOrderDAO.AddColumnToColumnOrderTable(dataGridView.Name,
+                        column.Name, column.DisplayIndex);
+                }
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Hides the columns kept for the grid in [Hidden Columns].
+        /// </summary>
+        private void ApplyHiddenColumns(MyTickerDataGridView dataGridView)
+        {
+            try
+            {
+                foreach (DataGridViewColumn column in dataGridView.Columns)
+                {
+                    if (DBLayer.HiddenColumnsDAO.RetrieveHiddenColumnCount("[Hidden Columns]",
+                        dataGridView.Name, column.Name) > 0)
+                    {
+                        column.Visible = false;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Sorts the grid on the column named in the Order By box (set from the clicked column
+        /// header), descending when filterDescending is set. With no such column the query's
+        /// ticker order stays.
+        /// </summary>
+        private void SortTickerDataGridViewOnSelectedColumn()
+        {
+            try
+            {
+                string columnName = filterOrderByComboBox.Text;
+
+                if (columnName.Length != 0 && tickerDataGridView.Columns.Contains(columnName))
+                {
+                    tickerDataGridView.Sort(tickerDataGridView.Columns[columnName],
+                        filterDescending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+                }
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Asks for the grid of the selected lower tab to be reloaded, by its pending refresh
+        /// flag. The web browser, analysis, CNBC video and view assignment history tabs have no
+        /// flag.
+        /// </summary>
+        private void RefreshSelectedLowerTab()
+        {
+            try
+            {
+                TabPage selectedTabPage = mainTabControl.SelectedTab;
+
+                if (selectedTabPage == insiderTradingTabPage)
+                    pendingInsiderTradingDataGridViewRefresh = true;
+                else if (selectedTabPage == ratingsTabPage)
+                    pendingRatingsDataGridViewRefresh = true;
+                else if (selectedTabPage == industryPeersTabPage)
+                    pendingIndustryPeerDataGridViewRefresh = true;
+                else if (selectedTabPage == stockBuybacksTabPage)
+                    pendingStockBuybacksDataGridViewRefresh = true;
+                else if (selectedTabPage == historicalPricesTabPage)
+                    pendingHistoricalPricesDataGridViewRefresh = true;
+                else if (selectedTabPage == gainsAndLossesTabPage)
+                    pendingGainsAndLossesDataGridViewRefresh = true;
+                else if (selectedTabPage == dividendsTabPage)
+                    pendingDividendsDataGridViewRefresh = true;
+                else if (selectedTabPage == notificationsTabPage)
+                    pendingNotificationsDataGridViewRefresh = true;
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// The trend, observations and notes boxes edit the selected ticker's [Prospects] row, so
+        /// they are open only while the grid has a current row; the detached windows follow.
+        /// </summary>
+        internal void SetDetailFieldStates()
+        {
+            try
+            {
+                bool enabled = (tickerDataGridView.CurrentRow != null);
+
+                observationsShortTermTrendTextBox.Enabled = enabled;
+                observationsMediumTermTrendTextBox.Enabled = enabled;
+                observationsLongTermTrendTextBox.Enabled = enabled;
+                observationsRisksTextBox.Enabled = enabled;
+                notesTextBox.Enabled = enabled;
+
+                if (observationsAndTimingForm != null)
+                {
+                    observationsAndTimingForm.observationsShortTermTrendTextBox.Enabled = enabled;
+                    observationsAndTimingForm.observationsMediumTermTrendTextBox.Enabled = enabled;
+                    observationsAndTimingForm.observationsLongTermTrendTextBox.Enabled = enabled;
+                    observationsAndTimingForm.observationsRisksTextBox.Enabled = enabled;
+                }
+
+                if (notesForm != null)
+                    notesForm.notesTextBox.Enabled = enabled;
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
         }
 
         #endregion

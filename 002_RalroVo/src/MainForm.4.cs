@@ -4,9 +4,7 @@ using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 
-using RalroVo.AppServices;
 
-using RalroVo.Tools;
 
 namespace RalroVo
     {

@@ -8,11 +8,7 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 
-using DangerousDoubleConvert;
 
-using VERITYLIB;
-using VERITYFILESYSTEMLIB;
-using VERITYSCREENERFORMLIB;
 
 namespace RalroVo
 {

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Text;
 using System.Windows.Forms;
 
 namespace RalroVo
@@ -217,6 +220,98 @@ namespace RalroVo
         }
 
         /// <summary>
+        /// Reads the user's views from [View Definitions] into viewDefinitionRowByNameDictionary,
+        /// replacing what was read before.
+        /// </summary>
+        internal void RetrieveViewDefinitions()
+        {
+            try
+            {
+                viewDefinitionRowByNameDictionary.Clear();
+
+                foreach (ViewDefinitionRow viewDefinitionRow in DBLayer.ViewDefinitionsDAO.RetrieveViewDefinitions())
+                {
+                    viewDefinitionRowByNameDictionary[viewDefinitionRow.Name] = viewDefinitionRow;
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Reads the dates of [Historical Prices], newest first, so that index N of
+        /// NDaysAgoDateReferenceList is the day N trading days ago. Data collection calls this
+        /// after new prices arrive; the list is replaced whole, so readers never see it half
+        /// filled.
+        /// </summary>
+        internal void PopulateNDaysAgoDateReferenceList()
+        {
+            StringBuilder sql = new StringBuilder();
+
+            try
+            {
+                List<DateTime> dateList = new List<DateTime>();
+
+                sql.AppendLine(" SELECT DISTINCT [Date]");
+                sql.AppendLine(" FROM [Historical Prices] WITH (NOLOCK) ");
+                sql.AppendLine(" ORDER BY [Date] DESC ");
+
+                using (System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(sql.ToString(), DBLayer.GetOpenSQLConnection()))
+                {
+                    command.CommandTimeout = 240;
+
+                    using (System.Data.SqlClient.SqlDataReader reader = command.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            dateList.Add(DBLayer.GetReaderValueDateTimeByColumnName(reader, "[Date]"));
+                        }
+                    }
+                }
+
+                nDaysAgoDateReferenceList = dateList;
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(DBLayer.SQLErrorMessage(sql.ToString(), caught), caught);
+            }
+        }
+
+        /// <summary>
+        /// The [Prospects].[Type] value of a view: the four built-in views are stored by their
+        /// codes, a user's view by its name.
+        /// </summary>
+        internal static string GetProspectType(string viewName)
+        {
+            if (viewName == ProspectTypeConstants.PORTFOLIO_TEXT)
+                return ProspectTypeConstants.PORTFOLIO;
+            else if (viewName == ProspectTypeConstants.FAVORITES_TEXT)
+                return ProspectTypeConstants.FAVORITES;
+            else if (viewName == ProspectTypeConstants.ST_PROSPECTS_TEXT)
+                return ProspectTypeConstants.ST_PROSPECTS;
+            else if (viewName == ProspectTypeConstants.BLACK_LIST_TEXT)
+                return ProspectTypeConstants.BLACK_LIST;
+            else
+                return viewName;
+        }
+
+        /// <summary>
+        /// False, after telling the user, when the text is longer than its database column.
+        /// </summary>
+        internal static bool ValidateStringLength(string value, int maximumLength)
+        {
+            if (value.Length > maximumLength)
+            {
+                ShowValidationMessage("The value can be at most " + maximumLength.ToString() + " characters long.");
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
         /// Workaround. Once columns are not bound to a column, it is no longer settable.
         /// </summary>
         private void SetReadOnlyFalseOnColumns()
@@ -394,6 +489,324 @@ namespace RalroVo
 
         #endregion
 
+        #region Event Handlers for filterCustomDataGridView Events
+
+        /// <summary>
+        /// The custom filter's conditions are the grid's rows. After rows are removed the
+        /// conditions are read again from the rows left, and the screener grid is reloaded when
+        /// their number changed; rows the grid removes itself (the empty new row, when the grid is
+        /// bound) leave the conditions as they are.
+        /// </summary>
+        private void filterCustomDataGridView_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+        {
+            try
+            {
+                List<SavedFilterCustomValueRow> customFilterRowList = customFilterCriteria.CustomFilterRows;
+                int customFilterRowCount = customFilterRowList.Count;
+
+                customFilterRowList.Clear();
+
+                foreach (DataGridViewRow dataGridViewRow in filterCustomDataGridView.Rows)
+                {
+                    if (!dataGridViewRow.IsNewRow &&
+                        dataGridViewRow.Cells[FIELD_NAME_COLUMN_NAME].Value != null &&
+                        dataGridViewRow.Cells[OPERATOR_COLUMN_NAME].Value != null)
+                    {
+                        SavedFilterCustomValueRow customFilterRow = new SavedFilterCustomValueRow();
+                        customFilterRow.FieldName = Convert.ToString(dataGridViewRow.Cells[FIELD_NAME_COLUMN_NAME].Value);
+                        customFilterRow.Operator = Convert.ToString(dataGridViewRow.Cells[OPERATOR_COLUMN_NAME].Value);
+                        customFilterRow.Value = Convert.ToString(dataGridViewRow.Cells[VALUE_COLUMN_NAME].Value);
+                        customFilterRow.SecondFieldName = Convert.ToString(dataGridViewRow.Cells[SECOND_FIELD_NAME_COLUMN_NAME].Value);
+                        customFilterRowList.Add(customFilterRow);
+                    }
+                }
+
+                if (customFilterRowList.Count != customFilterRowCount)
+                {
+                    pendingTickerDataGridViewRefresh = true;
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        #endregion
+
+        #region Event Handlers for dividendsDataGridView and gainsAndLossesDataGridView Events
+
+        /// <summary>
+        /// Rows the user deleted from the grid stay in its table as deleted rows until they are
+        /// deleted from [Dividends] here, by ID. Rows removed by rebinding the grid, or by closing
+        /// it, are not deleted rows and are left alone.
+        /// </summary>
+        internal void dividendsDataGridView_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+        {
+            try
+            {
+                if (dividendsDataTable != null)
+                {
+                    List<long> idList = new List<long>();
+
+                    foreach (System.Data.DataRow dataRow in dividendsDataTable.Rows)
+                    {
+                        if (dataRow.RowState == System.Data.DataRowState.Deleted)
+                        {
+                            idList.Add(Convert.ToInt64(dataRow[DBLayer.RemoveBrackets("[ID]"), System.Data.DataRowVersion.Original]));
+                        }
+                    }
+
+                    if (idList.Count > 0)
+                    {
+                        DBLayer.DividendsDAO.DeleteRecords(idList);
+                        dividendsDataTable.AcceptChanges();
+                    }
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Rows the user deleted from the grid are deleted from [Gains &amp; Losses] by ID, as for
+        /// the dividends grid.
+        /// </summary>
+        internal void gainsAndLossesDataGridView_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+        {
+            try
+            {
+                if (gainsAndLossesDataTable != null)
+                {
+                    bool deleted = false;
+
+                    foreach (System.Data.DataRow dataRow in gainsAndLossesDataTable.Rows)
+                    {
+                        if (dataRow.RowState == System.Data.DataRowState.Deleted)
+                        {
+                            DBLayer.DeleteRecords("[Gains & Losses]", "[ID]",
+                                Convert.ToString(dataRow[DBLayer.RemoveBrackets("[ID]"), System.Data.DataRowVersion.Original]));
+                            deleted = true;
+                        }
+                    }
+
+                    if (deleted)
+                    {
+                        gainsAndLossesDataTable.AcceptChanges();
+                    }
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        #endregion
+
+        #region Event Handlers for topTabControl, filterTabControl and mainTabControl Events
+
+        /// <summary>
+        /// A tab picked with the left button can be dragged to another place in its row of tabs.
+        /// </summary>
+        private void tabControl_MouseDown(object sender, MouseEventArgs e)
+        {
+            try
+            {
+                dragTabPage = null;
+
+                if (e.Button == MouseButtons.Left)
+                {
+                    TabControl tabControl = (TabControl)sender;
+
+                    for (int i = 0; i < tabControl.TabCount; i++)
+                    {
+                        if (tabControl.GetTabRect(i).Contains(e.Location))
+                        {
+                            dragTabPage = tabControl.TabPages[i];
+                            break;
+                        }
+                    }
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Moving with the left button held on a picked tab starts the drag; a plain move does
+        /// nothing.
+        /// </summary>
+        private void tabControl_MouseMove(object sender, MouseEventArgs e)
+        {
+            try
+            {
+                if (e.Button == MouseButtons.Left && dragTabPage != null)
+                {
+                    TabPage draggedTabPage = dragTabPage;
+                    dragTabPage = null;
+                    ((TabControl)sender).DoDragDrop(draggedTabPage, DragDropEffects.Move);
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// A tab dragged over another tab of the same tab control takes that tab's place.
+        /// </summary>
+        private void tabControl_DragOver(object sender, DragEventArgs e)
+        {
+            try
+            {
+                TabControl tabControl = (TabControl)sender;
+                TabPage draggedTabPage = (TabPage)e.Data.GetData(typeof(TabPage));
+
+                if (draggedTabPage == null || !tabControl.TabPages.Contains(draggedTabPage))
+                {
+                    e.Effect = DragDropEffects.None;
+                    return;
+                }
+
+                e.Effect = DragDropEffects.Move;
+
+                Point point = tabControl.PointToClient(new Point(e.X, e.Y));
+
+                for (int i = 0; i < tabControl.TabCount; i++)
+                {
+                    if (tabControl.GetTabRect(i).Contains(point) && tabControl.TabPages[i] != draggedTabPage)
+                    {
+                        tabControl.TabPages.Remove(draggedTabPage);
+                        tabControl.TabPages.Insert(i, draggedTabPage);
+                        tabControl.SelectedTab = draggedTabPage;
+                        break;
+                    }
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        private void tabControl_MouseUp(object sender, MouseEventArgs e)
+        {
+            dragTabPage = null;
+        }
+
+        #endregion
+
+        #region Event Handlers for the Trade Plan Boxes
+
+        /// <summary>
+        /// Remembers the box the user entered and its value, so that ValidatedTextBox writes only
+        /// what the user changed.
+        /// </summary>
+        internal void EnterTextBox(object sender, EventArgs e)
+        {
+            try
+            {
+                lastActiveControl = (Control)sender;
+                initialValue = lastActiveControl.Text;
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// A trend is kept in an nvarchar(50) column.
+        /// </summary>
+        internal void observationsTrendTextBox_Validating(object sender, CancelEventArgs e)
+        {
+            try
+            {
+                if (!ValidateStringLength(((Control)sender).Text, 50))
+                {
+                    e.Cancel = true;
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Writes the value of the box the user entered and changed to the selected ticker's
+        /// [Prospects] column named by the box's Tag, and to the grid's row. Boxes validated
+        /// without having been entered (as when the window closes) are left alone.
+        /// </summary>
+        internal void ValidatedTextBox(object sender, EventArgs e)
+        {
+            try
+            {
+                Control control = (Control)sender;
+                int rowIndex = GetSelectedRowIndexInDataGrid();
+
+                if (control == lastActiveControl && rowIndex >= 0 && control.Text != initialValue)
+                {
+                    DBLayer.ProspectsDAO.UpdateFields(GetSelectedTickerInDataGrid(), control, control.Text);
+
+                    string columnName = DBLayer.RemoveBrackets(control.Tag.ToString());
+
+                    if (tickerDataGridView.Columns.Contains(columnName))
+                    {
+                        object value = DBNull.Value;
+
+                        if (control.Text.Length != 0)
+                        {
+                            if (control is NumericUpDown)
+                                value = ((NumericUpDown)control).Value;
+                            else
+                                value = control.Text;
+                        }
+
+                        tickerDataGridView[columnName, rowIndex].Value = value;
+                    }
+
+                    initialValue = control.Text;
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// The grid row of the selected ticker, -1 when there is none.
+        /// </summary>
+        internal int GetSelectedRowIndexInDataGrid()
+        {
+            if (tickerDataGridView.CurrentRow != null)
+                return tickerDataGridView.CurrentRow.Index;
+            else
+                return -1;
+        }
+
+        /// <summary>
+        /// The selected ticker, empty when no row is selected.
+        /// </summary>
+        internal string GetSelectedTickerInDataGrid()
+        {
+            int rowIndex = GetSelectedRowIndexInDataGrid();
+
+            if (rowIndex >= 0)
+                return Convert.ToString(tickerDataGridView.Rows[rowIndex].Cells[0].Value);
+            else
+                return string.Empty;
+        }
+
+        #endregion
+
         /// <summary>
         /// Keeps filterOrderByComboBox.Text matching the clicked column.
         /// </summary>
@@ -442,6 +855,109 @@ namespace RalroVo
 
                 }
 
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Colours a row's ticker cell by the view the ticker is assigned to: the four built-in
+        /// views have fixed colours, a user's view the colours kept in [View Definitions]; a ticker
+        /// in no view keeps the grid's colours.
+        /// </summary>
+        private void SetCellColor(int rowIndex, string type)
+        {
+            try
+            {
+                Color backColor = Color.Empty;
+                Color foreColor = Color.Empty;
+
+                if (type == ProspectTypeConstants.PORTFOLIO)
+                {
+                    backColor = Color.LightGreen;
+                }
+                else if (type == ProspectTypeConstants.FAVORITES)
+                {
+                    backColor = Color.LightSkyBlue;
+                }
+                else if (type == ProspectTypeConstants.ST_PROSPECTS)
+                {
+                    backColor = Color.Khaki;
+                }
+                else if (type == ProspectTypeConstants.BLACK_LIST)
+                {
+                    backColor = Color.Black;
+                    foreColor = Color.White;
+                }
+                else if (viewDefinitionRowByNameDictionary.ContainsKey(type))
+                {
+                    // 0 is what a NULL colour reads as.
+                    ViewDefinitionRow viewDefinitionRow = viewDefinitionRowByNameDictionary[type];
+
+                    if (viewDefinitionRow.BackColor != 0)
+                        backColor = Color.FromArgb(viewDefinitionRow.BackColor);
+                    if (viewDefinitionRow.ForeColor != 0)
+                        foreColor = Color.FromArgb(viewDefinitionRow.ForeColor);
+                }
+
+                DataGridViewCellStyle cellStyle = tickerDataGridView.Rows[rowIndex].Cells[0].Style;
+
+                // Only a change is written, since a new style repaints the cell and formats it
+                // again.
+                if (cellStyle.BackColor != backColor)
+                    cellStyle.BackColor = backColor;
+                if (cellStyle.ForeColor != foreColor)
+                    cellStyle.ForeColor = foreColor;
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// A new row is selected: the trend, observations and notes boxes show its values, and the
+        /// lower grids that show the selected ticker are asked to reload (Dividends, Gains and Losses and Notifications only when they display the
+        /// selected ticker rather than all tickers).
+        /// </summary>
+        private void RowEnter(string ticker, int rowIndex)
+        {
+            try
+            {
+                // The trend, observations and notes boxes show the row's values; the box that was
+                // entered starts over.
+                observationsShortTermTrendTextBox.Text = Convert.ToString(tickerDataGridView[DBLayer.RemoveBrackets("[Short Term Trend]"), rowIndex].Value);
+                observationsMediumTermTrendTextBox.Text = Convert.ToString(tickerDataGridView[DBLayer.RemoveBrackets("[Medium Term Trend]"), rowIndex].Value);
+                observationsLongTermTrendTextBox.Text = Convert.ToString(tickerDataGridView[DBLayer.RemoveBrackets("[Long Term Trend]"), rowIndex].Value);
+                observationsRisksTextBox.Text = Convert.ToString(tickerDataGridView[DBLayer.RemoveBrackets("[Observations]"), rowIndex].Value);
+                notesTextBox.Text = Convert.ToString(tickerDataGridView[DBLayer.RemoveBrackets("[Notes]"), rowIndex].Value);
+                lastActiveControl = null;
+
+                if (observationsAndTimingForm != null)
+                {
+                    observationsAndTimingForm.observationsShortTermTrendTextBox.Text = observationsShortTermTrendTextBox.Text;
+                    observationsAndTimingForm.observationsMediumTermTrendTextBox.Text = observationsMediumTermTrendTextBox.Text;
+                    observationsAndTimingForm.observationsLongTermTrendTextBox.Text = observationsLongTermTrendTextBox.Text;
+                    observationsAndTimingForm.observationsRisksTextBox.Text = observationsRisksTextBox.Text;
+                }
+
+                if (notesForm != null)
+                    notesForm.notesTextBox.Text = notesTextBox.Text;
+
+                pendingInsiderTradingDataGridViewRefresh = true;
+                pendingRatingsDataGridViewRefresh = true;
+                pendingIndustryPeerDataGridViewRefresh = true;
+                pendingStockBuybacksDataGridViewRefresh = true;
+                pendingHistoricalPricesDataGridViewRefresh = true;
+
+                if (filterDisplaySelectedTickerRadioButton.Checked)
+                {
+                    pendingDividendsDataGridViewRefresh = true;
+                    pendingGainsAndLossesDataGridViewRefresh = true;
+                    pendingNotificationsDataGridViewRefresh = true;
+                }
             }
             catch (Exception caught)
             {

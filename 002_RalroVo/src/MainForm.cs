@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
@@ -1450,6 +1451,675 @@ namespace RalroVo
       private Panel myFiltersPanel;
       private Label myFiltersLabel;
       private Panel viewPanel;
+      /// <summary>
+      /// Components of the form (timers, tool tips, context menus ...)
+      /// </summary>
+      private System.ComponentModel.IContainer components                          = null;
+      /// <summary>
+      /// The user's settings, kept in the [Settings] table
+      /// </summary>
+      private Settings        settings                                             = null;
+      /// <summary>
+      /// Dashboard object used to evaluate and colour the dashboard
+      /// </summary>
+      private Dashboard       dashboard                                            = null;
+      /// <summary>
+      /// Notifications object used to generate the notifications
+      /// </summary>
+      private Notifications   notifications                                        = null;
+      /// <summary>
+      /// Date formats used to read and write dates
+      /// </summary>
+      private static DateFormatInfo dateFormatInfo                                 = new DateFormatInfo();
+      /// <summary>
+      /// Exceptions already reported, so each is reported once
+      /// </summary>
+      private static System.Collections.Generic.List<Int64> reportedExceptionList  = new System.Collections.Generic.List<Int64>();
+      /// <summary>
+      /// Set when the status form should be closed by closeStatusFormTimer
+      /// </summary>
+      internal static bool lookForStatusFormToClose                                = false;
+      /// <summary>
+      /// Work waiting for the background workers: set by data collection, settings and database updates
+      /// </summary>
+      internal static volatile bool pendingIndicatorCalculation                    = false;
+      internal static volatile bool pendingMyRatingCalculation                     = false;
+      internal static volatile bool pendingNotificationGeneration                  = false;
+      internal static volatile bool pendingYTDCalculation                          = false;
+      internal bool           pendingDBVersionUpdate                               = false;
+      internal bool           pendingFormClose                                     = false;
+      internal bool           pendingSaveColumnOrder                               = false;
+      private  bool           pendingTickerDataGridViewRefresh                     = false;
+      private  bool           pendingAnalyticsIndustryDataGridViewRefresh          = false;
+      /// <summary>
+      /// Grid row of the ticker found by the find ticker box, kept across a refresh; int.MinValue when none
+      /// </summary>
+      private int             findTickerRowIndex                                   = int.MinValue;
+      /// <summary>
+      /// Sort direction of the grid's ordering column
+      /// </summary>
+      private bool            filterDescending                                     = false;
+      /// <summary>
+      /// Set while the user picks sectors in the sector analysis grid, or clears the selection
+      /// </summary>
+      private bool            userSelectedSector                                   = false;
+      private bool            ClearingSelectionCriteria                            = false;
+      /// <summary>
+      /// Filter criteria objects; each adds the conditions of its filter tab to the grid's WHERE clause
+      /// </summary>
+      private GainsAndLossesFilterCriteria gainsAndLossesFilterCriteria = null;
+      private DividendsFilterCriteria dividendsFilterCriteria = null;
+      private PatternsFilterCriteria patternFilterCriteria = null;
+      private CandlestickFilterCriteria candlestickFilterCriteria = null;
+      private RatingsFilterCriteria ratingsFilterCriteria = null;
+      private MSNStockScouterRatingFilterCriteria msnStockScouterRatingFilterCriteria = null;
+      private MyRatingFilterCriteria myRatingFilterCriteria = null;
+      private TheStreetRatingFilterCriteria theStreetRatingFilterCriteria = null;
+      private StochasticsFilterCriteria stochasticsFilterCriteria = null;
+      private CountryFilterCriteria countryFilterCriteria = null;
+      private SectorFilterCriteria sectorFilterCriteria = null;
+      private IndustryFilterCriteria industryFilterCriteria = null;
+      private InsiderTradingFilterCriteria insiderTradingFilterCriteria = null;
+      private StockBuybacksFilterCriteria stockBuybacksFilterCriteria = null;
+      private OwnershipFilterCriteria ownershipFilterCriteria = null;
+      private EarningsReportFilterCriteria earningsReportFilterCriteria = null;
+      private PriceRangeFilterCriteria priceRangeFilterCritera = null;
+      private HighsAndLowsFilterCriteria highsAndLowsFilterCriteria = null;
+      private VolumeFilterCriteria volumeFilterCriteria = null;
+      private SalesGrowthFilterCriteria salesGrowthFilterCriteria = null;
+      private MovingAveragesFilterCriteria movingAveragesFilterCriteria = null;
+      private BollingerBandFilterCriteria bollingerBandFilterCriteria = null;
+      private DividendDatesFilterCriteria dividendDatesFilterCriteria = null;
+      private PERatioFilterCriteria peRatioFilterCriteria = null;
+      private ForwardPERatioFilterCriteria forwardPERatioFilterCriteria = null;
+      private PEGRatioFilterCriteria pegRatioFilterCriteria = null;
+      private ROEFilterCriteria roeFilterCriteria = null;
+      /// <summary>
+      /// Filter list boxes and lower grids waiting to be reloaded: set when data collection brings new
+      /// data or the selected ticker changes
+      /// </summary>
+      private  bool           pendingCandlestickListBoxRefresh                     = false;
+      private  bool           pendingPatternListBoxRefresh                         = false;
+      private  bool           pendingSectorListBoxRefresh                          = false;
+      private  bool           pendingIndustryListBoxRefresh                        = false;
+      private  bool           pendingTheStreetRatingListBoxRefresh                 = false;
+      private  bool           pendingCountryListBoxRefresh                         = false;
+      private  bool           pendingRatingsListBoxRefresh                         = false;
+      private  bool           pendingHistoricalPricesDataGridViewRefresh           = false;
+      private  bool           pendingIndustryPeerDataGridViewRefresh               = false;
+      private  bool           pendingRatingsDataGridViewRefresh                    = false;
+      private  bool           pendingStockBuybacksDataGridViewRefresh              = false;
+      private  bool           pendingInsiderTradingDataGridViewRefresh             = false;
+      private  bool           pendingDividendsDataGridViewRefresh                  = false;
+      private  bool           pendingGainsAndLossesDataGridViewRefresh             = false;
+      private  bool           pendingNotificationsDataGridViewRefresh              = false;
+      /// <summary>
+      /// Sectors selected in the sector analysis grid; the industry grid is filtered by them
+      /// </summary>
+      private SectorFilterCriteria analyticsSectorFilterCriteria                   = null;
+      /// <summary>
+      /// Grid column names shown as currency, with thousand separators, and with thousand separators
+      /// and two decimal places; filled by PopulateFormattingListForTickerDataGridView
+      /// </summary>
+      private List<string>    currencyFieldNameList                                = new List<string>();
+      private List<string>    thousandSeparatorFieldNameList                       = new List<string>();
+      private List<string>    thousandSeparatorAndTwoDecimalPlacesFieldNameList    = new List<string>();
+      /// <summary>
+      /// The user's views ([View Definitions]) by name; filled by RetrieveViewDefinitions
+      /// </summary>
+      private Dictionary<string, ViewDefinitionRow> viewDefinitionRowByNameDictionary= new Dictionary<string, ViewDefinitionRow>();
+      /// <summary>
+      /// Each N Days Ago field name and the [Historical Prices] or [Historical Calculated Indicators]
+      /// column it reads on the day N trading days ago
+      /// </summary>
+      private Dictionary<string, string> nDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary = new Dictionary<string, string>()
+      {
+         { OPEN_N_DAYS_AGO_FIELD_NAME, HistoricalPricesTableConstants.OPEN_FIELD_NAME },
+         { CLOSE_N_DAYS_AGO_FIELD_NAME, HistoricalPricesTableConstants.CLOSE_FIELD_NAME },
+         { HIGH_N_DAYS_AGO_FIELD_NAME, HistoricalPricesTableConstants.HIGH_FIELD_NAME },
+         { LOW_N_DAYS_AGO_FIELD_NAME, HistoricalPricesTableConstants.LOW_FIELD_NAME },
+         { VOLUME_N_DAYS_AGO_FIELD_NAME, HistoricalPricesTableConstants.VOLUME_FIELD_NAME },
+         { FULL_STOCHASTICS_K_FIELD_NAME_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.FULL_STOCHASTICS_K_FIELD_NAME },
+         { FULL_STOCHASTICS_D_FIELD_NAME_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.FULL_STOCHASTICS_D_FIELD_NAME },
+         { USER_DEFINED_STOCHASTICS_1_K_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_1_K_FIELD_NAME },
+         { USER_DEFINED_STOCHASTICS_1_D_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_1_D_FIELD_NAME },
+         { USER_DEFINED_STOCHASTICS_2_K_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_2_K_FIELD_NAME },
+         { USER_DEFINED_STOCHASTICS_2_D_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_2_D_FIELD_NAME },
+         { USER_DEFINED_STOCHASTICS_3_K_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_3_K_FIELD_NAME },
+         { USER_DEFINED_STOCHASTICS_3_D_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_3_D_FIELD_NAME },
+         { EMA_20_DAY_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.EMA_20_DAY_FIELD_NAME },
+         { EMA_50_DAY_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.EMA_50_DAY_FIELD_NAME },
+         { EMA_200_DAY_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.EMA_200_DAY_FIELD_NAME },
+         { SMA_20_DAY_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.SMA_20_DAY_FIELD_NAME },
+         { SMA_50_DAY_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.SMA_50_DAY_FIELD_NAME },
+         { SMA_200_DAY_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.SMA_200_DAY_FIELD_NAME },
+         { USER_DEFINED_MOVING_AVERAGE_1_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_MOVING_AVERAGE_1_FIELD_NAME },
+         { USER_DEFINED_MOVING_AVERAGE_2_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_MOVING_AVERAGE_2_FIELD_NAME },
+         { USER_DEFINED_MOVING_AVERAGE_3_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_MOVING_AVERAGE_3_FIELD_NAME },
+         { LOWER_BOLLINGER_BAND_SMA_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.LOWER_BOLLINGER_BAND_SMA_FIELD_NAME },
+         { UPPER_BOLLINGER_BAND_SMA_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.UPPER_BOLLINGER_BAND_SMA_FIELD_NAME },
+         { LOWER_BOLLINGER_BAND_EMA_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.LOWER_BOLLINGER_BAND_EMA_FIELD_NAME },
+         { UPPER_BOLLINGER_BAND_EMA_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.UPPER_BOLLINGER_BAND_EMA_FIELD_NAME },
+         { LOWER_KELTNER_CHANNEL_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.LOWER_KELTNER_CHANNEL_FIELD_NAME },
+         { UPPER_KELTNER_CHANNEL_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.UPPER_KELTNER_CHANNEL_FIELD_NAME },
+         { MIDDLE_LINE_KELTNER_CHANNEL_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.MIDDLE_LINE_KELTNER_CHANNEL_FIELD_NAME },
+         { MACD_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.MACD_FIELD_NAME },
+         { MACD_N_DAYS_AGO_SIGNAL_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.MACD_SIGNAL_FIELD_NAME },
+         { MACD_N_DAYS_AGO_HISTOGRAM_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.MACD_HISTOGRAM_FIELD_NAME },
+         { FORCE_INDEX_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.FORCE_INDEX_FIELD_NAME },
+         { STANDARD_PIVOT_POINT_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.STANDARD_PIVOT_POINT_FIELD_NAME },
+         { STANDARD_PIVOT_POINT_S1_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.STANDARD_PIVOT_POINT_S1_FIELD_NAME },
+         { STANDARD_PIVOT_POINT_S2_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.STANDARD_PIVOT_POINT_S2_FIELD_NAME },
+         { STANDARD_PIVOT_POINT_R1_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.STANDARD_PIVOT_POINT_R1_FIELD_NAME },
+         { STANDARD_PIVOT_POINT_R2_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.STANDARD_PIVOT_POINT_R2_FIELD_NAME },
+         { FIBONACCI_PIVOT_POINT_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_FIELD_NAME },
+         { FIBONACCI_PIVOT_POINT_S1_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_S1_FIELD_NAME },
+         { FIBONACCI_PIVOT_POINT_S2_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_S2_FIELD_NAME },
+         { FIBONACCI_PIVOT_POINT_S3_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_S3_FIELD_NAME },
+         { FIBONACCI_PIVOT_POINT_R1_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_R1_FIELD_NAME },
+         { FIBONACCI_PIVOT_POINT_R2_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_R2_FIELD_NAME },
+         { FIBONACCI_PIVOT_POINT_R3_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_R3_FIELD_NAME },
+         { CCI_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.CCI_FIELD_NAME },
+         { DPO_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.DPO_FIELD_NAME },
+         { AROON_UP_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.AROON_UP_FIELD_NAME },
+         { AROON_DOWN_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.AROON_DOWN_FIELD_NAME },
+         { ROC_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.ROC_FIELD_NAME },
+         { ADX_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.ADX_FIELD_NAME },
+         { ADX_DI_PLUS_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.ADX_DI_PLUS_FIELD_NAME },
+         { ADX_DI_MINUS_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.ADX_DI_MINUS_FIELD_NAME },
+         { WILLIAMS_PERCENT_R_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.WILLIAMS_PERCENT_R_FIELD_NAME },
+         { USER_DEFINED_WILLIAMS_PERCENT_R_1_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_WILLIAMS_PERCENT_R_1_FIELD_NAME },
+         { USER_DEFINED_WILLIAMS_PERCENT_R_2_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_WILLIAMS_PERCENT_R_2_FIELD_NAME },
+         { USER_DEFINED_WILLIAMS_PERCENT_R_3_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_WILLIAMS_PERCENT_R_3_FIELD_NAME },
+         { OBV_TREND_DIRECTION_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.OBV_TREND_DIRECTION_FIELD_NAME },
+         { OBV_TREND_DURATION_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.OBV_TREND_DURATION_FIELD_NAME },
+         { AVERAGE_TRUE_RANGE_N_DAYS_AGO_FIELD_NAME, HistoricalCalculatedIndicatorsTableConstants.AVERAGE_TRUE_RANGE_FIELD_NAME }
+      };
+      /// <summary>
+      /// Each field of the grid that has an N Days Ago counterpart, and that counterpart; the
+      /// closing price is [Price]
+      /// </summary>
+      private Dictionary<string, string> nDaysAgoByStandardFieldNameCrossReferenceDictionary = new Dictionary<string, string>()
+      {
+         { "[Open]", OPEN_N_DAYS_AGO_FIELD_NAME },
+         { "[Price]", CLOSE_N_DAYS_AGO_FIELD_NAME },
+         { "[High]", HIGH_N_DAYS_AGO_FIELD_NAME },
+         { "[Low]", LOW_N_DAYS_AGO_FIELD_NAME },
+         { "[Volume]", VOLUME_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.FULL_STOCHASTICS_K_FIELD_NAME, FULL_STOCHASTICS_K_FIELD_NAME_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.FULL_STOCHASTICS_D_FIELD_NAME, FULL_STOCHASTICS_D_FIELD_NAME_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_1_K_FIELD_NAME, USER_DEFINED_STOCHASTICS_1_K_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_1_D_FIELD_NAME, USER_DEFINED_STOCHASTICS_1_D_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_2_K_FIELD_NAME, USER_DEFINED_STOCHASTICS_2_K_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_2_D_FIELD_NAME, USER_DEFINED_STOCHASTICS_2_D_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_3_K_FIELD_NAME, USER_DEFINED_STOCHASTICS_3_K_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_STOCHASTICS_3_D_FIELD_NAME, USER_DEFINED_STOCHASTICS_3_D_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.EMA_20_DAY_FIELD_NAME, EMA_20_DAY_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.EMA_50_DAY_FIELD_NAME, EMA_50_DAY_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.EMA_200_DAY_FIELD_NAME, EMA_200_DAY_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.SMA_20_DAY_FIELD_NAME, SMA_20_DAY_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.SMA_50_DAY_FIELD_NAME, SMA_50_DAY_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.SMA_200_DAY_FIELD_NAME, SMA_200_DAY_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_MOVING_AVERAGE_1_FIELD_NAME, USER_DEFINED_MOVING_AVERAGE_1_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_MOVING_AVERAGE_2_FIELD_NAME, USER_DEFINED_MOVING_AVERAGE_2_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_MOVING_AVERAGE_3_FIELD_NAME, USER_DEFINED_MOVING_AVERAGE_3_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.LOWER_BOLLINGER_BAND_SMA_FIELD_NAME, LOWER_BOLLINGER_BAND_SMA_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.UPPER_BOLLINGER_BAND_SMA_FIELD_NAME, UPPER_BOLLINGER_BAND_SMA_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.LOWER_BOLLINGER_BAND_EMA_FIELD_NAME, LOWER_BOLLINGER_BAND_EMA_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.UPPER_BOLLINGER_BAND_EMA_FIELD_NAME, UPPER_BOLLINGER_BAND_EMA_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.LOWER_KELTNER_CHANNEL_FIELD_NAME, LOWER_KELTNER_CHANNEL_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.UPPER_KELTNER_CHANNEL_FIELD_NAME, UPPER_KELTNER_CHANNEL_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.MIDDLE_LINE_KELTNER_CHANNEL_FIELD_NAME, MIDDLE_LINE_KELTNER_CHANNEL_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.MACD_FIELD_NAME, MACD_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.MACD_SIGNAL_FIELD_NAME, MACD_N_DAYS_AGO_SIGNAL_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.MACD_HISTOGRAM_FIELD_NAME, MACD_N_DAYS_AGO_HISTOGRAM_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.FORCE_INDEX_FIELD_NAME, FORCE_INDEX_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.STANDARD_PIVOT_POINT_FIELD_NAME, STANDARD_PIVOT_POINT_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.STANDARD_PIVOT_POINT_S1_FIELD_NAME, STANDARD_PIVOT_POINT_S1_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.STANDARD_PIVOT_POINT_S2_FIELD_NAME, STANDARD_PIVOT_POINT_S2_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.STANDARD_PIVOT_POINT_R1_FIELD_NAME, STANDARD_PIVOT_POINT_R1_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.STANDARD_PIVOT_POINT_R2_FIELD_NAME, STANDARD_PIVOT_POINT_R2_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_FIELD_NAME, FIBONACCI_PIVOT_POINT_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_S1_FIELD_NAME, FIBONACCI_PIVOT_POINT_S1_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_S2_FIELD_NAME, FIBONACCI_PIVOT_POINT_S2_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_S3_FIELD_NAME, FIBONACCI_PIVOT_POINT_S3_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_R1_FIELD_NAME, FIBONACCI_PIVOT_POINT_R1_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_R2_FIELD_NAME, FIBONACCI_PIVOT_POINT_R2_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.FIBONACCI_PIVOT_POINT_R3_FIELD_NAME, FIBONACCI_PIVOT_POINT_R3_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.CCI_FIELD_NAME, CCI_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.DPO_FIELD_NAME, DPO_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.AROON_UP_FIELD_NAME, AROON_UP_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.AROON_DOWN_FIELD_NAME, AROON_DOWN_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.ROC_FIELD_NAME, ROC_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.ADX_FIELD_NAME, ADX_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.ADX_DI_PLUS_FIELD_NAME, ADX_DI_PLUS_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.ADX_DI_MINUS_FIELD_NAME, ADX_DI_MINUS_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.WILLIAMS_PERCENT_R_FIELD_NAME, WILLIAMS_PERCENT_R_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_WILLIAMS_PERCENT_R_1_FIELD_NAME, USER_DEFINED_WILLIAMS_PERCENT_R_1_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_WILLIAMS_PERCENT_R_2_FIELD_NAME, USER_DEFINED_WILLIAMS_PERCENT_R_2_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.USER_DEFINED_WILLIAMS_PERCENT_R_3_FIELD_NAME, USER_DEFINED_WILLIAMS_PERCENT_R_3_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.OBV_TREND_DIRECTION_FIELD_NAME, OBV_TREND_DIRECTION_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.OBV_TREND_DURATION_FIELD_NAME, OBV_TREND_DURATION_N_DAYS_AGO_FIELD_NAME },
+         { HistoricalCalculatedIndicatorsTableConstants.AVERAGE_TRUE_RANGE_FIELD_NAME, AVERAGE_TRUE_RANGE_N_DAYS_AGO_FIELD_NAME }
+      };
+      /// <summary>
+      /// The dates in [Historical Prices], newest first, so index N is the day N trading days ago;
+      /// filled by PopulateNDaysAgoDateReferenceList
+      /// </summary>
+      private static List<DateTime> nDaysAgoDateReferenceList                      = new List<DateTime>();
+      /// <summary>
+      /// The columns of [Historical Prices]; an N Days Ago column not among them is read from
+      /// [Historical Calculated Indicators]
+      /// </summary>
+      private List<string>    historicalPricesTableFieldNames                      = new List<string>()
+      {
+         HistoricalPricesTableConstants.TICKER_FIELD_NAME,
+         HistoricalPricesTableConstants.DATE_FIELD_NAME,
+         HistoricalPricesTableConstants.OPEN_FIELD_NAME,
+         HistoricalPricesTableConstants.HIGH_FIELD_NAME,
+         HistoricalPricesTableConstants.LOW_FIELD_NAME,
+         HistoricalPricesTableConstants.CLOSE_FIELD_NAME,
+         HistoricalPricesTableConstants.VOLUME_FIELD_NAME
+      };
+      /// <summary>
+      /// Dashboard rule fields whose values come from other tables than the grid's ([Patterns],
+      /// [Candlesticks])
+      /// </summary>
+      internal List<string>   externalFieldNameList                                = new List<string>() { "Pattern", "Candlestick" };
+      /// <summary>
+      /// False when Arial Narrow is not installed and the form font fell back to another family
+      /// </summary>
+      private bool            useArialNarrowFont                                   = true;
+      /// <summary>
+      /// The tab picked with the left button, which moving the mouse drags to another place
+      /// </summary>
+      private TabPage         dragTabPage                                          = null;
       #endregion Variables
+
+      #region Properties
+
+      internal DBLayer DBLayer
+      {
+         get { return dbLayer; }
+      }
+
+      internal DBUpdates DBUpdates
+      {
+         get { return dbUpdates; }
+      }
+
+      internal DataCollection DataCollection
+      {
+         get { return dataCollection; }
+      }
+
+      internal Settings Settings
+      {
+         get { return settings; }
+      }
+
+      internal static DateFormatInfo DateFormatInfo
+      {
+         get { return dateFormatInfo; }
+      }
+
+      internal Color DialogForeColor
+      {
+         get { return dialogForeColor; }
+         set { dialogForeColor = value; }
+      }
+
+      internal Color DialogBackColor
+      {
+         get { return dialogBackColor; }
+         set { dialogBackColor = value; }
+      }
+
+      internal Color DetachedScreensForeColor
+      {
+         get { return detachedScreensForeColor; }
+         set { detachedScreensForeColor = value; }
+      }
+
+      internal Color DetachedScreensBackColor
+      {
+         get { return detachedScreensBackColor; }
+         set { detachedScreensBackColor = value; }
+      }
+
+      internal List<string> CurrencyFieldNameList
+      {
+         get { return currencyFieldNameList; }
+      }
+
+      internal List<string> ThousandSeparatorFieldNameList
+      {
+         get { return thousandSeparatorFieldNameList; }
+      }
+
+      internal List<string> ThousandSeparatorAndTwoDecimalPlacesFieldNameList
+      {
+         get { return thousandSeparatorAndTwoDecimalPlacesFieldNameList; }
+      }
+
+      internal Dictionary<string, ViewDefinitionRow> ViewDefinitionRowByNameDictionary
+      {
+         get { return viewDefinitionRowByNameDictionary; }
+      }
+
+      internal Dictionary<string, string> NDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary
+      {
+         get { return nDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary; }
+      }
+
+      internal Dictionary<string, string> NDaysAgoByStandardFieldNameCrossReferenceDictionary
+      {
+         get { return nDaysAgoByStandardFieldNameCrossReferenceDictionary; }
+      }
+
+      internal static List<DateTime> NDaysAgoDateReferenceList
+      {
+         get { return nDaysAgoDateReferenceList; }
+      }
+
+      internal List<string> HistoricalPricesTableFieldNames
+      {
+         get { return historicalPricesTableFieldNames; }
+      }
+
+      /// <summary>
+      /// The column names of the screener grid's data, as the dashboard rules name their fields
+      /// </summary>
+      internal IEnumerable<string> FieldNameList
+      {
+         get
+         {
+            List<string> fieldNameList = new List<string>();
+
+            if (tickerDataTable != null)
+            {
+               foreach (DataColumn dataColumn in tickerDataTable.Columns)
+               {
+                  fieldNameList.Add(dataColumn.ColumnName);
+               }
+            }
+
+            return fieldNameList;
+         }
+      }
+
+      internal bool UseArialNarrowFont
+      {
+         get { return useArialNarrowFont; }
+      }
+
+      private SectorFilterCriteria AnalyticsSectorFilterCriteria
+      {
+         get { return analyticsSectorFilterCriteria; }
+      }
+
+      internal bool PendingTickerDataGridViewRefresh
+      {
+         get { return pendingTickerDataGridViewRefresh; }
+         set { pendingTickerDataGridViewRefresh = value; }
+      }
+
+      internal bool PendingCandlestickListBoxRefresh
+      {
+         get { return pendingCandlestickListBoxRefresh; }
+         set { pendingCandlestickListBoxRefresh = value; }
+      }
+
+      internal bool PendingPatternListBoxRefresh
+      {
+         get { return pendingPatternListBoxRefresh; }
+         set { pendingPatternListBoxRefresh = value; }
+      }
+
+      internal bool PendingSectorListBoxRefresh
+      {
+         get { return pendingSectorListBoxRefresh; }
+         set { pendingSectorListBoxRefresh = value; }
+      }
+
+      internal bool PendingIndustryListBoxRefresh
+      {
+         get { return pendingIndustryListBoxRefresh; }
+         set { pendingIndustryListBoxRefresh = value; }
+      }
+
+      internal bool PendingTheStreetRatingListBoxRefresh
+      {
+         get { return pendingTheStreetRatingListBoxRefresh; }
+         set { pendingTheStreetRatingListBoxRefresh = value; }
+      }
+
+      internal bool PendingCountryListBoxRefresh
+      {
+         get { return pendingCountryListBoxRefresh; }
+         set { pendingCountryListBoxRefresh = value; }
+      }
+
+      internal bool PendingRatingsListBoxRefresh
+      {
+         get { return pendingRatingsListBoxRefresh; }
+         set { pendingRatingsListBoxRefresh = value; }
+      }
+
+      internal bool PendingHistoricalPricesDataGridViewRefresh
+      {
+         get { return pendingHistoricalPricesDataGridViewRefresh; }
+         set { pendingHistoricalPricesDataGridViewRefresh = value; }
+      }
+
+      internal bool PendingIndustryPeerDataGridViewRefresh
+      {
+         get { return pendingIndustryPeerDataGridViewRefresh; }
+         set { pendingIndustryPeerDataGridViewRefresh = value; }
+      }
+
+      internal bool PendingRatingsDataGridViewRefresh
+      {
+         get { return pendingRatingsDataGridViewRefresh; }
+         set { pendingRatingsDataGridViewRefresh = value; }
+      }
+
+      internal bool PendingStockBuybacksDataGridViewRefresh
+      {
+         get { return pendingStockBuybacksDataGridViewRefresh; }
+         set { pendingStockBuybacksDataGridViewRefresh = value; }
+      }
+
+      internal bool PendingInsiderTradingDataGridViewRefresh
+      {
+         get { return pendingInsiderTradingDataGridViewRefresh; }
+         set { pendingInsiderTradingDataGridViewRefresh = value; }
+      }
+
+      internal bool PendingDividendsDataGridViewRefresh
+      {
+         get { return pendingDividendsDataGridViewRefresh; }
+         set { pendingDividendsDataGridViewRefresh = value; }
+      }
+
+      internal bool PendingGainsAndLossesDataGridViewRefresh
+      {
+         get { return pendingGainsAndLossesDataGridViewRefresh; }
+         set { pendingGainsAndLossesDataGridViewRefresh = value; }
+      }
+
+      internal bool PendingNotificationsDataGridViewRefresh
+      {
+         get { return pendingNotificationsDataGridViewRefresh; }
+         set { pendingNotificationsDataGridViewRefresh = value; }
+      }
+
+      #endregion Properties
+
+      #region Constructor
+
+      /// <summary>
+      /// Builds the window and the objects that the rest of the code reads from MainForm. Nothing
+      /// here reads the database, which may not exist yet: MainForm_Load makes it on the first
+      /// start, and creates Settings after it, since the Settings constructor loads the settings.
+      /// </summary>
+      internal MainForm()
+      {
+         InitializeComponent();
+
+         // The designer turned column generation off for its Ticker column; the grid shows every
+         // column of the screener query, and the hidden columns are hidden by name afterwards.
+         this.tickerDataGridView.AutoGenerateColumns = true;
+
+         // The Font constructor falls back to another family when Arial Narrow is missing.
+         this.useArialNarrowFont = (this.Font.Name == PREFERRED_FONT_NAME);
+
+         this.dbLayer = new DBLayer(this);
+         this.dbUpdates = new DBUpdates(this);
+         this.dataCollection = new DataCollection(this);
+         this.gainsAndLossesImport = new GainsAndLossesImport(this);
+         this.rapidFireTickerTape = new RapidFireTickerTape();
+         this.dashboard = new Dashboard(this);
+         this.notifications = new Notifications(this);
+
+         // One criteria object per filter tab; each adds its conditions to the grid's WHERE clause.
+         this.customFilterCriteria = new CustomFilterCriteria(this);
+         this.gainsAndLossesFilterCriteria = new GainsAndLossesFilterCriteria();
+         this.dividendsFilterCriteria = new DividendsFilterCriteria();
+         this.patternFilterCriteria = new PatternsFilterCriteria();
+         this.candlestickFilterCriteria = new CandlestickFilterCriteria();
+         this.ratingsFilterCriteria = new RatingsFilterCriteria();
+         this.msnStockScouterRatingFilterCriteria = new MSNStockScouterRatingFilterCriteria();
+         this.myRatingFilterCriteria = new MyRatingFilterCriteria();
+         this.theStreetRatingFilterCriteria = new TheStreetRatingFilterCriteria();
+         this.stochasticsFilterCriteria = new StochasticsFilterCriteria();
+         this.countryFilterCriteria = new CountryFilterCriteria();
+         this.sectorFilterCriteria = new SectorFilterCriteria();
+         this.industryFilterCriteria = new IndustryFilterCriteria();
+         this.insiderTradingFilterCriteria = new InsiderTradingFilterCriteria();
+         this.stockBuybacksFilterCriteria = new StockBuybacksFilterCriteria();
+         this.ownershipFilterCriteria = new OwnershipFilterCriteria();
+         this.earningsReportFilterCriteria = new EarningsReportFilterCriteria();
+         this.priceRangeFilterCritera = new PriceRangeFilterCriteria();
+         this.highsAndLowsFilterCriteria = new HighsAndLowsFilterCriteria();
+         this.volumeFilterCriteria = new VolumeFilterCriteria();
+         this.salesGrowthFilterCriteria = new SalesGrowthFilterCriteria();
+         this.movingAveragesFilterCriteria = new MovingAveragesFilterCriteria();
+         this.bollingerBandFilterCriteria = new BollingerBandFilterCriteria();
+         this.dividendDatesFilterCriteria = new DividendDatesFilterCriteria();
+         this.peRatioFilterCriteria = new PERatioFilterCriteria();
+         this.forwardPERatioFilterCriteria = new ForwardPERatioFilterCriteria();
+         this.pegRatioFilterCriteria = new PEGRatioFilterCriteria();
+         this.roeFilterCriteria = new ROEFilterCriteria();
+         this.analyticsSectorFilterCriteria = new SectorFilterCriteria();
+      }
+
+      /// <summary>
+      /// Disposes the components (timers, context menus, binding sources ...) with the form.
+      /// </summary>
+      protected override void Dispose(bool disposing)
+      {
+         if (disposing && (components != null))
+         {
+            components.Dispose();
+         }
+         base.Dispose(disposing);
+      }
+
+      #endregion Constructor
+
+      #region Events
+
+      /// <summary>
+      /// On the first start (no RalroVo database yet) makes the database, its tables and its
+      /// default rows; on every start brings the database up to date, loads the settings and the
+      /// view definitions, shows the window (the designer starts it transparent) and asks for the
+      /// screener grid to be loaded.
+      /// </summary>
+      private void MainForm_Load(object sender, EventArgs e)
+      {
+         try
+         {
+            if (!this.dbLayer.DatabaseExists())
+            {
+               // CREATE DATABASE runs in master; everything after it in RalroVo.
+               this.dbLayer.DatabaseName = MASTER_DATABASE_NAME;
+               this.dbUpdates.CreateNewDatabase();
+               this.dbLayer.DatabaseName = DATABASE_NAME;
+
+               // CreateNewDatabase has reported the failure and asked the application to exit.
+               if (pendingFormClose)
+               {
+                  return;
+               }
+
+               this.dbUpdates.CreateTables();
+               this.dbUpdates.ImportDefaults();
+            }
+
+            this.dbUpdates.ApplyDatabaseUpdates();
+
+            // The Settings constructor loads the settings (Settings.Load).
+            this.settings = new Settings(this);
+
+            // The updates only raise the flag; the version they brought the database to is
+            // written here, with the settings.
+            if (pendingDBVersionUpdate)
+            {
+               this.settings.DbVersion = VERSION_NUMBER;
+               this.settings.Save();
+               pendingDBVersionUpdate = false;
+            }
+
+            PopulateFormattingListForTickerDataGridView();
+            RetrieveViewDefinitions();
+            PopulateNDaysAgoDateReferenceList();
+
+            this.Opacity = 100;
+
+            // dataGridViewRefreshTimer_Tick loads the grid.
+            pendingTickerDataGridViewRefresh = true;
+         }
+         catch (Exception ex)
+         {
+            ShowSystemError("Unable to start " + APPLICATION_NAME + ".", ex);
+            pendingFormClose = true;
+            Application.Exit();
+         }
+      }
+
+      /// <summary>
+      /// Stops the timers and the grid's refresh, and keeps the screener grid's column order.
+      /// </summary>
+      private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+      {
+         try
+         {
+            tickerDataGridViewRefreshTimer.Stop();
+            rapidFireTimer.Stop();
+            autoRefreshDataTimer.Stop();
+            processSchedulingTimer.Stop();
+            notificationsTimer.Stop();
+            tickerDataGridViewSlideShowTimer.Stop();
+            myWebPagesSlideShowTimer.Stop();
+
+            if (tickerDataGridViewRefreshBackgroundWorker.IsBusy)
+            {
+               tickerDataGridViewRefreshBackgroundWorker.CancelAsync();
+            }
+
+            // Nothing is kept when the grid was never loaded (the start failed before).
+            if (!pendingFormClose && tickerDataTable != null)
+            {
+               SaveColumnOrder(tickerDataGridView);
+            }
+         }
+         catch (Exception ex)
+         {
+            SendErrorReport(ex);
+         }
+      }
+
+      #endregion Events
    }
 }

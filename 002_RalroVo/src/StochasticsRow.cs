@@ -17,6 +17,8 @@ namespace RalroVo
         }
 
         // -1 is a flag meaning 'not enough data'
+        internal const decimal None = -1;
+
         public StochasticsRow()
         { kValue = dValue = -1; }
     } // internal class StochasticsRow

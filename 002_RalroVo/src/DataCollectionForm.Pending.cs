@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace RalroVo
+{
+    internal partial class DataCollectionForm : Form
+    {
+    }
+}
