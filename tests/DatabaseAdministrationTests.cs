@@ -285,36 +285,6 @@ namespace Tests
             WinFormsThread.Run(action, TimeSpan.FromMinutes(3));
         }
 
-        // MainForm.SendErrorReport uploads each report by FTP; the test takes the request
-        // instead (so nothing goes out) and keeps where the report came from.
-        private class ErrorReports : IWebRequestCreate
-        {
-            internal static readonly List<string> Taken = new List<string>();
-            private static bool registered;
-
-            internal static void Start()
-            {
-                lock (Taken)
-                {
-                    if (!registered)
-                    {
-                        WebRequest.RegisterPrefix("ftp://ftp.product-support.example/", new ErrorReports());
-                        registered = true;
-                    }
-                    Taken.Clear();
-                }
-            }
-
-            public WebRequest Create(Uri uri)
-            {
-                lock (Taken)
-                {
-                    Taken.Add(Environment.StackTrace);
-                }
-                return null;
-            }
-        }
-
         #endregion
     }
 }

@@ -30,7 +30,6 @@ namespace Tests
 
         private readonly string dataDir;
         private readonly string databaseName = "DBLayerTest" + Guid.NewGuid().ToString("N");
-        private readonly ErrorReports errorReports = new ErrorReports();
         private DBLayer dbLayer;
 
         public RalroVoDBLayerTests()
@@ -38,7 +37,7 @@ namespace Tests
             dataDir = Path.Combine(Path.GetTempPath(), "dblayer-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dataDir);
             Environment.SetEnvironmentVariable("SQLSERVER_DATA_DIR", dataDir);
-            Trace.Listeners.Add(errorReports);
+            ErrorReports.Start();
         }
 
         public void Dispose()
@@ -47,7 +46,6 @@ namespace Tests
             {
                 dbLayer.DatabaseName = MainForm.DATABASE_NAME;   // closes this thread's connection
             }
-            Trace.Listeners.Remove(errorReports);
             Environment.SetEnvironmentVariable("SQLSERVER_DATA_DIR", null);
             try { Directory.Delete(dataDir, true); } catch (IOException) { }
         }
@@ -137,7 +135,7 @@ namespace Tests
             using (dbLayer.GetOpenSQLConnection()) { }
             Assert.Equal(1, dbLayer.RetrieveCount("[Test Rows]"));
 
-            Assert.Empty(errorReports.Taken);
+            Assert.Empty(ErrorReports.Taken);
         }
 
         [Fact]
@@ -166,7 +164,7 @@ namespace Tests
                 Assert.True(DBLayer.GetReaderValueBooleanByColumnName(reader, "[Enabled]", true));
             }
 
-            Assert.Empty(errorReports.Taken);
+            Assert.Empty(ErrorReports.Taken);
         }
 
         // Makes the database as the start does (DatabaseExists, then CREATE DATABASE on master)
@@ -186,22 +184,5 @@ namespace Tests
             Assert.Equal(0, dbLayer.RetrieveCount("[Test Rows]"));
         }
 
-        // MainForm.SendErrorReport writes each report to the trace listeners before it tries the
-        // upload; this keeps the reports made on the test's own thread.
-        private class ErrorReports : TraceListener
-        {
-            internal readonly List<string> Taken = new List<string>();
-            private readonly int threadId = Thread.CurrentThread.ManagedThreadId;
-
-            public override void Write(string message) { }
-
-            public override void WriteLine(string message)
-            {
-                if (Thread.CurrentThread.ManagedThreadId == threadId && message.StartsWith(MainForm.APPLICATION_NAME))
-                {
-                    Taken.Add(message);
-                }
-            }
-        }
     }
 }

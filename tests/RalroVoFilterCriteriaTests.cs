@@ -11,6 +11,7 @@ namespace Tests
 {
     // The screener grid's filter criteria: what each filter-tab value adds to the WHERE clause
     // of MainForm.RefreshTickerDataGridView.
+    [Collection("SQLSERVER_DATA_DIR")]
     public class RalroVoFilterCriteriaTests
     {
         public RalroVoFilterCriteriaTests()
@@ -95,35 +96,6 @@ namespace Tests
             Assert.Contains("[Date] >= " + DBLayer.AddDateTimeValue(new DateTime(2020, 1, 1), false), dividendsWhere);
             Assert.DoesNotContain("[Date] <= ", dividendsWhere);
             Assert.Contains("[Account Name] IN " + DBLayer.AddParenthesis(DBLayer.AddStringValue("IRA") + Environment.NewLine), dividendsWhere);
-        }
-
-        // Takes the error reports that MainForm.SendErrorReport would upload.
-        private class ErrorReports : IWebRequestCreate
-        {
-            internal static readonly List<string> Taken = new List<string>();
-            private static bool registered;
-
-            internal static void Start()
-            {
-                lock (Taken)
-                {
-                    if (!registered)
-                    {
-                        WebRequest.RegisterPrefix("ftp://ftp.reportdrop.example/", new ErrorReports());
-                        registered = true;
-                    }
-                    Taken.Clear();
-                }
-            }
-
-            public WebRequest Create(Uri uri)
-            {
-                lock (Taken)
-                {
-                    Taken.Add(Environment.StackTrace);
-                }
-                return null;
-            }
         }
     }
 }

@@ -18,19 +18,17 @@ namespace Tests
     public class RalroVoStartTests : IDisposable
     {
         private readonly string dataDir;
-        private readonly ErrorReports errorReports = new ErrorReports();
 
         public RalroVoStartTests()
         {
             dataDir = Path.Combine(Path.GetTempPath(), "ralrovo-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dataDir);
             Environment.SetEnvironmentVariable("SQLSERVER_DATA_DIR", dataDir);
-            Trace.Listeners.Add(errorReports);
+            ErrorReports.Start();
         }
 
         public void Dispose()
         {
-            Trace.Listeners.Remove(errorReports);
             Environment.SetEnvironmentVariable("SQLSERVER_DATA_DIR", null);
             try { Directory.Delete(dataDir, true); } catch (IOException) { }
         }
@@ -42,7 +40,7 @@ namespace Tests
 
             Started first = RunMain();
 
-            Assert.Empty(errorReports.Taken);
+            Assert.Empty(ErrorReports.Taken);
             Assert.Empty(first.Unhandled);
             Assert.True(first.Shown, "the window is shown");
             Assert.True(first.Closed, "closing the window ends Main");
@@ -62,7 +60,7 @@ namespace Tests
 
             Started second = RunMain();
 
-            Assert.Empty(errorReports.Taken);
+            Assert.Empty(ErrorReports.Taken);
             Assert.Empty(second.Unhandled);
             Assert.True(second.Shown);
             Assert.True(second.Closed);
@@ -140,21 +138,5 @@ namespace Tests
             }
         }
 
-        // MainForm.SendErrorReport writes every report to the trace listeners (from any thread:
-        // the grid loads on a background worker).
-        private class ErrorReports : TraceListener
-        {
-            internal readonly List<string> Taken = new List<string>();
-
-            public override void Write(string message) { }
-
-            public override void WriteLine(string message)
-            {
-                if (message.StartsWith(MainForm.APPLICATION_NAME))
-                {
-                    lock (Taken) Taken.Add(message);
-                }
-            }
-        }
     }
 }
