@@ -1143,21 +1143,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void SetFont(Form form)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void SetColors(Form form, Color foreColor, Color backColor)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void UseIntelliSense(ComboBox comboBox, KeyPressEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void SetFormPosition(Form form)
         {
             throw new NotImplementedException();

@@ -606,6 +606,75 @@ namespace RalroVo
 
         #endregion
 
+        #region Fonts, Colors and IntelliSense for the Dialogs and Detached Forms
+
+        /// <summary>
+        /// Gives a dialog or detached form the main window's font family and style, in the size
+        /// that Settings names: Large is the main window's own size, Small is 8.25 points.
+        /// </summary>
+        internal void SetFont(Form form)
+        {
+            try
+            {
+                float size = this.Font.Size;
+
+                if (settings != null && String.Compare(settings.FontSize, SettingsConstants.FONT_SIZE_SMALL, StringComparison.OrdinalIgnoreCase) == 0)
+                    size = 8.25F;
+
+                form.Font = new Font(this.Font.FontFamily, size, this.Font.Style, this.Font.Unit);
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Colors a form; its controls that have no colors of their own take them from it.
+        /// </summary>
+        internal void SetColors(Form form, Color foreColor, Color backColor)
+        {
+            try
+            {
+                form.ForeColor = foreColor;
+                form.BackColor = backColor;
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Completes what is typed in a combo box with the first item that starts with it, and
+        /// selects the completed part so that the next key typed replaces it.
+        /// </summary>
+        internal void UseIntelliSense(ComboBox comboBox, KeyPressEventArgs e)
+        {
+            try
+            {
+                if (Char.IsControl(e.KeyChar))
+                    return;
+
+                string typedText = comboBox.Text.Substring(0, comboBox.SelectionStart) + e.KeyChar;
+                int index = comboBox.FindString(typedText);
+
+                if (index >= 0)
+                {
+                    comboBox.SelectedIndex = index;
+                    comboBox.SelectionStart = typedText.Length;
+                    comboBox.SelectionLength = comboBox.Text.Length - typedText.Length;
+                    e.Handled = true;
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        #endregion
+
         #region Event Handlers for topTabControl, filterTabControl and mainTabControl Events
 
         /// <summary>
