@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Reflection;
@@ -115,6 +116,50 @@ namespace Tests
                     form.Dispose();
                 }
             });
+        }
+
+        [Fact]
+        public void DeleteAndRepairRefuseWhileAnotherProcessHoldsTheDatabaseOpen()
+        {
+            string file = CreateDatabase("RalroVo", 0);
+
+            // A second process that holds the database's file open, as a running RalroVo.exe does.
+            ProcessStartInfo start = new ProcessStartInfo("/bin/sh", "-c \"exec 3< '" + file + "'; echo open; exec sleep 120\"");
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            using (Process otherProgram = Process.Start(start))
+            {
+                try
+                {
+                    Assert.Equal("open", otherProgram.StandardOutput.ReadLine());
+
+                    RunSta(() =>
+                    {
+                        MainForm form = StartMainForm();
+                        try
+                        {
+                            foreach (string action in new[] { "Repair Database", DeleteAction })
+                            {
+                                Assert.Contains("The database is in use.", Run(form, action));
+                            }
+                            Assert.True(File.Exists(file));
+
+                            otherProgram.Kill();
+                            otherProgram.WaitForExit();
+                            Assert.Contains("Database successfully dropped from Microsoft SQL Server.", Run(form, DeleteAction));
+                            Assert.False(File.Exists(file));
+                        }
+                        finally
+                        {
+                            form.Dispose();
+                        }
+                    });
+                }
+                finally
+                {
+                    if (!otherProgram.HasExited) otherProgram.Kill();
+                }
+            }
         }
 
         [Fact]

@@ -3,7 +3,10 @@
 // "Initial Catalog"/"Database" names it, and master (or no catalog) is that folder itself.
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Diagnostics;
 using System.IO;
+using System.Runtime.InteropServices;
+using System.Text;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlClient
@@ -174,5 +177,42 @@ namespace System.Data.SqlClient
             }
             return list;
         }
+
+        /// <summary>
+        /// The connections of other clients (sys.sysprocesses): each other process of this machine that
+        /// holds a database's file open (Linux: the links in /proc/&lt;pid&gt;/fd), as its pid and that database.
+        /// </summary>
+        internal static List<KeyValuePair<int, string>> OtherProcessConnections()
+        {
+            List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
+            if (!Directory.Exists("/proc")) return list;
+            string folder = DataDirectory;
+            int self = Process.GetCurrentProcess().Id;
+            byte[] buffer = new byte[4096];
+            foreach (string process in Directory.GetDirectories("/proc"))
+            {
+                int pid;
+                if (!int.TryParse(Path.GetFileName(process), out pid) || pid == self) continue;
+                string[] links;
+                try { links = Directory.GetFiles(process + "/fd"); }
+                catch (IOException) { continue; }                   // the process has ended
+                catch (UnauthorizedAccessException) { continue; }   // another user's process
+                foreach (string link in links)
+                {
+                    int length = readlink(link, buffer, buffer.Length);
+                    if (length <= 0) continue;
+                    string file = Encoding.UTF8.GetString(buffer, 0, length);
+                    foreach (string suffix in new[] { "-wal", "-shm" })     // the write-ahead log and its shared memory
+                        if (file.EndsWith(suffix, StringComparison.Ordinal)) file = file.Substring(0, file.Length - suffix.Length);
+                    if (Path.GetDirectoryName(file) + Path.DirectorySeparatorChar != folder || Path.GetExtension(file) != ".db") continue;
+                    KeyValuePair<int, string> connection = new KeyValuePair<int, string>(pid, Path.GetFileNameWithoutExtension(file));
+                    if (!list.Contains(connection)) list.Add(connection);
+                }
+            }
+            return list;
+        }
+
+        [DllImport("libc", SetLastError = true)]
+        static extern int readlink(string path, byte[] buffer, int size);
     }
 }

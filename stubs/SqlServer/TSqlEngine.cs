@@ -208,8 +208,10 @@ namespace System.Data.SqlClient
                     }
                     return Values("column1 AS database_id, column2 AS file_id, column3 COLLATE NOCASE AS name, column4 AS physical_name, column5 AS type_desc", files);
                 case "sys.sysprocesses":
-                    return Values("column1 AS spid, column2 AS dbid", SqlConnection.OpenConnections().Select(c =>
-                        c.Spid + ", " + (databases.FindIndex(d => string.Equals(d, c.Database, StringComparison.OrdinalIgnoreCase)) + 1)));
+                    // Another process's connection has its pid as spid, negated so that no spid of this process equals it.
+                    return Values("column1 AS spid, column2 AS dbid", SqlConnection.OpenConnections().Select(c => new KeyValuePair<int, string>(c.Spid, c.Database))
+                        .Concat(SqlConnection.OtherProcessConnections().Select(p => new KeyValuePair<int, string>(-p.Key, p.Value))).Select(c =>
+                        c.Key + ", " + (databases.FindIndex(d => string.Equals(d, c.Value, StringComparison.OrdinalIgnoreCase)) + 1)));
                 default:
                     return null;
             }
@@ -276,7 +278,8 @@ namespace System.Data.SqlClient
             string file = SqlConnection.DatabaseFile(name);
             if (systemDatabases.Contains(name, StringComparer.OrdinalIgnoreCase) || !File.Exists(file))
                 throw new SqlException(3701, "Cannot drop the database '" + name + "', because it does not exist or you do not have permission.");
-            if (SqlConnection.OpenConnections().Exists(c => string.Equals(c.Database, name, StringComparison.OrdinalIgnoreCase)))
+            if (SqlConnection.OpenConnections().Exists(c => string.Equals(c.Database, name, StringComparison.OrdinalIgnoreCase))
+                || SqlConnection.OtherProcessConnections().Exists(p => string.Equals(p.Value, name, StringComparison.OrdinalIgnoreCase)))
                 throw new SqlException(3702, "Cannot drop database \"" + name + "\" because it is currently in use.");
             foreach (string suffix in new[] { string.Empty, "-wal", "-shm" })
                 File.Delete(file + suffix);
