@@ -48,15 +48,15 @@ namespace RalroVo
             {
                 StringBuilder sb = new StringBuilder();
 
-                // AppendLine rejoins lines with Environment.NewLine ("\r\n" on Windows). StripHTML
-                // relies on that ending when it removes "</TD>\r\n\t" and "\r\n".
+                // Lines are rejoined with "\r\n" on every platform (AppendLine would give "\n" under
+                // Mono). StripHTML relies on that ending when it removes "</TD>\r\n\t" and "\r\n".
                 using (TextReader reader = new StreamReader(gainsAndLossesImportDefinitionRow.ImportFileName))
                 {
                     String line = String.Empty;
 
                     while ((line = reader.ReadLine()) != null)
                     {
-                        sb.AppendLine(line);
+                        sb.Append(line + "\r\n");
                     }
                 }
 

@@ -1128,11 +1128,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void StartImportingGainsAndLossesStatusForm()
-        {
-            throw new NotImplementedException();
-        }
-
         private void SetDetailFieldColors(TextBox textBox)
         {
             throw new NotImplementedException();
@@ -1194,11 +1189,6 @@ namespace RalroVo
         }
 
         internal void ValidateBothValueAndSecondFieldNameAreNotSpecified(DataGridViewCellCancelEventArgs e, string fieldName, string secondFieldName, string value)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal bool TickerExists(string ticker)
         {
             throw new NotImplementedException();
         }

@@ -2074,6 +2074,7 @@ namespace RalroVo
             PopulateFormattingListForTickerDataGridView();
             RetrieveViewDefinitions();
             PopulateNDaysAgoDateReferenceList();
+            PopulateImportExportComboBoxes();
 
             this.Opacity = 100;
 
