@@ -1,3 +1,7 @@
+using System;
+using System.Data.SqlClient;
+using System.Text;
+
 namespace RalroVo
 {
     /// <summary>
@@ -10,6 +14,77 @@ namespace RalroVo
         internal GainsAndLossesDAO(DBLayer parent)
         {
             this.parent = parent;
+        }
+
+        /// <summary>
+        /// Returns an HTML fragment with a heading and a table of the ticker's closed trades,
+        /// newest closing date first. A ticker without trades yields an empty string.
+        /// </summary>
+        internal string RetrieveGainsAndLossesTickerDetailsReportSection(string ticker)
+        {
+            StringBuilder dataSet = new StringBuilder();
+            StringBuilder sb = new StringBuilder();
+
+            try
+            {
+                sb.AppendLine(" SELECT ");
+                sb.AppendLine("[Opening Date],");
+                sb.AppendLine("[Closing Date],");
+                sb.AppendLine("[Shares],");
+                sb.AppendLine("[Opening Price],");
+                sb.AppendLine("[Closing Price],");
+                sb.AppendLine("[Opening Net Amount],");
+                sb.AppendLine("[Closing Net Amount],");
+                sb.AppendLine("[Gain],");
+                sb.AppendLine("[Loss],");
+                sb.AppendLine("[Account Name]");
+                sb.AppendLine(" FROM [Gains & Losses] WITH (NOLOCK) ");
+                sb.AppendLine(" WHERE [Ticker] = @Ticker");
+                sb.AppendLine(" ORDER BY [Closing Date] DESC ");
+
+                using (SqlCommand cmd = new SqlCommand(sb.ToString(), parent.GetOpenSQLConnection()))
+                {
+                    cmd.CommandTimeout = 240;
+                    cmd.Parameters.AddWithValue("@Ticker", ticker);
+
+                    using (SqlDataReader reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            // The heading and table opening come with the first row only.
+                            if (dataSet.Length == 0)
+                            {
+                                dataSet.AppendLine("<h3>Gains & Losses:</h3>");
+                                dataSet.AppendLine("<table border=\"1\">");
+                                dataSet.AppendLine("<tr><th>Opening Date</th><th>Closing Date</th><th>Shares</th><th>Opening Price</th><th>Closing Price</th>" +
+                                                   "<th>Opening Net Amount</th><th>Closing Net Amount</th><th>Gain</th><th>Loss</th><th>Account Name</th></tr>");
+                            }
+
+                            dataSet.AppendLine("<tr>");
+                            dataSet.AppendLine("<td>" + DBLayer.GetReaderValueDateTimeByColumnName(reader, "[Opening Date]").ToShortDateString() + "</td>");
+                            dataSet.AppendLine("<td>" + DBLayer.GetReaderValueDateTimeByColumnName(reader, "[Closing Date]").ToShortDateString() + "</td>");
+                            dataSet.AppendLine("<td align=\"right\">" + DBLayer.FormatThousandsString(DBLayer.GetReaderValueIntByColumnName(reader, "[Shares]")) + "</td>");
+                            foreach (string amountFieldName in new string[] { "[Opening Price]", "[Closing Price]", "[Opening Net Amount]", "[Closing Net Amount]", "[Gain]", "[Loss]" })
+                            {
+                                dataSet.AppendLine("<td align=\"right\">" + DBLayer.FormatCurrencyString(DBLayer.GetReaderValueDecimalByColumnName(reader, amountFieldName)) + "</td>");
+                            }
+                            dataSet.AppendLine("<td>" + DBLayer.GetReaderValueStringByColumnName(reader, "[Account Name]") + "</td>");
+                            dataSet.AppendLine("</tr>");
+                        }
+
+                        if (dataSet.Length > 0)
+                        {
+                            dataSet.AppendLine("</table>");
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MainForm.SendErrorReport(DBLayer.SQLErrorMessage(sb.ToString(), ex), ex);
+            }
+
+            return dataSet.ToString();
         }
     }
 }

@@ -18,11 +18,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void aboutToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void analyticsIndustryDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             throw new NotImplementedException();
@@ -133,11 +128,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void clearAllPositionsButton_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -179,11 +169,6 @@ namespace RalroVo
         }
 
         internal void dashboardGroupBoxTextBox_MouseDown(object sender, MouseEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dataAdministrationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -254,11 +239,6 @@ namespace RalroVo
         }
 
         internal void dividendsRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -923,11 +903,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void orderRegistrationCodeToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void printToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -988,22 +963,12 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void registerToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void removeTickerFromToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
         internal void rightMouseClick_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void settingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -1033,22 +998,12 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void submitFeedbackToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void tickerDataGridViewSlideShowTimer_Tick(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
         internal void tickerDataGridViewSlideShowToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void tickerDetailsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -1074,21 +1029,6 @@ namespace RalroVo
         }
 
         internal void viewAssignmentHistoryDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void viewQuickStartGuideToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void viewUserGuideToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void visitTheCommunityForumToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -1153,11 +1093,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal string RetrieveCompanyString()
-        {
-            throw new NotImplementedException();
-        }
-
         internal void LogMessage(string message)
         {
             throw new NotImplementedException();
@@ -1169,11 +1104,6 @@ namespace RalroVo
         }
 
         internal void SetFormFocus(Form form)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void PopulateMyWebPagesComboBox()
         {
             throw new NotImplementedException();
         }

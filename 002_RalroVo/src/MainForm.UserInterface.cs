@@ -646,6 +646,67 @@ namespace RalroVo
         }
 
         /// <summary>
+        /// Takes the colours that Settings keeps: the main window and its top tabs get the main
+        /// screen colours and the filter tabs theirs; the dialogs and detached windows read
+        /// theirs from DialogForeColor, DetachedScreensForeColor and the like when they open,
+        /// and the detached windows already open get their font and colours again.
+        /// </summary>
+        internal void SetScreenColors()
+        {
+            try
+            {
+                dialogForeColor = Color.FromArgb(settings.DialogScreensForeColor);
+                dialogBackColor = Color.FromArgb(settings.DialogScreensBackColor);
+                detachedScreensForeColor = Color.FromArgb(settings.DetachedScreensForeColor);
+                detachedScreensBackColor = Color.FromArgb(settings.DetachedScreensBackColor);
+
+                SetColors(this, Color.FromArgb(settings.MainScreenForeColor), Color.FromArgb(settings.MainScreenBackColor));
+
+                foreach (TabPage tabPage in topTabControl.TabPages)
+                {
+                    tabPage.ForeColor = this.ForeColor;
+                    tabPage.BackColor = this.BackColor;
+                }
+
+                foreach (TabPage tabPage in filterTabControl.TabPages)
+                {
+                    tabPage.ForeColor = Color.FromArgb(settings.FilterTabsForeColor);
+                    tabPage.BackColor = Color.FromArgb(settings.FilterTabsBackColor);
+                }
+
+                foreach (Form form in new Form[] { cnbcVideoForm, dashboardForm, dataCollectionForm, dividendsForm, epsTrendsForm, fundamentalsForm,
+                                                   gainsAndLossesForm, helpVideosForm, historicalPricesForm, industryPeersForm, insiderTradingForm,
+                                                   notesForm, notificationsForm, observationsAndTimingForm, pivotPointsForm, ratingsForm,
+                                                   sectorIndustryAnalysisForm, stockBuybacksForm, webBrowserForm })
+                {
+                    if (form != null && !form.IsDisposed)
+                    {
+                        SetFont(form);
+                        SetColors(form, detachedScreensForeColor, detachedScreensBackColor);
+                    }
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// The selected ticker's part of the titles that the detached windows show, such as " [ABC -
+        /// Abc Corp]"; empty when no ticker is selected.
+        /// </summary>
+        internal string RetrieveCompanyString()
+        {
+            string ticker = GetSelectedTickerInDataGrid();
+
+            if (ticker.Length == 0)
+                return string.Empty;
+
+            return DBLayer.FinvizDataDAO.RetrieveCompanyString(ticker);
+        }
+
+        /// <summary>
         /// Completes what is typed in a combo box with the first item that starts with it, and
         /// selects the completed part so that the next key typed replaces it.
         /// </summary>

@@ -2071,6 +2071,8 @@ namespace RalroVo
                pendingDBVersionUpdate = false;
             }
 
+            SetScreenColors();
+            RetrieveHelpVideoTopics();
             PopulateFormattingListForTickerDataGridView();
             RetrieveViewDefinitions();
             PopulateNDaysAgoDateReferenceList();

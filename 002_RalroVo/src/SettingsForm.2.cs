@@ -130,6 +130,10 @@ namespace RalroVo
 
                 rocDaysNumericUpDown.Value = (decimal)parent.Settings.ROCDays;
 
+                userDefinedWilliamsPercentR1DaysNumericUpDown.Value = (decimal)parent.Settings.UserDefinedWilliamsPercentR1Days;
+                userDefinedWilliamsPercentR2DaysNumericUpDown.Value = (decimal)parent.Settings.UserDefinedWilliamsPercentR2Days;
+                userDefinedWilliamsPercentR3DaysNumericUpDown.Value = (decimal)parent.Settings.UserDefinedWilliamsPercentR3Days;
+
                 userDefinedKeltnerChannelEMADaysNumericUpDown.Value = (decimal)parent.Settings.UserDefinedKeltnerChannelEMADays;
 
                 // The multiplier is already decimal and keeps its fraction, unlike the whole-day

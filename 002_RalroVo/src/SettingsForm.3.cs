@@ -476,7 +476,7 @@ namespace RalroVo
                 // Row order here decides the order of the tag string built by
                 // BuildNotificationDataGridViewIncludedViewsTag, so the same order has to hold
                 // when change detection runs.
-                string[] arrayOptions = new string[] { notificationFilesListContainsTableName.ToString(), DBLayer.RemoveBrackets("[Portfolio]") };
+                string[] arrayOptions = new string[] { notificationFilesListContainsTableName.ToString(), ProspectTypeConstants.PORTFOLIO_TEXT };
                 timingNotificationsViewDataGridView.Rows.Add(arrayOptions);
 
                 if (parent.Settings.NotificationsViewNameInclusionList.Contains("LT"))
@@ -488,7 +488,7 @@ namespace RalroVo
                     notificationFilesListContainsTableName = false;
                 }
 
-                arrayOptions = new string[] { notificationFilesListContainsTableName.ToString(), DBLayer.RemoveBrackets("[Favorites]") };
+                arrayOptions = new string[] { notificationFilesListContainsTableName.ToString(), ProspectTypeConstants.FAVORITES_TEXT };
                 timingNotificationsViewDataGridView.Rows.Add(arrayOptions);
 
                 if (parent.Settings.NotificationsViewNameInclusionList.Contains("ST"))
@@ -500,7 +500,7 @@ namespace RalroVo
                     notificationFilesListContainsTableName = false;
                 }
 
-                arrayOptions = new string[] { notificationFilesListContainsTableName.ToString(), DBLayer.RemoveBrackets("[ST Prospects]") };
+                arrayOptions = new string[] { notificationFilesListContainsTableName.ToString(), ProspectTypeConstants.ST_PROSPECTS_TEXT };
                 timingNotificationsViewDataGridView.Rows.Add(arrayOptions);
 
                 foreach (KeyValuePair<string, ViewDefinitionRow> viewDefinitionRowPair in parent.ViewDefinitionRowByNameDictionary)
@@ -817,7 +817,7 @@ namespace RalroVo
                     viewNameInclusionListContainsTableName = false;
                 }
 
-                string[] arrayOptions = new string[] { viewNameInclusionListContainsTableName.ToString(), DBLayer.RemoveBrackets("[Portfolio]") };
+                string[] arrayOptions = new string[] { viewNameInclusionListContainsTableName.ToString(), ProspectTypeConstants.PORTFOLIO_TEXT };
                 rapidFireTickerTapeViewDataGridView.Rows.Add(arrayOptions);
 
                 if (parent.Settings.RapidFireTickerTapeSettings.ViewNameInclusionList.Contains("LT"))
@@ -829,7 +829,7 @@ namespace RalroVo
                     viewNameInclusionListContainsTableName = false;
                 }
 
-                arrayOptions = new string[] { viewNameInclusionListContainsTableName.ToString(), DBLayer.RemoveBrackets("[Favorites]") };
+                arrayOptions = new string[] { viewNameInclusionListContainsTableName.ToString(), ProspectTypeConstants.FAVORITES_TEXT };
                 rapidFireTickerTapeViewDataGridView.Rows.Add(arrayOptions);
 
                 if (parent.Settings.RapidFireTickerTapeSettings.ViewNameInclusionList.Contains("ST"))
@@ -841,7 +841,7 @@ namespace RalroVo
                     viewNameInclusionListContainsTableName = false;
                 }
 
-                arrayOptions = new string[] { viewNameInclusionListContainsTableName.ToString(), DBLayer.RemoveBrackets("[ST Prospects]") };
+                arrayOptions = new string[] { viewNameInclusionListContainsTableName.ToString(), ProspectTypeConstants.ST_PROSPECTS_TEXT };
                 rapidFireTickerTapeViewDataGridView.Rows.Add(arrayOptions);
 
                 foreach (KeyValuePair<string, ViewDefinitionRow> viewDefinitionRowPair in parent.ViewDefinitionRowByNameDictionary)
