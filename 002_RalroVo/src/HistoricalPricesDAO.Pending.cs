@@ -6,11 +6,6 @@ namespace RalroVo
 {
     internal partial class HistoricalPricesDAO
     {
-        internal List<HistoricalPriceRow> WriteAndExecuteBulkInsertFile(List<HistoricalPriceRow> historicalPriceRowList)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void ExportHistoricalPrices(ImportExportForm importExportForm, string ticker, DoWorkEventArgs e, string fileName)
         {
             throw new NotImplementedException();

@@ -83,41 +83,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void autoRefreshDataTimer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateIndicators1BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateIndicators1BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateIndicators2BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateIndicators3BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateIndicators4BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateYTDTotalsBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void changeLabelToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -933,21 +898,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void processBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void processBackgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void processSchedulingTimer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void rapidFireLabel_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -1154,11 +1104,6 @@ namespace RalroVo
         }
 
         internal string RetrieveCompanyString()
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void LogMessage(string message)
         {
             throw new NotImplementedException();
         }

@@ -2079,6 +2079,12 @@ namespace RalroVo
 
             // dataGridViewRefreshTimer_Tick loads the grid.
             pendingTickerDataGridViewRefresh = true;
+
+            // The data collection runs every 5 minutes; the calculations that it asks for, and
+            // the auto refresh of the ratings and insider trading pages, start from the
+            // auto refresh timer.
+            processSchedulingTimer.Start();
+            autoRefreshDataTimer.Start();
          }
          catch (Exception ex)
          {
