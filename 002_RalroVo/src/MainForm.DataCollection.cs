@@ -9,7 +9,9 @@ namespace RalroVo
     {
         /// <summary>
         /// When the ratings and insider trading pages were last read, by the data collection or
-        /// by the auto refresh; DateTime.MinValue until the first data collection starts.
+        /// by the auto refresh; DateTime.MinValue until the first data collection has read them.
+        /// Counting from the end of a read, the auto refresh falls due after the data collection's
+        /// next tick when both take 5 minutes.
         /// </summary>
         private DateTime lastAutoRefreshTime = DateTime.MinValue;
 
@@ -26,7 +28,6 @@ namespace RalroVo
             {
                 if (!processBackgroundWorker.IsBusy)
                 {
-                    lastAutoRefreshTime = DateTime.Now;
                     processBackgroundWorker.RunWorkerAsync();
                 }
             }
@@ -71,6 +72,7 @@ namespace RalroVo
                 LogMessage("Updating Ratings and Insider Trading from the web...");
                 new RatingsAutoRefresh(dataCollection).Run();
                 new InsiderTradingAutoRefresh(dataCollection).Run(DBLayer.RapidFireTickerTapeDAO.RetrieveRapidFireTickerTapeTickers(e));
+                lastAutoRefreshTime = DateTime.Now;
 
                 if (!autoRefresh)
                 {
@@ -154,7 +156,6 @@ namespace RalroVo
                 if (settings.RapidFireTickerTapeSettings.Enabled && lastAutoRefreshTime != DateTime.MinValue &&
                     DateTime.Now >= lastAutoRefreshTime.AddMinutes(settings.RapidFireTickerTapeSettings.AutoRefreshInterval))
                 {
-                    lastAutoRefreshTime = DateTime.Now;
                     processBackgroundWorker.RunWorkerAsync(RapidFireTickerTapeConstants.PROCESS_TYPE_AUTO_REFRESH);
                 }
             }

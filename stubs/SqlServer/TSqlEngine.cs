@@ -380,6 +380,8 @@ namespace System.Data.SqlClient
                 throw new SqlException(4861, "Cannot bulk load because the file \"" + path + "\" could not be opened. Operating system error code 3(The system cannot find the path specified.).", ex);
             }
             if (rowTerminator == "\n") text = text.Replace("\r\n", "\n");
+            // A line end after the last record (RatingsDAO writes one) ends the file, not the last field.
+            else text = text.TrimEnd('\r', '\n');
 
             int affected = 0;
             Run(ctx, "SAVEPOINT tsql_bulk");
