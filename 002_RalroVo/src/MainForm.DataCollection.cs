@@ -165,19 +165,9 @@ namespace RalroVo
             }
         }
 
-        /// <summary>
-        /// Tickers below DRN.
-        /// </summary>
         internal void calculateIndicators1BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            try
-            {
-                new CalculateIndicators(dataCollection).Run(1);
-            }
-            catch (Exception ex)
-            {
-                SendErrorReport(ex);
-            }
+            CalculateIndicatorsOfTickerRange(1);
         }
 
         internal void calculateIndicators1BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -185,44 +175,30 @@ namespace RalroVo
             LogMessage("Indicator calculation complete.");
         }
 
-        /// <summary>
-        /// Tickers from DRN up to KBWP.
-        /// </summary>
         internal void calculateIndicators2BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            try
-            {
-                new CalculateIndicators(dataCollection).Run(2);
-            }
-            catch (Exception ex)
-            {
-                SendErrorReport(ex);
-            }
+            CalculateIndicatorsOfTickerRange(2);
         }
 
-        /// <summary>
-        /// Tickers from KBWP up to REDF.
-        /// </summary>
         internal void calculateIndicators3BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            try
-            {
-                new CalculateIndicators(dataCollection).Run(3);
-            }
-            catch (Exception ex)
-            {
-                SendErrorReport(ex);
-            }
+            CalculateIndicatorsOfTickerRange(3);
+        }
+
+        internal void calculateIndicators4BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            CalculateIndicatorsOfTickerRange(4);
         }
 
         /// <summary>
-        /// Tickers from REDF on.
+        /// The indicators of one of the four ranges of tickers: 1 below DRN, 2 from DRN up to
+        /// KBWP, 3 from KBWP up to REDF, 4 from REDF on.
         /// </summary>
-        internal void calculateIndicators4BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        private void CalculateIndicatorsOfTickerRange(int threadNumber)
         {
             try
             {
-                new CalculateIndicators(dataCollection).Run(4);
+                new CalculateIndicators(dataCollection).Run(threadNumber);
             }
             catch (Exception ex)
             {
