@@ -429,8 +429,8 @@ namespace RalroVo
                 }
                 catch (Exception exception)
                 {
-                    // Up to five retries one second apart, then the error is logged and reported
-                    // and whatever was collected so far (normally nothing) is returned.
+                    // Up to five retries one second apart, then the error is reported and whatever
+                    // was collected so far (normally nothing) is returned.
                     if (count < 5)
                     {
                         System.Threading.Thread.Sleep(1000);
@@ -438,7 +438,6 @@ namespace RalroVo
                     }
                     else
                     {
-                        parent.LogMessage("Unable to get data collection file names from the Data Collection Server.");
                         MainForm.SendErrorReport("Unable to get data collection file names from the Data Collection Server.", exception);
                         break;
                     }

@@ -8,10 +8,10 @@ namespace RalroVo
     internal partial class MainForm : Form
     {
         /// <summary>
-        /// When the ratings and insider trading pages were last read, by the data collection or
-        /// by the auto refresh; DateTime.MinValue until the first data collection has read them.
-        /// Counting from the end of a read, the auto refresh falls due after the data collection's
-        /// next tick when both take 5 minutes.
+        /// When the data collection or the auto refresh last finished reading the ratings and
+        /// insider trading pages; DateTime.MinValue until the first data collection has read them.
+        /// Counted from the end of a read, so that with both intervals at 5 minutes the next data
+        /// collection comes first.
         /// </summary>
         private DateTime lastAutoRefreshTime = DateTime.MinValue;
 
@@ -52,11 +52,24 @@ namespace RalroVo
                 if (!autoRefresh)
                 {
                     LogMessage("Checking for new data collection files...");
-                    List<string> fileNames = dataCollection.GetDataCollectionFileNamesFromServer();
+                    List<string> fileNames = new List<string>();
 
-                    if (fileNames.Count == 0)
+                    try
                     {
-                        LogMessage("No new data collection files.");
+                        // The file list is read once first, so that a server that can't be reached
+                        // is told in the log; GetDataCollectionFileNamesFromServer reads it again
+                        // and picks the files.
+                        DataCollection.LoadSiteContent(DataCollection.SERVER_DATA_COLLECTION_FILE_PATH + "data_collection.txt", HTTPConstants.TIMEOUT_PERIOD / 1000);
+                        fileNames = dataCollection.GetDataCollectionFileNamesFromServer();
+
+                        if (fileNames.Count == 0)
+                        {
+                            LogMessage("No new data collection files.");
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        LogMessage("Unable to download the data collection file list: " + ex.Message);
                     }
 
                     for (int index = 0; index < fileNames.Count; index++)
