@@ -78,41 +78,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void autoRefreshDataTimer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateIndicators1BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateIndicators1BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateIndicators2BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateIndicators3BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateIndicators4BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void calculateYTDTotalsBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void changeLabelToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -908,21 +873,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void processBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void processBackgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void processSchedulingTimer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void rapidFireLabel_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -1084,11 +1034,6 @@ namespace RalroVo
         }
 
         internal void SaveFormPosition(Form form)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void LogMessage(string message)
         {
             throw new NotImplementedException();
         }
