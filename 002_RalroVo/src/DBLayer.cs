@@ -716,15 +716,19 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// Adds a value to the parameter list and gives its name (@p0, @p1 ...). Null and the
-        /// text " NULL " (which the DAOs pass to clear a column) are written as NULL; a boolean
-        /// is written as the text True or False, the way booleans are stored.
+        /// Adds a value to the parameter list and gives its name (@p0, @p1 ...). Null, the text
+        /// " NULL " (which the DAOs pass to clear a column) and the MinValue markers that the
+        /// calculations use for "no value" (see CalculateIndicators.RoundDecimalValue) are written
+        /// as NULL; a boolean is written as the text True or False, the way booleans are stored.
         /// </summary>
         private static string AddParameterValue(List<object> parameterValues, object value)
         {
             object parameterValue = value;
 
-            if (value == null || (value is string && ((string)value).Trim() == "NULL"))
+            if (value == null || (value is string && ((string)value).Trim() == "NULL") ||
+                (value is decimal && (decimal)value == decimal.MinValue) ||
+                (value is int && (int)value == int.MinValue) ||
+                (value is DateTime && (DateTime)value == DateTime.MinValue))
             {
                 parameterValue = DBNull.Value;
             }
@@ -815,6 +819,63 @@ namespace RalroVo
                 command.CommandTimeout = 240;
                 command.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>
+        /// Writes the rows of a table keyed by [Ticker] and [Date] to a temporary file, each
+        /// record "ticker,M/d/yyyy," followed by the rest of its fields in the table's column
+        /// order, and bulk-loads it. When the load fails on a primary-key violation nothing is
+        /// loaded, and the rows whose ticker and date are not in the table yet are returned, so
+        /// that the caller can load them again; otherwise the list is empty.
+        /// </summary>
+        internal List<T> WriteAndExecuteBulkInsertFile<T>(string tableName, List<T> rows, Func<T, string> tickerOf, Func<T, DateTime> dateOf, Func<T, string> otherFieldsOf)
+        {
+            List<T> rejectedRows = new List<T>();
+            try
+            {
+                StringBuilder sb = new StringBuilder();
+                foreach (T row in rows)
+                {
+                    if (sb.Length > 0)
+                    {
+                        sb.Append("|");
+                    }
+                    sb.Append(tickerOf(row) + "," + DateFormatInfo.GetDBStringForBulkInsertFromDateTime(dateOf(row)) + "," + otherFieldsOf(row));
+                }
+
+                // A fresh GUID as the file name keeps concurrent loads apart.
+                string tempPath = System.IO.Path.GetTempPath() + Guid.NewGuid();
+                System.IO.File.WriteAllText(tempPath, sb.ToString());
+                try
+                {
+                    ExecuteBulkInsertFile(tableName, tempPath);
+                }
+                catch (Exception exception)
+                {
+                    if (!exception.Message.ToUpper().Contains("VIOLATION OF PRIMARY KEY"))
+                    {
+                        throw;
+                    }
+
+                    foreach (T row in rows)
+                    {
+                        if (RetrieveCount(tableName, tickerOf(row), "[Date]", dateOf(row)) == 0)
+                        {
+                            rejectedRows.Add(row);
+                        }
+                    }
+                }
+                finally
+                {
+                    System.IO.File.Delete(tempPath);
+                }
+            }
+            catch (Exception exception)
+            {
+                MainForm.SendErrorReport("Unable to bulk insert into " + tableName + ".", exception);
+            }
+
+            return rejectedRows;
         }
         #endregion
 
