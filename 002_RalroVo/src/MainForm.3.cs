@@ -668,6 +668,10 @@ namespace RalroVo
             try
             {
 
+                // The grid makes its columns in the table's order, so the kept order is given to
+                // the table first (ApplyColumnOrder below then finds each column in its place).
+                ApplyColumnOrder(tickerDataTable, tickerDataGridView.Name);
+
                 // Binding regenerates the grid columns, so the naming, order and visibility steps
                 // below must run after it on every refresh.
                 tickerDataGridView.DataSource = tickerDataTable;
@@ -741,7 +745,7 @@ namespace RalroVo
 
         /// <summary>
         /// Starts the grid's refresh when one has been asked for (pendingTickerDataGridViewRefresh)
-        /// and none is running. The timer is enabled in the designer, so it runs from the start;
+        /// and none is running, and likewise the view assignment history's. The timer is enabled in the designer, so it runs from the start;
         /// MainForm_Load asks for the first load.
         /// </summary>
         private void dataGridViewRefreshTimer_Tick(object sender, EventArgs e)
@@ -755,6 +759,13 @@ namespace RalroVo
                     // one more refresh afterwards.
                     pendingTickerDataGridViewRefresh = false;
                     tickerDataGridViewRefreshBackgroundWorker.RunWorkerAsync();
+                }
+
+                if (pendingViewAssignmentHistoryDataGridViewRefresh &&
+                    !viewAssignmentHistoryDataGridViewRefreshBackgroundWorker.IsBusy)
+                {
+                    pendingViewAssignmentHistoryDataGridViewRefresh = false;
+                    viewAssignmentHistoryDataGridViewRefreshBackgroundWorker.RunWorkerAsync();
                 }
             }
             catch (Exception ex)
@@ -808,6 +819,32 @@ namespace RalroVo
         }
 
         /// <summary>
+        /// Puts the columns of a table in the order kept in [Column Order] for the grid that shows
+        /// it. Columns that were never saved follow the saved ones. A grid column's DisplayIndex is
+        /// not enough where Mono's grid sorts its columns anew on each change of one of them.
+        /// </summary>
+        private void ApplyColumnOrder(DataTable dataTable, string dataGridViewName)
+        {
+            try
+            {
+                int ordinal = 0;
+
+                foreach (string columnName in DBLayer.ColumnOrderDAO.RetrieveColumnOrder(dataGridViewName))
+                {
+                    if (dataTable.Columns.Contains(columnName))
+                    {
+                        dataTable.Columns[columnName].SetOrdinal(ordinal);
+                        ordinal++;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
         /// Puts the columns of a grid in the order kept for it (by its Name) in [Column Order].
         /// Saved columns the grid no longer has are skipped, and columns that were never saved
         /// keep their places after the saved ones.
@@ -844,12 +881,36 @@ namespace RalroVo
         {
             try
             {
-                DBLayer.DeleteRecords("[Column Order]", "[Control Name]", dataGridView.Name);
+                List<DataGridViewColumn> columnList = new List<DataGridViewColumn>();
 
                 foreach (DataGridViewColumn column in dataGridView.Columns)
                 {
-                    DBLayer.ColumnOrderDAO.AddColumnToColumnOrderTable(dataGridView.Name,
-                        column.Name, column.DisplayIndex);
+                    columnList.Add(column);
+                }
+
+                columnList.Sort((first, second) => first.DisplayIndex.CompareTo(second.DisplayIndex));
+                SaveColumnOrder(dataGridView.Name, columnList.ConvertAll(column => column.Name));
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Keeps the given column order for the grid in [Column Order], replacing what was kept
+        /// for the grid before.
+        /// </summary>
+        internal void SaveColumnOrder(string dataGridViewName, List<string> columnNameList)
+        {
+            try
+            {
+                DBLayer.DeleteRecords("[Column Order]", "[Control Name]", dataGridViewName);
+
+                for (int order = 0; order < columnNameList.Count; order++)
+                {
+                    DBLayer.ColumnOrderDAO.AddColumnToColumnOrderTable(dataGridViewName,
+                        columnNameList[order], order);
                 }
             }
             catch (Exception ex)
@@ -905,8 +966,7 @@ namespace RalroVo
 
         /// <summary>
         /// Asks for the grid of the selected lower tab to be reloaded, by its pending refresh
-        /// flag. The web browser, analysis, CNBC video and view assignment history tabs have no
-        /// flag.
+        /// flag. The web browser, analysis and CNBC video tabs have no flag.
         /// </summary>
         private void RefreshSelectedLowerTab()
         {
@@ -930,6 +990,8 @@ namespace RalroVo
                     pendingDividendsDataGridViewRefresh = true;
                 else if (selectedTabPage == notificationsTabPage)
                     pendingNotificationsDataGridViewRefresh = true;
+                else if (selectedTabPage == viewAssignmentHistoryTabPage)
+                    pendingViewAssignmentHistoryDataGridViewRefresh = true;
             }
             catch (Exception ex)
             {

@@ -68,21 +68,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void assignTickersToolStripComboBox_KeyDown(object sender, KeyEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void assignTickersToolStripComboBox_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void assignTickersToolStripComboBox_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void autoRefreshDataTimer_Tick(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -148,11 +133,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void columnDesignerToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -184,16 +164,6 @@ namespace RalroVo
         }
 
         internal void dataAdministrationToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dataGridViewContextMenuStrip_Opening(object sender, CancelEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void deleteRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -993,22 +963,7 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void removeTickerFromToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void rightMouseClick_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void settingsToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void showRowNumbersToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -1038,16 +993,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void tickerDataGridViewSlideShowTimer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void tickerDataGridViewSlideShowToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void tickerDetailsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -1059,21 +1004,6 @@ namespace RalroVo
         }
 
         internal void topTabControl_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void viewAssignmentHistoryDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void viewAssignmentHistoryDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void viewAssignmentHistoryDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -1159,11 +1089,6 @@ namespace RalroVo
         }
 
         internal void LogMessage(string message)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void AssignSelectedProspectRowsToType(string type)
         {
             throw new NotImplementedException();
         }

@@ -1554,6 +1554,14 @@ namespace RalroVo
       private  bool           pendingGainsAndLossesDataGridViewRefresh             = false;
       private  bool           pendingNotificationsDataGridViewRefresh              = false;
       /// <summary>
+      /// True at the start, so that the first tick of the refresh timer loads the history tab
+      /// </summary>
+      private  bool           pendingViewAssignmentHistoryDataGridViewRefresh      = true;
+      /// <summary>
+      /// Set by a key in the Add Ticker to: box, so that the selection its typing makes assigns nothing
+      /// </summary>
+      private  bool           assignTickersToolStripComboBoxKeyPressed             = false;
+      /// <summary>
       /// Sectors selected in the sector analysis grid; the industry grid is filtered by them
       /// </summary>
       private SectorFilterCriteria analyticsSectorFilterCriteria                   = null;
@@ -1952,6 +1960,12 @@ namespace RalroVo
       {
          get { return pendingNotificationsDataGridViewRefresh; }
          set { pendingNotificationsDataGridViewRefresh = value; }
+      }
+
+      internal bool PendingViewAssignmentHistoryDataGridViewRefresh
+      {
+         get { return pendingViewAssignmentHistoryDataGridViewRefresh; }
+         set { pendingViewAssignmentHistoryDataGridViewRefresh = value; }
       }
 
       #endregion Properties
