@@ -745,8 +745,8 @@ namespace RalroVo
 
         /// <summary>
         /// Starts the grid's refresh when one has been asked for (pendingTickerDataGridViewRefresh)
-        /// and none is running, and likewise the view assignment history's. The timer is enabled in the designer, so it runs from the start;
-        /// MainForm_Load asks for the first load.
+        /// and none is running, and likewise the view assignment history's. The timer is enabled
+        /// in the designer, so it runs from the start; MainForm_Load asks for the first load.
         /// </summary>
         private void dataGridViewRefreshTimer_Tick(object sender, EventArgs e)
         {
