@@ -63,21 +63,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void assignTickersToolStripComboBox_KeyDown(object sender, KeyEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void assignTickersToolStripComboBox_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void assignTickersToolStripComboBox_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void changeLabelToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -99,11 +84,6 @@ namespace RalroVo
         }
 
         internal void clearToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void columnDesignerToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -134,16 +114,6 @@ namespace RalroVo
         }
 
         internal void dashboardGroupBoxTextBox_MouseDown(object sender, MouseEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dataGridViewContextMenuStrip_Opening(object sender, CancelEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void deleteRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -913,21 +883,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void removeTickerFromToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void rightMouseClick_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void showRowNumbersToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void stockBuybacksDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             throw new NotImplementedException();
@@ -948,37 +903,12 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void tickerDataGridViewSlideShowTimer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void tickerDataGridViewSlideShowToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void timingTabControl_SelectedIndexChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
         internal void topTabControl_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void viewAssignmentHistoryDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void viewAssignmentHistoryDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void viewAssignmentHistoryDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -1034,11 +964,6 @@ namespace RalroVo
         }
 
         internal void SaveFormPosition(Form form)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void AssignSelectedProspectRowsToType(string type)
         {
             throw new NotImplementedException();
         }
