@@ -681,6 +681,8 @@ namespace RalroVo
                 if (tickerDataGridView.Columns.Count > 0)
                     tickerDataGridView.Columns[0].Name = "Ticker";
 
+                PopulateFilterOrderByComboBox();
+
                 // The saved order is applied before hiding, and widths are set after both, so only
                 // the columns left visible are measured.
                 ApplyColumnOrder(tickerDataGridView);
@@ -748,6 +750,8 @@ namespace RalroVo
         {
             try
             {
+                RefreshFilterListBoxes();
+
                 if (pendingTickerDataGridViewRefresh &&
                     !tickerDataGridViewRefreshBackgroundWorker.IsBusy)
                 {

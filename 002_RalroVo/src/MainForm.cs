@@ -1536,15 +1536,15 @@ namespace RalroVo
       private ROEFilterCriteria roeFilterCriteria = null;
       /// <summary>
       /// Filter list boxes and lower grids waiting to be reloaded: set when data collection brings new
-      /// data or the selected ticker changes
+      /// data or the selected ticker changes; the list boxes' are set at the start, to be filled first
       /// </summary>
-      private  bool           pendingCandlestickListBoxRefresh                     = false;
-      private  bool           pendingPatternListBoxRefresh                         = false;
-      private  bool           pendingSectorListBoxRefresh                          = false;
-      private  bool           pendingIndustryListBoxRefresh                        = false;
-      private  bool           pendingTheStreetRatingListBoxRefresh                 = false;
-      private  bool           pendingCountryListBoxRefresh                         = false;
-      private  bool           pendingRatingsListBoxRefresh                         = false;
+      private  bool           pendingCandlestickListBoxRefresh                     = true;
+      private  bool           pendingPatternListBoxRefresh                         = true;
+      private  bool           pendingSectorListBoxRefresh                          = true;
+      private  bool           pendingIndustryListBoxRefresh                        = true;
+      private  bool           pendingTheStreetRatingListBoxRefresh                 = true;
+      private  bool           pendingCountryListBoxRefresh                         = true;
+      private  bool           pendingRatingsListBoxRefresh                         = true;
       private  bool           pendingHistoricalPricesDataGridViewRefresh           = false;
       private  bool           pendingIndustryPeerDataGridViewRefresh               = false;
       private  bool           pendingRatingsDataGridViewRefresh                    = false;
@@ -2073,6 +2073,7 @@ namespace RalroVo
 
             PopulateFormattingListForTickerDataGridView();
             RetrieveViewDefinitions();
+            PopulateFilterControls();
             PopulateNDaysAgoDateReferenceList();
 
             this.Opacity = 100;

@@ -44,16 +44,15 @@ namespace RalroVo
             {
                 if (averageGreaterThan.Length > 0)
                 {
-                    // The input is a percentage of average volume, cut to an integer multiplier by
-                    // integer division: "250" gives 2 and "150" gives 1, so any value under 100
-                    // gives 0.
-                    int averageValue = Convert.ToInt32(DBLayer.RemoveNumericStringFormatting(averageGreaterThan)) / 100;
+                    // The input is a percentage of average volume, made a multiplier: "250" gives
+                    // 2.5.
+                    decimal averageValue = Convert.ToDecimal(DBLayer.RemoveNumericStringFormatting(averageGreaterThan)) / 100;
 
 
                     // Rows whose average volume is zero are left out before comparing against a
                     // multiple of it.
                     whereClause.AppendLine(" AND [Average Volume] != 0");
-                    whereClause.AppendLine(" AND [Volume] >= " + DBLayer.AddParenthesis("[Average Volume] * " + DBLayer.AddParenthesis(averageValue.ToString()))); 
+                    whereClause.AppendLine(" AND [Volume] >= " + DBLayer.AddParenthesis("[Average Volume] * " + DBLayer.AddParenthesis(DBLayer.AddDecimalValue(averageValue)))); 
                 }
             }
             catch (Exception ex)
