@@ -221,7 +221,7 @@ namespace RalroVo
 
         /// <summary>
         /// Reads the user's views from [View Definitions] into viewDefinitionRowByNameDictionary,
-        /// replacing what was read before.
+        /// replacing what was read before, and lists them in the View box.
         /// </summary>
         internal void RetrieveViewDefinitions()
         {
@@ -233,6 +233,8 @@ namespace RalroVo
                 {
                     viewDefinitionRowByNameDictionary[viewDefinitionRow.Name] = viewDefinitionRow;
                 }
+
+                PopulateFilterViewSelectionComboBox();
             }
             catch (Exception caught)
             {
