@@ -403,13 +403,14 @@ namespace RalroVo
 
         #region Number Text
         /// <summary>
-        /// Strips the formatting the program shows numbers with ("$", ",", "%" and spaces), so
-        /// "$1,234.50" gives "1234.50" and "100,000" gives "100000". The result goes to
-        /// Convert.ToDecimal/ToInt32 or into SQL text; an empty result means there was no number.
+        /// Strips the formatting the program shows numbers with ("$" or the system culture's
+        /// currency symbol, ",", "%" and spaces), so "$1,234.50" gives "1234.50" and "100,000"
+        /// gives "100000". The result goes to Convert.ToDecimal/ToInt32 or into SQL text; an empty
+        /// result means there was no number.
         /// </summary>
         internal static string RemoveNumericStringFormatting(string value)
         {
-            return value.Replace("$", string.Empty).Replace(",", string.Empty).Replace("%", string.Empty).Replace(" ", string.Empty);
+            return value.Replace("$", string.Empty).Replace(NumberFormatInfo.CurrentInfo.CurrencySymbol, string.Empty).Replace(",", string.Empty).Replace("%", string.Empty).Replace(" ", string.Empty);
         }
 
         /// <summary>

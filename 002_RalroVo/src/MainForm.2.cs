@@ -297,6 +297,59 @@ namespace RalroVo
             }
         }
 
+        /// <summary>
+        /// Colours a difference box by its sign, in the colours of SetEPSTrendsFieldColor: a rise
+        /// green, a fall pink, no change or no value the neutral colour.
+        /// </summary>
+        private void SetDetailFieldColors(TextBox textBox)
+        {
+            try
+            {
+                decimal difference = 0;
+
+                if (DBLayer.RemoveNumericStringFormatting(textBox.Text).Length > 0)
+                    difference = DBLayer.ConvertFormattedStringToDecimal(textBox.Text);
+
+                if (difference > 0)
+                    textBox.BackColor = Color.DarkSeaGreen;
+                else if (difference < 0)
+                    textBox.BackColor = Color.Pink;
+                else
+                    textBox.BackColor = detachedScreensBackColor;
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Shows in differenceTextBox how much textBox1, the newer value, changed from textBox2,
+        /// the older one, as a percentage of the older one's size: 1.25 against 1.10 gives 13.6%,
+        /// and -5 against -10 gives 50% (a smaller loss). With either value missing, or an older
+        /// value of zero, the box is left empty.
+        /// </summary>
+        private void CalculateDifference(TextBox textBox1, TextBox textBox2, TextBox differenceTextBox)
+        {
+            try
+            {
+                differenceTextBox.Text = string.Empty;
+
+                if (DBLayer.RemoveNumericStringFormatting(textBox1.Text).Length > 0 && DBLayer.RemoveNumericStringFormatting(textBox2.Text).Length > 0)
+                {
+                    decimal newerValue = DBLayer.ConvertFormattedStringToDecimal(textBox1.Text);
+                    decimal olderValue = DBLayer.ConvertFormattedStringToDecimal(textBox2.Text);
+
+                    if (olderValue != 0)
+                        differenceTextBox.Text = ((newerValue - olderValue) / Math.Abs(olderValue) * 100).ToString("0.#") + "%";
+                }
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
 
 
         //*************************************************************************************

@@ -8,16 +8,6 @@ namespace RalroVo
 {
     internal partial class MainForm
     {
-        internal void ChangeDashboardTextBoxLabelAndRules(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void RecalculateTotals(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -118,16 +108,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void changeLabelToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void changeRulesToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void changeValuesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -138,47 +118,7 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void clearAllPositionsButton_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void clearToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void columnDesignerToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void copyToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void createGainsOrLossesRecordButton_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dashboardContextMenuStrip_Opening(object sender, CancelEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dashboardGroupBoxTextBox_DragDrop(object sender, DragEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dashboardGroupBoxTextBox_DragEnter(object sender, DragEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dashboardGroupBoxTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -853,11 +793,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void moveToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void myWebPagesComboBox_Enter(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -879,11 +814,6 @@ namespace RalroVo
         }
 
         internal void myWebPagesSlideShowToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void notesTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -914,11 +844,6 @@ namespace RalroVo
         }
 
         internal void notificationsTimer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void observationsRisksTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -1053,16 +978,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void timingTabControl_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void topTabControl_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void viewAssignmentHistoryDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             throw new NotImplementedException();
@@ -1128,16 +1043,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        private void SetDetailFieldColors(TextBox textBox)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void CalculateDifference(TextBox textBox1, TextBox textBox2, TextBox differenceTextBox)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void SetFormPosition(Form form)
         {
             throw new NotImplementedException();
@@ -1193,21 +1098,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        private void SetFundamentalFieldColors()
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void SetDashboardLabels()
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void RetrievePivotPoints(int rowIndex)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void RefreshNotificationsTabName()
         {
             throw new NotImplementedException();
@@ -1228,11 +1118,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void LoadDashboard(int rowIndex)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void EditSelectedMyWebPage()
         {
             throw new NotImplementedException();
@@ -1244,31 +1129,6 @@ namespace RalroVo
         }
 
         internal void CreateNewMyWebPage()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ClearTextBoxes()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ClearFundamentalLabels()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ClearDashboardFields()
-        {
-            throw new NotImplementedException();
-        }
-
-        internal decimal CalculateNetGainOrLoss(NumericUpDown closingPriceNumericUpDown, NumericUpDown entryPriceNumericUpDown, NumericUpDown sharesNumericUpDown)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal decimal CalculateCommissionAndAdditionalFees(int shares)
         {
             throw new NotImplementedException();
         }
@@ -1347,6 +1207,5 @@ namespace RalroVo
         {
             throw new NotImplementedException();
         }
-
     }
 }

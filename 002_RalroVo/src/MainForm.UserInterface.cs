@@ -822,31 +822,40 @@ namespace RalroVo
 
                 if (control == lastActiveControl && rowIndex >= 0 && control.Text != initialValue)
                 {
-                    DBLayer.ProspectsDAO.UpdateFields(GetSelectedTickerInDataGrid(), control, control.Text);
-
-                    string columnName = DBLayer.RemoveBrackets(control.Tag.ToString());
-
-                    if (tickerDataGridView.Columns.Contains(columnName))
-                    {
-                        object value = DBNull.Value;
-
-                        if (control.Text.Length != 0)
-                        {
-                            if (control is NumericUpDown)
-                                value = ((NumericUpDown)control).Value;
-                            else
-                                value = control.Text;
-                        }
-
-                        tickerDataGridView[columnName, rowIndex].Value = value;
-                    }
-
+                    SaveDetailField(control, rowIndex, control.Text);
                     initialValue = control.Text;
                 }
             }
             catch (Exception caught)
             {
                 SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Writes text to the row's ticker in the [Prospects] column named by the box's Tag, and
+        /// to the grid's cell of that column: empty text as NULL, text for a text column and the
+        /// number for any other.
+        /// </summary>
+        private void SaveDetailField(Control control, int rowIndex, string text)
+        {
+            DBLayer.ProspectsDAO.UpdateFields(Convert.ToString(tickerDataGridView.Rows[rowIndex].Cells[0].Value), control, text);
+
+            string columnName = DBLayer.RemoveBrackets(control.Tag.ToString());
+
+            if (tickerDataGridView.Columns.Contains(columnName))
+            {
+                object value = DBNull.Value;
+
+                if (text.Length != 0)
+                {
+                    if (tickerDataGridView.Columns[columnName].ValueType == typeof(string))
+                        value = text;
+                    else
+                        value = DBLayer.ConvertFormattedStringToDecimal(text);
+                }
+
+                tickerDataGridView[columnName, rowIndex].Value = value;
             }
         }
 
@@ -987,8 +996,9 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// A new row is selected: the trend, observations and notes boxes show its values, and the
-        /// lower grids that show the selected ticker are asked to reload (Dividends, Gains and Losses and Notifications only when they display the
+        /// A new row is selected: the trend, observations, notes and trade plan boxes and the
+        /// selected top tab show its values, and the lower grids that show the selected ticker are
+        /// asked to reload (Dividends, Gains and Losses and Notifications only when they display the
         /// selected ticker rather than all tickers).
         /// </summary>
         private void RowEnter(string ticker, int rowIndex)
@@ -1014,6 +1024,13 @@ namespace RalroVo
 
                 if (notesForm != null)
                     notesForm.notesTextBox.Text = notesTextBox.Text;
+
+                RetrieveTimingFields(timingTabControl, rowIndex);
+
+                if (observationsAndTimingForm != null)
+                    RetrieveTimingFields(observationsAndTimingForm.timingTabControl, rowIndex);
+
+                RefreshSelectedTopTab(rowIndex);
 
                 pendingInsiderTradingDataGridViewRefresh = true;
                 pendingRatingsDataGridViewRefresh = true;

@@ -1464,6 +1464,15 @@ namespace RalroVo
       /// </summary>
       private Dashboard       dashboard                                            = null;
       /// <summary>
+      /// The dashboard box dragged and the box it was dropped on, while Copy Here / Move Here is asked
+      /// </summary>
+      private TextBox         dashboardDragSourceTextBox                           = null;
+      private TextBox         dashboardDropTargetTextBox                           = null;
+      /// <summary>
+      /// The dashboard box or group box whose context menu is open
+      /// </summary>
+      private Control         dashboardContextMenuSourceControl                    = null;
+      /// <summary>
       /// Notifications object used to generate the notifications
       /// </summary>
       private Notifications   notifications                                        = null;
@@ -2075,6 +2084,7 @@ namespace RalroVo
             RetrieveViewDefinitions();
             PopulateNDaysAgoDateReferenceList();
             PopulateImportExportComboBoxes();
+            SetDashboardLabels();
 
             this.Opacity = 100;
 

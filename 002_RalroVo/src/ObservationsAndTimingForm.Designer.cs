@@ -2495,6 +2495,7 @@ namespace RalroVo
             this.closingPriceNumericUpDown.Tag = "";
             this.closingPriceNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.closingPriceNumericUpDown.ThousandsSeparator = true;
+            this.closingPriceNumericUpDown.ValueChanged += new System.EventHandler(this.RecalculateTotals);
             // 
             // clearAllPositionsButton
             // 
