@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
-using Mono.Data.Sqlite;
 using RalroVo;
 using Xunit;
 
@@ -202,46 +198,10 @@ namespace Tests
             return file;
         }
 
-        // Starts RalroVo as Main does; once the grid is loaded the script runs on the forms
-        // thread, and then the window is closed. Meanwhile a timer answers each dialog that opens.
+        // RalroVo as Main starts it; meanwhile each dialog that opens is answered.
         private void RunMainForm(Action<MainForm> script)
         {
-            Exception failure = null;
-
-            WinFormsThread.Run(() =>
-            {
-                System.Threading.ThreadExceptionEventHandler unhandled = (sender, e) => failure = failure ?? e.Exception;
-                Application.ThreadException += unhandled;
-                Timer answerer = new Timer { Interval = 100 };
-                answerer.Tick += (sender, e) => AnswerDialogs();
-                Timer starter = new Timer { Interval = 100 };
-                int ticks = 0;
-                starter.Tick += (sender, e) =>
-                {
-                    MainForm mainForm = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
-                    if (mainForm != null && mainForm.tickerDataGridView.DataSource is DataTable)
-                    {
-                        starter.Stop();
-                        try { script(mainForm); }
-                        catch (Exception ex) { failure = ex; }
-                        mainForm.Close();
-                    }
-                    else if (++ticks > 1800)
-                    {
-                        starter.Stop();
-                        Application.Exit();
-                    }
-                };
-                answerer.Start();
-                starter.Start();
-
-                typeof(MainForm).Assembly.GetType("RalroVo.Starter").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-                answerer.Dispose();
-                starter.Dispose();
-                Application.ThreadException -= unhandled;
-            }, TimeSpan.FromMinutes(4));
-
-            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
+            RalroVoMainForm.Run(script, AnswerDialogs);
         }
 
         // ImportExportForm: filled for its purpose, then Save/Import/Export is pressed.
@@ -281,7 +241,7 @@ namespace Tests
 
         private static object Field(object owner, string name)
         {
-            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            return RalroVoMainForm.Field(owner, name);
         }
 
         private static T Control<T>(object owner, string name)
@@ -294,23 +254,9 @@ namespace Tests
             Rows(sql);
         }
 
-        // Each row's values, invariant and joined by spaces.
         private List<string> Rows(string sql)
         {
-            List<string> rows = new List<string>();
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(dataDir, "RalroVo.db") + ";Journal Mode=Wal;Default Timeout=60"))
-            {
-                connection.Open();
-                using (SqliteCommand command = new SqliteCommand(sql, connection))
-                using (SqliteDataReader reader = command.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        rows.Add(string.Join(" ", Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader.GetValue(i), CultureInfo.InvariantCulture))));
-                    }
-                }
-            }
-            return rows;
+            return RalroVoMainForm.Rows(dataDir, sql);
         }
     }
 }

@@ -768,7 +768,7 @@ namespace RalroVo
             {
                 Control control = (Control)sender;
 
-                RecalculatePositions((TabControl)control.Parent.Parent, (control == lastActiveControl) ? (TabPage)control.Parent : null);
+                RecalculatePositions((TabControl)control.Parent.Parent, (control == lastActiveControl && GetSelectedRowIndexInDataGrid() >= 0) ? (TabPage)control.Parent : null);
             }
             catch (Exception caught)
             {

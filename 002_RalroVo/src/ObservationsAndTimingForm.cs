@@ -129,8 +129,9 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// Bound to ValueChanged on all five inputs of every position tab, so any change recomputes
-        /// the derived read-only boxes through the main form.
+        /// Bound to ValueChanged on all five inputs of every position tab and on the summary's
+        /// closing price, so any change recomputes the derived read-only boxes through the main
+        /// form.
         /// </summary>
         private void RecalculateTotals(object sender, EventArgs e)
         {
