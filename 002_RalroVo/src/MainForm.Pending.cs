@@ -8,16 +8,6 @@ namespace RalroVo
 {
     internal partial class MainForm
     {
-        internal void ChangeDashboardTextBoxLabelAndRules(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void RecalculateTotals(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void analyticsIndustryDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             throw new NotImplementedException();
@@ -59,56 +49,6 @@ namespace RalroVo
         }
 
         internal void analyticsTickerDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void changeLabelToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void changeRulesToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void clearAllPositionsButton_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void clearToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void copyToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void createGainsOrLossesRecordButton_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dashboardContextMenuStrip_Opening(object sender, CancelEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dashboardGroupBoxTextBox_DragDrop(object sender, DragEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dashboardGroupBoxTextBox_DragEnter(object sender, DragEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dashboardGroupBoxTextBox_MouseDown(object sender, MouseEventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -403,11 +343,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void moveToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void myWebPagesComboBox_Enter(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -429,11 +364,6 @@ namespace RalroVo
         }
 
         internal void myWebPagesSlideShowToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void notesTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -464,11 +394,6 @@ namespace RalroVo
         }
 
         internal void notificationsTimer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void observationsRisksTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -538,16 +463,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void timingTabControl_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void topTabControl_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void webBrowser1_Navigated(object sender, WebBrowserNavigatedEventArgs e)
         {
             throw new NotImplementedException();
@@ -579,16 +494,6 @@ namespace RalroVo
         }
 
         internal void webBrowserURLTextBox_Leave(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void SetDetailFieldColors(TextBox textBox)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void CalculateDifference(TextBox textBox1, TextBox textBox2, TextBox differenceTextBox)
         {
             throw new NotImplementedException();
         }
@@ -628,21 +533,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        private void SetFundamentalFieldColors()
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void SetDashboardLabels()
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void RetrievePivotPoints(int rowIndex)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void RefreshNotificationsTabName()
         {
             throw new NotImplementedException();
@@ -663,11 +553,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void LoadDashboard(int rowIndex)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void EditSelectedMyWebPage()
         {
             throw new NotImplementedException();
@@ -679,31 +564,6 @@ namespace RalroVo
         }
 
         internal void CreateNewMyWebPage()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ClearTextBoxes()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ClearFundamentalLabels()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ClearDashboardFields()
-        {
-            throw new NotImplementedException();
-        }
-
-        internal decimal CalculateNetGainOrLoss(NumericUpDown closingPriceNumericUpDown, NumericUpDown entryPriceNumericUpDown, NumericUpDown sharesNumericUpDown)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal decimal CalculateCommissionAndAdditionalFees(int shares)
         {
             throw new NotImplementedException();
         }
