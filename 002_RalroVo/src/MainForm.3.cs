@@ -741,8 +741,8 @@ namespace RalroVo
 
         /// <summary>
         /// Starts the grid's refresh when one has been asked for (pendingTickerDataGridViewRefresh)
-        /// and none is running. The timer is enabled in the designer, so it runs from the start;
-        /// MainForm_Load asks for the first load.
+        /// and none is running, and those of the lower grids. The timer is enabled in the designer,
+        /// so it runs from the start; MainForm_Load asks for the first load.
         /// </summary>
         private void dataGridViewRefreshTimer_Tick(object sender, EventArgs e)
         {
@@ -756,6 +756,8 @@ namespace RalroVo
                     pendingTickerDataGridViewRefresh = false;
                     tickerDataGridViewRefreshBackgroundWorker.RunWorkerAsync();
                 }
+
+                StartPendingLowerDataGridViewRefreshes();
             }
             catch (Exception ex)
             {

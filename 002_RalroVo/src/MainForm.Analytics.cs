@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using System.Text;
 
@@ -7,6 +8,14 @@ namespace RalroVo
 {
     internal partial class MainForm : Form
     {
+        /// <summary>
+        /// Industries selected in the industry grid of the analysis tab; the ticker grid shows
+        /// their tickers, which analyticsTickerDataGridViewBackgroundWorker loads when this flag is
+        /// set.
+        /// </summary>
+        private IndustryFilterCriteria analyticsIndustryFilterCriteria = new IndustryFilterCriteria();
+        private bool pendingAnalyticsTickerDataGridViewRefresh = false;
+
         /// <summary>
         /// Appends only the select-list items of a per-sector aggregate query. The caller must
         /// write the SELECT keyword before this and the FROM, the joins to [Prospects] and
@@ -290,6 +299,173 @@ namespace RalroVo
                 // The exception is reported here and not rethrown. Because of this, the worker's
                 // RunWorkerCompleted handler sees no Error in its arguments even when the refresh
                 // failed.
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Sums and averages the stocks of each sector into analyticsSectorDataTable.
+        /// </summary>
+        private void RefreshAnalyticsSectorDataGridView()
+        {
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(" SELECT ");
+            sql.AppendLine("finvizdata.[Sector],");
+            BuildSQLAggregateSelectStatement(sql);
+            AppendTickerFromClause(sql);
+            sql.AppendLine(" GROUP BY finvizdata.[Sector]");
+            sql.AppendLine(" ORDER BY finvizdata.[Sector]");
+
+            analyticsSectorDataTable = RetrieveDataTable(sql.ToString(), null);
+        }
+
+        /// <summary>
+        /// Shows the sectors. No sector is picked for the user (binding selects the first row), so
+        /// the industry grid waits for the user's pick.
+        /// </summary>
+        internal void analyticsSectorDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                ClearingSelectionCriteria = true;
+                analyticsSectorDataGridView.DataSource = analyticsSectorDataTable;
+
+                if (!userSelectedSector)
+                {
+                    analyticsSectorDataGridView.ClearSelection();
+                }
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+            finally
+            {
+                ClearingSelectionCriteria = false;
+            }
+        }
+
+        /// <summary>
+        /// The industries of the sectors selected in the sector grid (of every sector when none
+        /// is), summed and averaged like the sectors.
+        /// </summary>
+        internal void analyticsIndustryDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(" SELECT ");
+                sql.AppendLine("finvizdata.[Sector],");
+                sql.AppendLine("finvizdata.[Industry],");
+                BuildSQLAggregateSelectStatement(sql);
+                AppendTickerFromClause(sql);
+                AnalyticsSectorFilterCriteria.AddFilterToWhereClause(sql);
+                sql.AppendLine(" GROUP BY finvizdata.[Sector], finvizdata.[Industry]");
+                sql.AppendLine(" ORDER BY finvizdata.[Sector], finvizdata.[Industry]");
+
+                e.Result = RetrieveDataTable(sql.ToString(), null);
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Shows the industries with none of them selected, so the ticker grid shows every ticker
+        /// of the selected sectors until an industry is picked.
+        /// </summary>
+        internal void analyticsIndustryDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                if (e.Result is DataTable)
+                {
+                    analyticsIndustryDataTable = (DataTable)e.Result;
+                    analyticsIndustryDataGridView.DataSource = analyticsIndustryDataTable;
+                    analyticsIndustryDataGridView.ClearSelection();
+                }
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        internal void analyticsIndustryDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            analyticsSectorDataGridView_CellFormatting(sender, e);
+        }
+
+        /// <summary>
+        /// Keeps the selected industries, as the sector grid keeps its sectors, and asks for the
+        /// ticker grid to be loaded for them.
+        /// </summary>
+        internal void analyticsIndustryDataGridView_SelectionChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                analyticsIndustryFilterCriteria.IndustryList.Clear();
+
+                foreach (DataGridViewRow dataGridViewRow in ((DataGridView)sender).SelectedRows)
+                {
+                    analyticsIndustryFilterCriteria.IndustryList.Add(Convert.ToString(dataGridViewRow.Cells[DBLayer.RemoveBrackets("[Industry]")].Value));
+                }
+
+                pendingAnalyticsTickerDataGridViewRefresh = true;
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// The tickers of the selected sectors and industries, with the screener grid's columns.
+        /// </summary>
+        internal void analyticsTickerDataGridViewBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                StringBuilder sql = new StringBuilder();
+                BuildTickerSQLSelectStatement(sql, false);
+                AppendTickerFromClause(sql);
+                AnalyticsSectorFilterCriteria.AddFilterToWhereClause(sql);
+                analyticsIndustryFilterCriteria.AddFilterToWhereClause(sql);
+                sql.AppendLine(" ORDER BY finvizdata.[Ticker]");
+
+                e.Result = RetrieveDataTable(sql.ToString(), null);
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+        }
+
+        internal void analyticsTickerDataGridViewBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            analyticsTickerDataTable = BindLowerDataGridView(e, analyticsTickerDataTable, analyticsTickerDataGridView, null);
+        }
+
+        internal void analyticsTickerDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            analyticsSectorDataGridView_CellFormatting(sender, e);
+        }
+
+        /// <summary>
+        /// Double-clicking a ticker selects it in the screener grid.
+        /// </summary>
+        internal void analyticsTickerDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (e.RowIndex >= 0)
+                {
+                    SelectTickerInDataGrid(Convert.ToString(analyticsTickerDataGridView[DBLayer.RemoveBrackets("[Ticker]"), e.RowIndex].Value));
+                }
+            }
+            catch (Exception ex)
+            {
                 SendErrorReport(ex);
             }
         }

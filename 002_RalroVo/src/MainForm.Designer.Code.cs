@@ -481,6 +481,7 @@ namespace RalroVo
             this.filterGainsAndLossesDateRangeComboBox.CausesValidation = false;
             this.filterGainsAndLossesDateRangeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.filterGainsAndLossesDateRangeComboBox.FormattingEnabled = true;
+            this.filterGainsAndLossesDateRangeComboBox.Items.AddRange(new object[] { DATE_TIME_FRAME, WEEK_TIME_FRAME, MONTH_TIME_FRAME, YEAR_TIME_FRAME });
             this.filterGainsAndLossesDateRangeComboBox.Location = new System.Drawing.Point(79, 20);
             this.filterGainsAndLossesDateRangeComboBox.Name = "filterGainsAndLossesDateRangeComboBox";
             this.filterGainsAndLossesDateRangeComboBox.Size = new System.Drawing.Size(86, 24);
@@ -610,6 +611,7 @@ namespace RalroVo
             this.filterDividendsDateRangeComboBox.CausesValidation = false;
             this.filterDividendsDateRangeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.filterDividendsDateRangeComboBox.FormattingEnabled = true;
+            this.filterDividendsDateRangeComboBox.Items.AddRange(new object[] { DATE_TIME_FRAME, WEEK_TIME_FRAME, MONTH_TIME_FRAME, YEAR_TIME_FRAME });
             this.filterDividendsDateRangeComboBox.Location = new System.Drawing.Point(79, 20);
             this.filterDividendsDateRangeComboBox.Name = "filterDividendsDateRangeComboBox";
             this.filterDividendsDateRangeComboBox.Size = new System.Drawing.Size(86, 24);

@@ -23,51 +23,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void analyticsIndustryDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void analyticsIndustryDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void analyticsIndustryDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void analyticsIndustryDataGridView_SelectionChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void analyticsSectorDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void analyticsTickerDataGridViewBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void analyticsTickerDataGridViewBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void analyticsTickerDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void analyticsTickerDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void assignTickersToolStripComboBox_KeyDown(object sender, KeyEventArgs e)
         {
             throw new NotImplementedException();
@@ -199,61 +154,6 @@ namespace RalroVo
         }
 
         internal void detachToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsDataGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsDataGridView_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsDataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsDataGridView_DoubleClick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsDataGridView_KeyDown(object sender, KeyEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsDataGridView_RowValidated(object sender, DataGridViewCellEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsDataGridView_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsDataGridView_Sorted(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void dividendsRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -433,51 +333,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void filterDividendsAccountNameListBox_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterDividendsAggregateComboBox_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterDividendsDateRangeComboBox_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterDividendsEndDateTimePicker_Leave(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterDividendsEndDateTimePicker_ValueChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterDividendsHideTickersButton_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterDividendsShowCheckBox_CheckedChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterDividendsStartDateTimePicker_Leave(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterDividendsStartDateTimePicker_ValueChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void filterExDividendDateComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -509,46 +364,6 @@ namespace RalroVo
         }
 
         internal void filterFullStochasticsKValueLessThanComboBox_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterGainsAndLossesAggregateComboBox_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterGainsAndLossesCheckBox_CheckedChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterGainsAndLossesDateRangeComboBox_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterGainsAndLossesEndDateTimePicker_Leave(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterGainsAndLossesEndDateTimePicker_ValueChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterGainsAndLossesHideTickersButton_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterGainsAndLossesStartDateTimePicker_Leave(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterGainsAndLossesStartDateTimePicker_ValueChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -733,122 +548,7 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void gainsAndLossesDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void gainsAndLossesDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void gainsAndLossesDataGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void gainsAndLossesDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void gainsAndLossesDataGridView_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void gainsAndLossesDataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void gainsAndLossesDataGridView_DoubleClick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void gainsAndLossesDataGridView_KeyDown(object sender, KeyEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void gainsAndLossesDataGridView_RowValidated(object sender, DataGridViewCellEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void gainsAndLossesDataGridView_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void gainsAndLossesDataGridView_Sorted(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void generateNotificationsBbackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void historicalPricesDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void historicalPricesDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void historicalPricesDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void industryPeersDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void industryPeersDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void industryPeersDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void industryPeersDataGridView_DoubleClick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void insiderTradingDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void insiderTradingDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void insiderTradingDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void insiderTradingDataGridView_DoubleClick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void maximizeBottomPanelButton_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -968,26 +668,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void ratingsDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void ratingsDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void ratingsDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void ratingsDataGridView_DoubleClick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void registerToolStripMenuItem_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -1009,26 +689,6 @@ namespace RalroVo
         }
 
         internal void showRowNumbersToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void stockBuybacksDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void stockBuybacksDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void stockBuybacksDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void stockBuybacksDataGridView_DoubleClick(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -1219,21 +879,6 @@ namespace RalroVo
         }
 
         internal void RefreshNotificationsTabName()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void RefreshAnalyticsSectorDataGridView()
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void PopulateGainsAndLossesAggregateComboBox()
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void PopulateDividendsAggregateComboBox()
         {
             throw new NotImplementedException();
         }

@@ -537,9 +537,9 @@ namespace RalroVo
         #region Event Handlers for dividendsDataGridView and gainsAndLossesDataGridView Events
 
         /// <summary>
-        /// Rows the user deleted from the grid stay in its table as deleted rows until they are
-        /// deleted from [Dividends] here, by ID. Rows removed by rebinding the grid, or by closing
-        /// it, are not deleted rows and are left alone.
+        /// Rows the user removed from the grid are marked deleted in its table, and deleted from
+        /// [Dividends] here, by ID. Rows removed by filling the grid again, or by closing it, are
+        /// not deleted rows and are left alone.
         /// </summary>
         internal void dividendsDataGridView_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
         {
@@ -548,6 +548,9 @@ namespace RalroVo
                 if (dividendsDataTable != null)
                 {
                     List<long> idList = new List<long>();
+
+                    if (MarkRemovedDataRowsDeleted(sender, dividendsDataTable))
+                        RecalculateDividendsTotals();
 
                     foreach (System.Data.DataRow dataRow in dividendsDataTable.Rows)
                     {
@@ -581,6 +584,9 @@ namespace RalroVo
                 if (gainsAndLossesDataTable != null)
                 {
                     bool deleted = false;
+
+                    if (MarkRemovedDataRowsDeleted(sender, gainsAndLossesDataTable))
+                        RecalculateGainsAndLossesTotals();
 
                     foreach (System.Data.DataRow dataRow in gainsAndLossesDataTable.Rows)
                     {

@@ -2074,6 +2074,10 @@ namespace RalroVo
             PopulateFormattingListForTickerDataGridView();
             RetrieveViewDefinitions();
             PopulateNDaysAgoDateReferenceList();
+            PopulateGainsAndLossesAggregateComboBox();
+            PopulateDividendsAggregateComboBox();
+            filterGainsAndLossesStartDateTimePicker.Value = settings.DefaultGainsAndLossesFilterStartDate;
+            filterDividendsStartDateTimePicker.Value = settings.DefaultGainsAndLossesFilterStartDate;
 
             this.Opacity = 100;
 
