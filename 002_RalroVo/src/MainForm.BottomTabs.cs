@@ -740,37 +740,13 @@ namespace RalroVo
 
         internal void gainsAndLossesDataGridView_Sorted(object sender, EventArgs e)
         {
-            DataGridView dataGridView = (DataGridView)sender;
-
-            if (dataGridView.SortedColumn != null)
-            {
-                gainsAndLossesSortColumnName = dataGridView.SortedColumn.Name;
-                gainsAndLossesSortOrder = dataGridView.SortOrder;
-            }
+            RememberSort(sender, ref gainsAndLossesSortColumnName, ref gainsAndLossesSortOrder);
         }
 
-        /// <summary>
-        /// The aggregate picked in the grid's box or in its detached window's box is shown in both.
-        /// </summary>
         internal void filterGainsAndLossesAggregateComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                string aggregate = ((ComboBox)sender).Text;
-
-                filterGainsAndLossesAggregateComboBox.Text = aggregate;
-
-                if (gainsAndLossesForm != null)
-                {
-                    gainsAndLossesForm.filterGainsAndLossesAggregateComboBox.Text = aggregate;
-                }
-
-                ShowGainsAndLossesDataGridView();
-            }
-            catch (Exception ex)
-            {
-                SendErrorReport(ex);
-            }
+            ShowAggregatePicked(sender, filterGainsAndLossesAggregateComboBox, gainsAndLossesForm == null ? null : gainsAndLossesForm.filterGainsAndLossesAggregateComboBox);
+            ShowGainsAndLossesDataGridView();
         }
 
         internal void filterGainsAndLossesHideTickersButton_Click(object sender, EventArgs e)
@@ -1071,37 +1047,13 @@ namespace RalroVo
 
         internal void dividendsDataGridView_Sorted(object sender, EventArgs e)
         {
-            DataGridView dataGridView = (DataGridView)sender;
-
-            if (dataGridView.SortedColumn != null)
-            {
-                dividendsSortColumnName = dataGridView.SortedColumn.Name;
-                dividendsSortOrder = dataGridView.SortOrder;
-            }
+            RememberSort(sender, ref dividendsSortColumnName, ref dividendsSortOrder);
         }
 
-        /// <summary>
-        /// The aggregate picked in the grid's box or in its detached window's box is shown in both.
-        /// </summary>
         internal void filterDividendsAggregateComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                string aggregate = ((ComboBox)sender).Text;
-
-                filterDividendsAggregateComboBox.Text = aggregate;
-
-                if (dividendsForm != null)
-                {
-                    dividendsForm.filterDividendsAggregateComboBox.Text = aggregate;
-                }
-
-                ShowDividendsDataGridView();
-            }
-            catch (Exception ex)
-            {
-                SendErrorReport(ex);
-            }
+            ShowAggregatePicked(sender, filterDividendsAggregateComboBox, dividendsForm == null ? null : dividendsForm.filterDividendsAggregateComboBox);
+            ShowDividendsDataGridView();
         }
 
         internal void filterDividendsHideTickersButton_Click(object sender, EventArgs e)
@@ -1194,6 +1146,34 @@ namespace RalroVo
         #endregion
 
         #region Shared by the Gains and Losses and Dividends Grids
+
+        /// <summary>
+        /// The aggregate picked in the grid's box or in its detached window's box (null when it
+        /// isn't detached) is shown in both.
+        /// </summary>
+        private static void ShowAggregatePicked(object sender, ComboBox aggregateComboBox, ComboBox detachedAggregateComboBox)
+        {
+            aggregateComboBox.Text = ((ComboBox)sender).Text;
+
+            if (detachedAggregateComboBox != null)
+            {
+                detachedAggregateComboBox.Text = aggregateComboBox.Text;
+            }
+        }
+
+        /// <summary>
+        /// Keeps the column the user sorted the grid on, and the order, for the next filling.
+        /// </summary>
+        private static void RememberSort(object sender, ref string sortColumnName, ref SortOrder sortOrder)
+        {
+            DataGridView dataGridView = (DataGridView)sender;
+
+            if (dataGridView.SortedColumn != null)
+            {
+                sortColumnName = dataGridView.SortedColumn.Name;
+                sortOrder = dataGridView.SortOrder;
+            }
+        }
 
         /// <summary>
         /// No aggregate (the rows as they are, for editing), then the aggregates.
