@@ -747,8 +747,9 @@ namespace RalroVo
 
         /// <summary>
         /// Starts the grid's refresh when one has been asked for (pendingTickerDataGridViewRefresh)
-        /// and none is running, and likewise the view assignment history's. The timer is enabled
-        /// in the designer, so it runs from the start; MainForm_Load asks for the first load.
+        /// and none is running, the view assignment history's and those of the lower grids. The
+        /// timer is enabled in the designer, so it runs from the start; MainForm_Load asks for
+        /// the first load.
         /// </summary>
         private void dataGridViewRefreshTimer_Tick(object sender, EventArgs e)
         {
@@ -771,6 +772,8 @@ namespace RalroVo
                     pendingViewAssignmentHistoryDataGridViewRefresh = false;
                     viewAssignmentHistoryDataGridViewRefreshBackgroundWorker.RunWorkerAsync();
                 }
+
+                StartPendingLowerDataGridViewRefreshes();
             }
             catch (Exception ex)
             {

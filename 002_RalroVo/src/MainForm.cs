@@ -2102,6 +2102,10 @@ namespace RalroVo
             PopulateNDaysAgoDateReferenceList();
             PopulateImportExportComboBoxes();
             SetDashboardLabels();
+            PopulateGainsAndLossesAggregateComboBox();
+            PopulateDividendsAggregateComboBox();
+            filterGainsAndLossesStartDateTimePicker.Value = settings.DefaultGainsAndLossesFilterStartDate;
+            filterDividendsStartDateTimePicker.Value = settings.DefaultGainsAndLossesFilterStartDate;
 
             this.Opacity = 100;
 
