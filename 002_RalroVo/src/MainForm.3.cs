@@ -699,6 +699,7 @@ namespace RalroVo
 
                 SetDetailFieldStates();
                 SetReadOnlyFalseOnColumns();
+                PopulateCustomFilterDataGridViewLists();
 
                 // A pending column-order save is written only after the columns are rebuilt and
                 // reordered. That way it stores the layout the user actually sees.

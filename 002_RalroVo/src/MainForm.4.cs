@@ -407,7 +407,7 @@ namespace RalroVo
             this.filterDividendsEndDateTimePicker = new System.Windows.Forms.DateTimePicker();
             this.filterDividendsDateRangeComboBox = new System.Windows.Forms.ComboBox();
             this.filterCustomTabPage = new System.Windows.Forms.TabPage();
-            this.filterCustomDataGridView = new System.Windows.Forms.DataGridView();
+            this.filterCustomDataGridView = new RalroVo.RowValidatingDataGridView();
             this.Help = new System.Windows.Forms.DataGridViewButtonColumn();
             this.FieldName = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.Operator = new System.Windows.Forms.DataGridViewComboBoxColumn();

@@ -398,31 +398,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void filterCustomDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterCustomDataGridView_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterCustomDataGridView_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterCustomDataGridView_RowValidated(object sender, DataGridViewCellEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void filterCustomDataGridView_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void filterDailyVolumeGreaterThanComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -1179,21 +1154,6 @@ namespace RalroVo
         }
 
         internal void webBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void ValidateValueAgainstFieldType(DataGridViewCellCancelEventArgs e, DataGridViewCell fieldNameCell, DataGridViewCell secondFieldNameCell, DataGridViewCell valueCell)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void ValidateFieldTypesAreTheSame(DataGridViewCellCancelEventArgs e, DataGridViewCell fieldNameCell, DataGridViewCell secondFieldNameCell)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void ValidateBothValueAndSecondFieldNameAreNotSpecified(DataGridViewCellCancelEventArgs e, string fieldName, string secondFieldName, string value)
         {
             throw new NotImplementedException();
         }

@@ -492,44 +492,392 @@ namespace RalroVo
         #region Event Handlers for filterCustomDataGridView Events
 
         /// <summary>
-        /// The custom filter's conditions are the grid's rows. After rows are removed the
-        /// conditions are read again from the rows left, and the screener grid is reloaded when
-        /// their number changed; rows the grid removes itself (the empty new row, when the grid is
-        /// bound) leave the conditions as they are.
+        /// A click on a row's help cell opens the Filter Assistant on the row's condition; the
+        /// condition it returns fills the row (on the grid's new row, a row is added for it) and
+        /// becomes part of the custom filter.
         /// </summary>
-        private void filterCustomDataGridView_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+        private void filterCustomDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                List<SavedFilterCustomValueRow> customFilterRowList = customFilterCriteria.CustomFilterRows;
-                int customFilterRowCount = customFilterRowList.Count;
-
-                customFilterRowList.Clear();
-
-                foreach (DataGridViewRow dataGridViewRow in filterCustomDataGridView.Rows)
+                // Header clicks have RowIndex -1 and row-header clicks have ColumnIndex -1.
+                if (e.ColumnIndex != -1 && e.RowIndex >= 0 && filterCustomDataGridView.Columns[e.ColumnIndex].Name == HELP_COLUMN_NAME)
                 {
-                    if (!dataGridViewRow.IsNewRow &&
-                        dataGridViewRow.Cells[FIELD_NAME_COLUMN_NAME].Value != null &&
-                        dataGridViewRow.Cells[OPERATOR_COLUMN_NAME].Value != null)
+                    DataGridViewRow row = filterCustomDataGridView.Rows[e.RowIndex];
+
+                    using (FilterAssistantForm filterAssistantForm = new FilterAssistantForm(this,
+                        Convert.ToString(row.Cells[FIELD_NAME_COLUMN_NAME].Value),
+                        Convert.ToString(row.Cells[OPERATOR_COLUMN_NAME].Value),
+                        Convert.ToString(row.Cells[SECOND_FIELD_NAME_COLUMN_NAME].Value),
+                        Convert.ToString(row.Cells[VALUE_COLUMN_NAME].Value)))
                     {
-                        SavedFilterCustomValueRow customFilterRow = new SavedFilterCustomValueRow();
-                        customFilterRow.FieldName = Convert.ToString(dataGridViewRow.Cells[FIELD_NAME_COLUMN_NAME].Value);
-                        customFilterRow.Operator = Convert.ToString(dataGridViewRow.Cells[OPERATOR_COLUMN_NAME].Value);
-                        customFilterRow.Value = Convert.ToString(dataGridViewRow.Cells[VALUE_COLUMN_NAME].Value);
-                        customFilterRow.SecondFieldName = Convert.ToString(dataGridViewRow.Cells[SECOND_FIELD_NAME_COLUMN_NAME].Value);
-                        customFilterRowList.Add(customFilterRow);
-                    }
-                }
+                        if (filterAssistantForm.ShowDialog() == DialogResult.OK)
+                        {
+                            if (row.IsNewRow)
+                            {
+                                row = filterCustomDataGridView.Rows[filterCustomDataGridView.Rows.Add()];
+                            }
 
-                if (customFilterRowList.Count != customFilterRowCount)
-                {
-                    pendingTickerDataGridViewRefresh = true;
+                            row.Cells[FIELD_NAME_COLUMN_NAME].Value = filterAssistantForm.ColumnName;
+                            row.Cells[OPERATOR_COLUMN_NAME].Value = filterAssistantForm.FieldOperator;
+                            row.Cells[SECOND_FIELD_NAME_COLUMN_NAME].Value = filterAssistantForm.SecondFieldName;
+                            row.Cells[VALUE_COLUMN_NAME].Value = filterAssistantForm.Value;
+
+                            UpdateCustomFilterCriteria();
+                        }
+                    }
                 }
             }
             catch (Exception caught)
             {
                 SendErrorReport(caught);
             }
+        }
+
+        /// <summary>
+        /// The help column's cells are buttons that show the help image.
+        /// </summary>
+        private void filterCustomDataGridView_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            try
+            {
+                if (e.ColumnIndex != -1 && e.RowIndex >= 0 && filterCustomDataGridView.Columns[e.ColumnIndex].Name == HELP_COLUMN_NAME)
+                {
+                    e.Paint(e.CellBounds, DataGridViewPaintParts.All);
+                    e.Graphics.DrawImage(imageList1.Images[0], e.CellBounds.Left + 2, e.CellBounds.Top + 2);
+                    e.Handled = true;
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Typing in a field name or operator cell completes it from the cell's list.
+        /// </summary>
+        private void filterCustomDataGridView_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            try
+            {
+                ComboBox comboBox = e.Control as ComboBox;
+
+                if (comboBox != null)
+                {
+                    // The editing combo box is reused from cell to cell, so the handler is
+                    // removed before it is added.
+                    comboBox.KeyPress -= filterCustomDataGridViewComboBox_KeyPress;
+                    comboBox.KeyPress += filterCustomDataGridViewComboBox_KeyPress;
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        private void filterCustomDataGridViewComboBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            UseIntelliSense((ComboBox)sender, e);
+        }
+
+        /// <summary>
+        /// The message of the last check that failed, which the custom grid also shows on its row.
+        /// </summary>
+        private string rowValidationMessage = string.Empty;
+
+        /// <summary>
+        /// A row is valid when its value suits its field, its two fields are of the same type, and
+        /// it does not give both a value and a second field; each check runs only when the ones
+        /// before it passed, so one message shows at a time. The message also stays on the row
+        /// (its error), and the custom filter leaves the row out until it is valid.
+        /// </summary>
+        private void filterCustomDataGridView_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            try
+            {
+                DataGridViewRow row = filterCustomDataGridView.Rows[e.RowIndex];
+                rowValidationMessage = string.Empty;
+                DataGridViewCell fieldNameCell = row.Cells[FIELD_NAME_COLUMN_NAME];
+                DataGridViewCell secondFieldNameCell = row.Cells[SECOND_FIELD_NAME_COLUMN_NAME];
+                DataGridViewCell valueCell = row.Cells[VALUE_COLUMN_NAME];
+
+                ValidateValueAgainstFieldType(e, fieldNameCell, secondFieldNameCell, valueCell);
+
+                if (!e.Cancel)
+                {
+                    ValidateBothValueAndSecondFieldNameAreNotSpecified(e, fieldNameCell.FormattedValue.ToString(), secondFieldNameCell.FormattedValue.ToString(), valueCell.FormattedValue.ToString());
+                }
+
+                if (!e.Cancel)
+                {
+                    ValidateFieldTypesAreTheSame(e, fieldNameCell, secondFieldNameCell);
+                }
+
+                row.ErrorText = rowValidationMessage;
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// A row that passed its checks makes the grid's rows the custom filter's conditions.
+        /// </summary>
+        private void filterCustomDataGridView_RowValidated(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                UpdateCustomFilterCriteria();
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// After rows are removed the conditions are read again from the rows left; rows the grid
+        /// removes itself (the empty new row) leave the conditions as they are.
+        /// </summary>
+        private void filterCustomDataGridView_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+        {
+            try
+            {
+                UpdateCustomFilterCriteria();
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Makes the custom filter's conditions those of the grid's rows, and asks for the
+        /// screener grid's reload when they changed.
+        /// </summary>
+        private void UpdateCustomFilterCriteria()
+        {
+            List<SavedFilterCustomValueRow> customFilterRowList = customFilterCriteria.CustomFilterRows;
+            List<SavedFilterCustomValueRow> gridRowList = RetrieveCustomFilterRows();
+            bool changed = (gridRowList.Count != customFilterRowList.Count);
+
+            for (int i = 0; !changed && i < gridRowList.Count; i++)
+            {
+                changed = gridRowList[i].FieldName != customFilterRowList[i].FieldName ||
+                    gridRowList[i].Operator != customFilterRowList[i].Operator ||
+                    gridRowList[i].Value != customFilterRowList[i].Value;
+            }
+
+            if (changed)
+            {
+                customFilterRowList.Clear();
+                customFilterRowList.AddRange(gridRowList);
+                pendingTickerDataGridViewRefresh = true;
+            }
+        }
+
+        /// <summary>
+        /// The conditions of the custom grid's whole and valid rows: a field, an operator, and a
+        /// value or a second field. A second field goes into the value as "[Second Field]|value", the form
+        /// that CustomFilterCriteria and [Saved Filter Custom Values] read.
+        /// </summary>
+        private List<SavedFilterCustomValueRow> RetrieveCustomFilterRows()
+        {
+            List<SavedFilterCustomValueRow> customFilterRowList = new List<SavedFilterCustomValueRow>();
+
+            foreach (DataGridViewRow dataGridViewRow in filterCustomDataGridView.Rows)
+            {
+                SavedFilterCustomValueRow customFilterRow = new SavedFilterCustomValueRow();
+                customFilterRow.FieldName = Convert.ToString(dataGridViewRow.Cells[FIELD_NAME_COLUMN_NAME].Value);
+                customFilterRow.Operator = Convert.ToString(dataGridViewRow.Cells[OPERATOR_COLUMN_NAME].Value);
+                customFilterRow.Value = Convert.ToString(dataGridViewRow.Cells[VALUE_COLUMN_NAME].Value);
+                customFilterRow.SecondFieldName = Convert.ToString(dataGridViewRow.Cells[SECOND_FIELD_NAME_COLUMN_NAME].Value);
+
+                if (customFilterRow.SecondFieldName.Length != 0)
+                {
+                    customFilterRow.Value = DBLayer.AddBrackets(customFilterRow.SecondFieldName) + "|" + customFilterRow.Value;
+                }
+
+                if (!dataGridViewRow.IsNewRow && dataGridViewRow.ErrorText.Length == 0 && customFilterRow.FieldName.Length != 0 &&
+                    customFilterRow.Operator.Length != 0 && customFilterRow.Value.Length != 0)
+                {
+                    customFilterRowList.Add(customFilterRow);
+                }
+            }
+
+            return customFilterRowList;
+        }
+
+        /// <summary>
+        /// Fills the lists of the custom grid's field name, second field name and operator cells:
+        /// the screener grid's columns, the N Days Ago fields and the fields of other tables, as
+        /// the dashboard rules offer them. Done once, when the screener grid has its columns.
+        /// </summary>
+        private void PopulateCustomFilterDataGridViewLists()
+        {
+            if (FieldName.Items.Count != 0 || tickerDataTable == null || tickerDataTable.Columns.Count == 0)
+            {
+                return;
+            }
+
+            SecondFieldName.Items.Add(string.Empty);
+
+            List<string> fieldNameList = new List<string>(FieldNameList);
+            fieldNameList.AddRange(nDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary.Keys);
+            fieldNameList.AddRange(externalFieldNameList);
+
+            foreach (string fieldName in fieldNameList)
+            {
+                FieldName.Items.Add(fieldName);
+                SecondFieldName.Items.Add(fieldName);
+            }
+
+            Operator.Items.AddRange(new object[] { "=", "NOT =", "<", "<=", ">", ">=" });
+        }
+
+        /// <summary>
+        /// The type of the column that a condition's field names, looked up in the tables whose
+        /// fields the Filter Assistant offers; empty for a field that is no column of them.
+        /// </summary>
+        private string RetrieveCustomFilterFieldType(string fieldName)
+        {
+            List<string> tableNames = new List<string>();
+            tableNames.Add(DBLayer.RemoveBrackets("[Finviz Data]"));
+            tableNames.Add(DBLayer.RemoveBrackets("[Prospects]"));
+            tableNames.Add(DBLayer.RemoveBrackets("[Financial Data Differences]"));
+            tableNames.Add(DBLayer.RemoveBrackets("[Historical Prices]"));
+            tableNames.Add(DBLayer.RemoveBrackets("[Historical Calculated Indicators]"));
+
+            return DBUpdates.RetrieveFieldType(fieldName, tableNames);
+        }
+
+        /// <summary>
+        /// A value compared with a field must be of the field's type: a date or a number of days
+        /// (a negative number is days in the past) for a date, a whole number for an integer, a
+        /// number for a decimal or float. In a value with a percentage ("5%,10": within 5% of 10)
+        /// the percentage must be a number and the other part is checked. With a second field or
+        /// an N Days Ago field, the value holds days or a percentage, and only a percentage is
+        /// checked.
+        /// </summary>
+        internal void ValidateValueAgainstFieldType(DataGridViewCellCancelEventArgs e, DataGridViewCell fieldNameCell, DataGridViewCell secondFieldNameCell, DataGridViewCell valueCell)
+        {
+            try
+            {
+                string fieldName = fieldNameCell.FormattedValue.ToString();
+                string value = valueCell.FormattedValue.ToString();
+                bool compareWithValue = secondFieldNameCell.FormattedValue.ToString().Length == 0 &&
+                    !nDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary.ContainsKey(fieldName);
+                string fieldType = (fieldName.Length != 0 && value.Length != 0) ? RetrieveCustomFilterFieldType(fieldName) : string.Empty;
+
+                foreach (string part in (value.Contains("%") ? value.Split(',') : new string[] { value }))
+                {
+                    string message = string.Empty;
+
+                    if (part.Contains("%"))
+                    {
+                        if (!DBLayer.IsDecimal(part.Replace("%", string.Empty), false))
+                            message = "The percent must be a numeric value.";
+                    }
+                    else if (compareWithValue)
+                    {
+                        switch (fieldType)
+                        {
+                            case "datetime":
+                                if (!DBLayer.IsDateTime(part, false) && !DBLayer.IsInteger(part, false))
+                                    message = "Value is not a valid integer or date.  A negative integer refers to number of days in the past.  A value of 0 would refer to the current date.";
+                                break;
+                            case "bigint":
+                            case "int":
+                                if (!DBLayer.IsInteger(part, false))
+                                    message = "The value must be an integer.";
+                                break;
+                            case "decimal":
+                                if (!DBLayer.IsDecimal(part, false))
+                                    message = "The value must be a numeric value.";
+                                break;
+                            case "float":
+                                if (!DBLayer.IsDouble(part, false))
+                                    message = "The value must be a numeric value.";
+                                break;
+                        }
+                    }
+
+                    if (message.Length != 0)
+                    {
+                        RejectRow(e, message);
+                        return;
+                    }
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// A field compared with a second field must be of the same type; an N Days Ago field
+        /// counts as the column it reads.
+        /// </summary>
+        internal void ValidateFieldTypesAreTheSame(DataGridViewCellCancelEventArgs e, DataGridViewCell fieldNameCell, DataGridViewCell secondFieldNameCell)
+        {
+            try
+            {
+                string fieldName = fieldNameCell.FormattedValue.ToString();
+                string secondFieldName = secondFieldNameCell.FormattedValue.ToString();
+
+                if (fieldName.Length != 0 && secondFieldName.Length != 0)
+                {
+                    if (nDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary.ContainsKey(fieldName))
+                        fieldName = nDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary[fieldName];
+
+                    if (nDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary.ContainsKey(secondFieldName))
+                        secondFieldName = nDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary[secondFieldName];
+
+                    if (RetrieveCustomFilterFieldType(fieldName) != RetrieveCustomFilterFieldType(secondFieldName))
+                    {
+                        RejectRow(e, "The field types are different.  They must be of the same type.");
+                    }
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// A field is compared either with a value or with a second field. A second field takes a
+        /// value only as a number of days (either field N Days Ago) or a percentage.
+        /// </summary>
+        internal void ValidateBothValueAndSecondFieldNameAreNotSpecified(DataGridViewCellCancelEventArgs e, string fieldName, string secondFieldName, string value)
+        {
+            try
+            {
+                if (secondFieldName.Length != 0 && value.Length != 0 && !value.Contains("%") &&
+                    !nDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary.ContainsKey(fieldName) &&
+                    !nDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary.ContainsKey(secondFieldName))
+                {
+                    RejectRow(e, "Please specify either a Value or a Second Field Name, not both.");
+                }
+            }
+            catch (Exception caught)
+            {
+                SendErrorReport(caught);
+            }
+        }
+
+        /// <summary>
+        /// Tells the user why the row is not valid, and keeps it from being left.
+        /// </summary>
+        private void RejectRow(DataGridViewCellCancelEventArgs e, string message)
+        {
+            rowValidationMessage = message;
+            ShowValidationMessage(message);
+            e.Cancel = true;
         }
 
         #endregion

@@ -2074,6 +2074,7 @@ namespace RalroVo
             PopulateFormattingListForTickerDataGridView();
             RetrieveViewDefinitions();
             PopulateNDaysAgoDateReferenceList();
+            PopulateMyFiltersComboBox();
 
             this.Opacity = 100;
 

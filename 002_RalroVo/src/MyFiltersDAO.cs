@@ -59,27 +59,7 @@ namespace RalroVo
                                 row.FieldName = DBLayer.GetReaderValueStringByColumnName(reader, "[Field Name]");
                                 row.Operator = DBLayer.GetReaderValueStringByColumnName(reader, "[Operator]");
                                 row.Value = DBLayer.GetReaderValueStringByColumnName(reader, "[Value]");
-                                // Plain values get an empty SecondFieldName rather than null, so
-                                // callers can test it against string.Empty.
-                                row.SecondFieldName = string.Empty;
-
-                                // A value holding both '[' and ']' is read as "[Field]|value". The
-                                // part before the first '|' goes through DBLayer.RemoveBrackets
-                                // into SecondFieldName, and the part after it becomes Value. For
-                                // example, "[Price]|5" gives a second field from "[Price]" and
-                                // Value "5". With no '|', Value becomes empty. Anything after a
-                                // second '|' is dropped.
-                                if (row.Value.Contains("[") && row.Value.Contains("]"))
-                                {
-                                    string[] split = row.Value.Split('|');                                    
-                                    row.SecondFieldName = DBLayer.RemoveBrackets(split[0]);
-                                    row.Value = string.Empty;
-
-                                    if (split.Length > 1)
-                                    {
-                                        row.Value = split[1];
-                                    }
-                                }
+                                SplitSecondFieldNameFromValue(row);
 
                                 returnList.Add(row);
                             }
@@ -97,6 +77,35 @@ namespace RalroVo
             }
 
             return returnList;
+        }
+
+        /// <summary>
+        /// Gives a row read with its second field inside the value its SecondFieldName and plain
+        /// Value ([My Criteria Sets] keeps a condition the same way).
+        /// </summary>
+        internal static void SplitSecondFieldNameFromValue(SavedFilterCustomValueRow row)
+        {
+            // Plain values get an empty SecondFieldName rather than null, so
+            // callers can test it against string.Empty.
+            row.SecondFieldName = string.Empty;
+
+            // A value holding both '[' and ']' is read as "[Field]|value". The
+            // part before the first '|' goes through DBLayer.RemoveBrackets
+            // into SecondFieldName, and the part after it becomes Value. For
+            // example, "[Price]|5" gives a second field from "[Price]" and
+            // Value "5". With no '|', Value becomes empty. Anything after a
+            // second '|' is dropped.
+            if (row.Value.Contains("[") && row.Value.Contains("]"))
+            {
+                string[] split = row.Value.Split('|');                                    
+                row.SecondFieldName = DBLayer.RemoveBrackets(split[0]);
+                row.Value = string.Empty;
+
+                if (split.Length > 1)
+                {
+                    row.Value = split[1];
+                }
+            }
         }
 
         /// <summary>
