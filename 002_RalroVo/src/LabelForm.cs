@@ -62,7 +62,7 @@ namespace RalroVo
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Label";
             this.Load += new EventHandler(this.LabelForm_Load);
         }

@@ -215,7 +215,8 @@ namespace RalroVo
 
         /// <summary>
         /// A control's values as they are kept: each selected item of a list box, "True" for a
-        /// checked box or button, a date picker's date, a combo box's text when it has one.
+        /// checked box or button, a date picker's date (without its time), a combo box's text when
+        /// it has one.
         /// </summary>
         private static List<string> GetFilterControlValues(Control control)
         {
@@ -239,7 +240,7 @@ namespace RalroVo
             }
             else if (control is DateTimePicker)
             {
-                values.Add(((DateTimePicker)control).Value.ToString("s", CultureInfo.InvariantCulture));
+                values.Add(((DateTimePicker)control).Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             }
             else if (control.Text.Length != 0)
             {
@@ -283,7 +284,7 @@ namespace RalroVo
             }
             else if (control is DateTimePicker)
             {
-                // Kept to the second, so a date that was kept unchanged is not set again.
+                // The date alone is kept, so a picker on the kept date is not set again.
                 if (values.Count != 0 && GetFilterControlValues(control)[0] != values[0])
                 {
                     ((DateTimePicker)control).Value = DateTime.Parse(values[0], CultureInfo.InvariantCulture);
