@@ -2134,15 +2134,8 @@ namespace RalroVo
                         if ((this.criteria1TreeView.SelectedNode != null) && (this.criteria1TreeView.SelectedNode.Tag != null)) {
                             string fieldName = ((FilterCriteriaGroupMemberRow)this.criteria1TreeView.SelectedNode.Tag).FieldName;
 
-                            List<string> tableNames = new List<string>();
-                            tableNames.Add(DBLayer.RemoveBrackets("[Finviz Data]"));
-                            tableNames.Add(DBLayer.RemoveBrackets("[Prospects]"));
-                            tableNames.Add(DBLayer.RemoveBrackets("[Financial Data Differences]"));
-                            tableNames.Add(DBLayer.RemoveBrackets("[Historical Prices]"));
-                            tableNames.Add(DBLayer.RemoveBrackets("[Historical Calculated Indicators]"));
-
                             // The type name is taken from whichever listed table holds the field.
-                            string fieldType = this.parent.DBUpdates.RetrieveFieldType(fieldName, tableNames);
+                            string fieldType = this.parent.RetrieveCustomFilterFieldType(fieldName);
 
                             switch (fieldType) {
                                 case "datetime":
@@ -2337,15 +2330,8 @@ namespace RalroVo
                         fieldName2 = this.parent.NDaysAgoByNDaysAgoFieldNameCrossReferenceDictionary[fieldName2];
                     }
 
-                    List<string> tableNames = new List<string>();
-                    tableNames.Add(DBLayer.RemoveBrackets("[Finviz Data]"));
-                    tableNames.Add(DBLayer.RemoveBrackets("[Prospects]"));
-                    tableNames.Add(DBLayer.RemoveBrackets("[Financial Data Differences]"));
-                    tableNames.Add(DBLayer.RemoveBrackets("[Historical Prices]"));
-                    tableNames.Add(DBLayer.RemoveBrackets("[Historical Calculated Indicators]"));
-
-                    string fieldType1 = this.parent.DBUpdates.RetrieveFieldType(this.columnName, tableNames);
-                    string fieldType2 = this.parent.DBUpdates.RetrieveFieldType(fieldName2, tableNames);
+                    string fieldType1 = this.parent.RetrieveCustomFilterFieldType(this.columnName);
+                    string fieldType2 = this.parent.RetrieveCustomFilterFieldType(fieldName2);
 
                     // Comparing a field with another field requires the two types looked up across
                     // the listed tables to be identical.

@@ -742,7 +742,7 @@ namespace RalroVo
         /// The type of the column that a condition's field names, looked up in the tables whose
         /// fields the Filter Assistant offers; empty for a field that is no column of them.
         /// </summary>
-        private string RetrieveCustomFilterFieldType(string fieldName)
+        internal string RetrieveCustomFilterFieldType(string fieldName)
         {
             List<string> tableNames = new List<string>();
             tableNames.Add(DBLayer.RemoveBrackets("[Finviz Data]"));
