@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Mono.Data.Sqlite;
 using RalroVo;
 using Xunit;
 
@@ -331,14 +330,7 @@ namespace Tests
 
         private object Scalar(string sql)
         {
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(dataDir, "RalroVo.db") + ";Journal Mode=Wal;Default Timeout=60"))
-            {
-                connection.Open();
-                using (SqliteCommand command = new SqliteCommand(sql, connection))
-                {
-                    return command.ExecuteScalar();
-                }
-            }
+            return RalroVoStartTests.Scalar(Path.Combine(dataDir, "RalroVo.db"), sql);
         }
     }
 }

@@ -126,7 +126,7 @@ namespace Tests
             return started;
         }
 
-        private static object Scalar(string file, string sql)
+        internal static object Scalar(string file, string sql)
         {
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + file + ";Journal Mode=Wal;Default Timeout=60"))
             {
