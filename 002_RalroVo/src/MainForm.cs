@@ -2106,6 +2106,7 @@ namespace RalroVo
             PopulateDividendsAggregateComboBox();
             filterGainsAndLossesStartDateTimePicker.Value = settings.DefaultGainsAndLossesFilterStartDate;
             filterDividendsStartDateTimePicker.Value = settings.DefaultGainsAndLossesFilterStartDate;
+            PopulateMyFiltersComboBox();
 
             this.Opacity = 100;
 
