@@ -745,7 +745,7 @@ namespace RalroVo
 
         /// <summary>
         /// Starts the grid's refresh when one has been asked for (pendingTickerDataGridViewRefresh)
-        /// and none is running, and likewise the view assignment history's. The timer is enabled
+        /// and none is running, and likewise the view assignment history's and the notifications'. The timer is enabled
         /// in the designer, so it runs from the start; MainForm_Load asks for the first load.
         /// </summary>
         private void dataGridViewRefreshTimer_Tick(object sender, EventArgs e)
@@ -766,6 +766,13 @@ namespace RalroVo
                 {
                     pendingViewAssignmentHistoryDataGridViewRefresh = false;
                     viewAssignmentHistoryDataGridViewRefreshBackgroundWorker.RunWorkerAsync();
+                }
+
+                if (pendingNotificationsDataGridViewRefresh &&
+                    !notificationsDataGridViewRefreshBackgroundWorker.IsBusy)
+                {
+                    pendingNotificationsDataGridViewRefresh = false;
+                    notificationsDataGridViewRefreshBackgroundWorker.RunWorkerAsync();
                 }
             }
             catch (Exception ex)

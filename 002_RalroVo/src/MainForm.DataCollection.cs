@@ -135,8 +135,9 @@ namespace RalroVo
         /// Every second, while no data collection runs: starts the calculations that the data
         /// collection, the database updates or the settings ask for (pendingIndicatorCalculation:
         /// the four indicator workers, each on its range of tickers; pendingYTDCalculation: the
-        /// YTD worker), and, with the ticker tape on, reads the ratings and insider trading pages
-        /// again once [Auto Refresh Data Interval] minutes have passed since they were last read.
+        /// YTD worker; pendingNotificationGeneration: the notifications), and, with the ticker
+        /// tape on, reads the ratings and insider trading pages again once [Auto Refresh Data
+        /// Interval] minutes have passed since they were last read.
         /// </summary>
         internal void autoRefreshDataTimer_Tick(object sender, EventArgs e)
         {
@@ -164,6 +165,13 @@ namespace RalroVo
                     pendingYTDCalculation = false;
                     LogMessage("Calculating YTD Totals...");
                     calculateYTDTotalsBackgroundWorker.RunWorkerAsync();
+                }
+
+                if (pendingNotificationGeneration &&
+                    !generateNotificationsBackgroundWorker.IsBusy && !notificationsBackgroundWorker.IsBusy)
+                {
+                    pendingNotificationGeneration = false;
+                    notificationsBackgroundWorker.RunWorkerAsync();
                 }
 
                 if (settings.RapidFireTickerTapeSettings.Enabled && lastAutoRefreshTime != DateTime.MinValue &&

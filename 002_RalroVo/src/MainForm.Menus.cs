@@ -73,7 +73,8 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// Opens the settings; once they are closed, the saved colours and font are applied.
+        /// Opens the settings; once they are closed, the saved colours and font are applied, and
+        /// the notifications, the ticker tape and the news video follow them.
         /// </summary>
         internal void settingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -85,6 +86,7 @@ namespace RalroVo
                 }
 
                 SetScreenColors();
+                ApplyNotificationsTickerTapeAndNewsVideoSettings();
             }
             catch (Exception caught)
             {
@@ -242,24 +244,6 @@ namespace RalroVo
                 mainTabControl.SelectedTab = webBrowserTabPage;
                 webBrowserURLTextBox.Text = url;
                 webBrowser1.Navigate(url);
-            }
-            catch (Exception caught)
-            {
-                SendErrorReport(caught);
-            }
-        }
-
-        /// <summary>
-        /// Lists the names of [My Web Pages] in the web browser's list.
-        /// </summary>
-        internal void PopulateMyWebPagesComboBox()
-        {
-            try
-            {
-                myWebPagesComboBox.Items.Clear();
-
-                foreach (MyWebPagesRow myWebPagesRow in DBLayer.MyWebPagesDAO.RetrieveMyWebPages())
-                    myWebPagesComboBox.Items.Add(myWebPagesRow.Name);
             }
             catch (Exception caught)
             {

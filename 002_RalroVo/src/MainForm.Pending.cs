@@ -703,11 +703,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void generateNotificationsBbackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void historicalPricesDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             throw new NotImplementedException();
@@ -773,92 +768,12 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void myWebPagesComboBox_Enter(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void myWebPagesComboBox_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void myWebPagesComboBox_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void myWebPagesSlideShowTimer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void myWebPagesSlideShowToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void notesTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        internal void notificationsBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void notificationsDataGridViewRefreshBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void notificationsDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void notificationsDataGridView_DoubleClick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void notificationsDataGridView_KeyDown(object sender, KeyEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void notificationsTimer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         internal void observationsRisksTextBox_KeyDown(object sender, KeyEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void printToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void rapidFireLabel_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void rapidFireLabel_DoubleClick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void rapidFireMessagesBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void rapidFireTimer_Tick(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -913,41 +828,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void webBrowser1_Navigated(object sender, WebBrowserNavigatedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void webBrowser1_Navigating(object sender, WebBrowserNavigatingEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void webBrowserBackButton_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void webBrowserForwardButton_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void webBrowserURLTextBox_Enter(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void webBrowserURLTextBox_KeyDown(object sender, KeyEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void webBrowserURLTextBox_Leave(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         private void SetDetailFieldColors(TextBox textBox)
         {
             throw new NotImplementedException();
@@ -969,11 +849,6 @@ namespace RalroVo
         }
 
         internal void SetFormFocus(Form form)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void webBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -1008,11 +883,6 @@ namespace RalroVo
             throw new NotImplementedException();
         }
 
-        internal void RefreshNotificationsTabName()
-        {
-            throw new NotImplementedException();
-        }
-
         private void RefreshAnalyticsSectorDataGridView()
         {
             throw new NotImplementedException();
@@ -1029,21 +899,6 @@ namespace RalroVo
         }
 
         internal void LoadDashboard(int rowIndex)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void EditSelectedMyWebPage()
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void DeleteSelectedMyWebPage(bool confirm)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void CreateNewMyWebPage()
         {
             throw new NotImplementedException();
         }

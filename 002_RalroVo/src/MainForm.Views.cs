@@ -203,7 +203,9 @@ namespace RalroVo
 
         /// <summary>
         /// The grid is taken from the menu's SourceControl, so this serves the detached windows'
-        /// menus too. The grid's RowsRemoved handler carries the removal to its table.
+        /// menus too. The grid's RowsRemoved handler carries the removal to its table. A row of a
+        /// bound table is deleted from the table, which removes it from the grid: Mono's Remove
+        /// leaves the table's row as it was.
         /// </summary>
         internal void deleteRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -215,7 +217,9 @@ namespace RalroVo
                 foreach (DataGridViewRow row in dataGridView.SelectedRows)
                 {
                     // The uncommitted new row cannot be removed and would throw, so it is skipped.
-                    if (row.IsNewRow == false)
+                    if (row.DataBoundItem is DataRowView)
+                        ((DataRowView)row.DataBoundItem).Row.Delete();
+                    else if (row.IsNewRow == false)
                         dataGridView.Rows.Remove(row);
                 }
             }

@@ -2091,11 +2091,14 @@ namespace RalroVo
             RetrieveViewDefinitions();
             PopulateNDaysAgoDateReferenceList();
             PopulateImportExportComboBoxes();
+            PopulateMyWebPagesComboBox();
+            ApplyNotificationsTickerTapeAndNewsVideoSettings();
 
             this.Opacity = 100;
 
             // dataGridViewRefreshTimer_Tick loads the grid.
             pendingTickerDataGridViewRefresh = true;
+            pendingNotificationsDataGridViewRefresh = true;
 
             // The data collection runs every 5 minutes; the calculations that it asks for, and
             // the auto refresh of the ratings and insider trading pages, start from the

@@ -165,7 +165,33 @@ namespace System.Data.SqlClient
                     o.Add(k);
                 }
             }
+            OrderBySelectListNames(o);
             return o;
+        }
+
+        /// <summary>
+        /// ORDER BY name: SQL Server takes the column of the select list with that name first, also
+        /// one given as table.name; SQLite takes such a column only by an alias, so it is qualified.
+        /// </summary>
+        static void OrderBySelectListNames(List<Token> t)
+        {
+            int from = TSqlTokenizer.FindTopLevel(t, 0, t.Count, "FROM");
+            int order = TSqlTokenizer.FindTopLevel(t, 0, t.Count, "ORDER");
+            if (t.Count == 0 || !t[0].Is("SELECT") || from < 0 || order < from) return;
+            for (int i = order + 2; i < t.Count; i++)
+            {
+                if (!t[i].IsName || (i != order + 2 && !t[i - 1].IsSymbol(",")) || (i + 1 < t.Count && t[i + 1].IsSymbol("."))) continue;
+                for (int s = 3; s < from; s++)
+                {
+                    if (t[s].IsName && t[s - 1].IsSymbol(".") && t[s].Value.Equals(t[i].Value, StringComparison.OrdinalIgnoreCase) && (s + 1 == from || t[s + 1].IsSymbol(",")))
+                    {
+                        t.RemoveAt(i);
+                        t.InsertRange(i, t.GetRange(s - 2, 3));
+                        i += 2;
+                        break;
+                    }
+                }
+            }
         }
 
         /// <summary>The catalog views the programs query, as SQLite subqueries.</summary>
