@@ -615,6 +615,31 @@ namespace RalroVo
         }
 
         /// <summary>
+        /// The rows of a query, in a new table. A failure is reported with the query text, and
+        /// the table comes back empty.
+        /// </summary>
+        internal DataTable RetrieveDataTable(StringBuilder sql)
+        {
+            DataTable dataTable = new DataTable();
+
+            try
+            {
+                using (SqlCommand command = new SqlCommand(sql.ToString(), GetOpenSQLConnection()))
+                using (SqlDataAdapter dataAdapter = new SqlDataAdapter(command))
+                {
+                    command.CommandTimeout = 240;
+                    dataAdapter.Fill(dataTable);
+                }
+            }
+            catch (Exception ex)
+            {
+                MainForm.SendErrorReport(DBLayer.SQLErrorMessage(sql.ToString(), ex), ex);
+            }
+
+            return dataTable;
+        }
+
+        /// <summary>
         /// Runs a statement whose values are the parameters @p0, @p1 ... in list order.
         /// </summary>
         private void ExecuteDataModificationStatement(StringBuilder sql, List<object> parameterValues)

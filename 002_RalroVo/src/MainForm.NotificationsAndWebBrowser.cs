@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
 
@@ -112,30 +111,11 @@ namespace RalroVo
         {
             StringBuilder sql = new StringBuilder();
 
-            try
-            {
-                sql.AppendLine(" SELECT [ID], [Date], [Type], [Message]");
-                sql.AppendLine(" FROM [Notifications] WITH (NOLOCK) ");
-                sql.AppendLine(" ORDER BY [Date] DESC, [ID] DESC");
+            sql.AppendLine(" SELECT [ID], [Date], [Type], [Message]");
+            sql.AppendLine(" FROM [Notifications] WITH (NOLOCK) ");
+            sql.AppendLine(" ORDER BY [Date] DESC, [ID] DESC");
 
-                DataTable dataTable = new DataTable();
-
-                using (SqlCommand command = new SqlCommand(sql.ToString(), DBLayer.GetOpenSQLConnection()))
-                {
-                    command.CommandTimeout = 240;
-
-                    using (SqlDataAdapter dataAdapter = new SqlDataAdapter(command))
-                    {
-                        dataAdapter.Fill(dataTable);
-                    }
-                }
-
-                e.Result = dataTable;
-            }
-            catch (Exception caught)
-            {
-                SendErrorReport(DBLayer.SQLErrorMessage(sql.ToString(), caught), caught);
-            }
+            e.Result = DBLayer.RetrieveDataTable(sql);
         }
 
         /// <summary>
@@ -611,17 +591,7 @@ namespace RalroVo
         {
             try
             {
-                if (myWebPagesSlideShowTimer.Enabled)
-                {
-                    myWebPagesSlideShowTimer.Stop();
-                }
-                else
-                {
-                    myWebPagesSlideShowTimer.Interval = settings.MyWebPagesSlideShowInterval * 1000;
-                    myWebPagesSlideShowTimer.Start();
-                }
-
-                myWebPagesSlideShowToolStripMenuItem.Checked = myWebPagesSlideShowTimer.Enabled;
+                myWebPagesSlideShowToolStripMenuItem.Checked = StartOrStopSlideShow(myWebPagesSlideShowTimer, settings.MyWebPagesSlideShowInterval);
 
                 if (webBrowserForm != null)
                 {

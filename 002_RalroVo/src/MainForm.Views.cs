@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
 
@@ -277,22 +276,30 @@ namespace RalroVo
         {
             try
             {
-                if (tickerDataGridViewSlideShowTimer.Enabled)
-                {
-                    tickerDataGridViewSlideShowTimer.Stop();
-                }
-                else
-                {
-                    tickerDataGridViewSlideShowTimer.Interval = settings.TickerDataGridViewSlideShowInterval * 1000;
-                    tickerDataGridViewSlideShowTimer.Start();
-                }
-
-                tickerDataGridViewSlideShowEnabledToolStripMenuItem.Checked = tickerDataGridViewSlideShowTimer.Enabled;
+                tickerDataGridViewSlideShowEnabledToolStripMenuItem.Checked = StartOrStopSlideShow(tickerDataGridViewSlideShowTimer, settings.TickerDataGridViewSlideShowInterval);
             }
             catch (Exception caught)
             {
                 SendErrorReport(caught);
             }
+        }
+
+        /// <summary>
+        /// Stops a running slide show, or starts it at the interval in seconds; true when it runs.
+        /// </summary>
+        private static bool StartOrStopSlideShow(Timer timer, int seconds)
+        {
+            if (timer.Enabled)
+            {
+                timer.Stop();
+            }
+            else
+            {
+                timer.Interval = seconds * 1000;
+                timer.Start();
+            }
+
+            return timer.Enabled;
         }
 
         /// <summary>
@@ -330,30 +337,11 @@ namespace RalroVo
         {
             StringBuilder sql = new StringBuilder();
 
-            try
-            {
-                sql.AppendLine(" SELECT [Ticker], [View Name], [Date], [Closing Price]");
-                sql.AppendLine(" FROM [View Assignment History] WITH (NOLOCK) ");
-                sql.AppendLine(" ORDER BY [Date] DESC, [Ticker]");
+            sql.AppendLine(" SELECT [Ticker], [View Name], [Date], [Closing Price]");
+            sql.AppendLine(" FROM [View Assignment History] WITH (NOLOCK) ");
+            sql.AppendLine(" ORDER BY [Date] DESC, [Ticker]");
 
-                DataTable dataTable = new DataTable();
-
-                using (SqlCommand command = new SqlCommand(sql.ToString(), DBLayer.GetOpenSQLConnection()))
-                {
-                    command.CommandTimeout = 240;
-
-                    using (SqlDataAdapter dataAdapter = new SqlDataAdapter(command))
-                    {
-                        dataAdapter.Fill(dataTable);
-                    }
-                }
-
-                viewAssignmentHistoryDataTable = dataTable;
-            }
-            catch (Exception caught)
-            {
-                SendErrorReport(DBLayer.SQLErrorMessage(sql.ToString(), caught), caught);
-            }
+            viewAssignmentHistoryDataTable = DBLayer.RetrieveDataTable(sql);
         }
 
         internal void viewAssignmentHistoryDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
