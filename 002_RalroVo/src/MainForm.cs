@@ -2107,11 +2107,14 @@ namespace RalroVo
             filterGainsAndLossesStartDateTimePicker.Value = settings.DefaultGainsAndLossesFilterStartDate;
             filterDividendsStartDateTimePicker.Value = settings.DefaultGainsAndLossesFilterStartDate;
             PopulateMyFiltersComboBox();
+            PopulateMyWebPagesComboBox();
+            ApplyNotificationsTickerTapeAndNewsVideoSettings();
 
             this.Opacity = 100;
 
             // dataGridViewRefreshTimer_Tick loads the grid.
             pendingTickerDataGridViewRefresh = true;
+            pendingNotificationsDataGridViewRefresh = true;
 
             // The data collection runs every 5 minutes; the calculations that it asks for, and
             // the auto refresh of the ratings and insider trading pages, start from the
