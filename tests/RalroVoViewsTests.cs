@@ -52,9 +52,9 @@ namespace Tests
                 Assert.Equal("AAA PF 10.5|BBB PF 20", Rows("SELECT [Ticker], [View Name], [Closing Price] FROM [View Assignment History] ORDER BY [Ticker]"));
                 Assert.Equal("PF", Convert.ToString(grid.Rows[0].Cells["Type"].Value));
 
-                MainForm.filterViewSelectionComboBoxText = "[Portfolio]";
-                WaitForReload(mainForm, grid.DataSource);
-                Assert.Equal(2, grid.Rows.Count);
+                // The View box asks for the reload; one that was under way already may come first.
+                mainForm.filterViewSelectionComboBox.SelectedItem = "[Portfolio]";
+                Pump(() => grid.Rows.Count == 2);
             });
         }
 
