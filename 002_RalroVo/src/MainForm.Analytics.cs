@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
@@ -320,19 +321,26 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// Shows the sectors. No sector is picked for the user (binding selects the first row), so
-        /// the industry grid waits for the user's pick.
+        /// Shows the sectors, in the tab and in its detached window. No sector is picked for the
+        /// user (binding selects the first row), so the industry grid waits for the user's pick.
         /// </summary>
         internal void analyticsSectorDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             try
             {
                 ClearingSelectionCriteria = true;
-                analyticsSectorDataGridView.DataSource = analyticsSectorDataTable;
 
-                if (!userSelectedSector)
+                foreach (DataGridView dataGridView in new DataGridView[] { analyticsSectorDataGridView, sectorIndustryAnalysisForm == null ? null : sectorIndustryAnalysisForm.analyticsSectorDataGridView })
                 {
-                    analyticsSectorDataGridView.ClearSelection();
+                    if (dataGridView != null)
+                    {
+                        dataGridView.DataSource = analyticsSectorDataTable;
+
+                        if (!userSelectedSector)
+                        {
+                            dataGridView.ClearSelection();
+                        }
+                    }
                 }
             }
             catch (Exception ex)
@@ -382,8 +390,15 @@ namespace RalroVo
                 if (e.Result is DataTable)
                 {
                     analyticsIndustryDataTable = (DataTable)e.Result;
-                    analyticsIndustryDataGridView.DataSource = analyticsIndustryDataTable;
-                    analyticsIndustryDataGridView.ClearSelection();
+
+                    foreach (DataGridView dataGridView in new DataGridView[] { analyticsIndustryDataGridView, sectorIndustryAnalysisForm == null ? null : sectorIndustryAnalysisForm.analyticsIndustryDataGridView })
+                    {
+                        if (dataGridView != null)
+                        {
+                            dataGridView.DataSource = analyticsIndustryDataTable;
+                            dataGridView.ClearSelection();
+                        }
+                    }
                 }
             }
             catch (Exception ex)
@@ -444,7 +459,8 @@ namespace RalroVo
 
         internal void analyticsTickerDataGridViewBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            analyticsTickerDataTable = BindLowerDataGridView(e, analyticsTickerDataTable, analyticsTickerDataGridView, null);
+            analyticsTickerDataTable = BindLowerDataGridView(e, analyticsTickerDataTable, analyticsTickerDataGridView,
+                sectorIndustryAnalysisForm == null ? null : sectorIndustryAnalysisForm.analyticsTickerDataGridView);
         }
 
         internal void analyticsTickerDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -461,12 +477,53 @@ namespace RalroVo
             {
                 if (e.RowIndex >= 0)
                 {
-                    SelectTickerInDataGrid(Convert.ToString(analyticsTickerDataGridView[DBLayer.RemoveBrackets("[Ticker]"), e.RowIndex].Value));
+                    SelectTickerInDataGrid(Convert.ToString(((DataGridView)sender)[DBLayer.RemoveBrackets("[Ticker]"), e.RowIndex].Value));
                 }
             }
             catch (Exception ex)
             {
                 SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Shows the sectors, industries and tickers of the analysis tab in its detached window,
+        /// with the same sectors and industries selected.
+        /// </summary>
+        internal void ShowAnalyticsInSectorIndustryAnalysisForm()
+        {
+            try
+            {
+                List<string> sectors = new List<string>(AnalyticsSectorFilterCriteria.SectorList);
+                List<string> industries = new List<string>(analyticsIndustryFilterCriteria.IndustryList);
+
+                ClearingSelectionCriteria = true;
+                ShowAndSelectRows(sectorIndustryAnalysisForm.analyticsSectorDataGridView, analyticsSectorDataTable, DBLayer.RemoveBrackets("[Sector]"), sectors);
+                ClearingSelectionCriteria = false;
+                ShowAndSelectRows(sectorIndustryAnalysisForm.analyticsIndustryDataGridView, analyticsIndustryDataTable, DBLayer.RemoveBrackets("[Industry]"), industries);
+                sectorIndustryAnalysisForm.analyticsTickerDataGridView.DataSource = analyticsTickerDataTable;
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
+            }
+            finally
+            {
+                ClearingSelectionCriteria = false;
+            }
+        }
+
+        /// <summary>
+        /// Shows a table in a grid with the rows selected whose column holds one of the values.
+        /// </summary>
+        private static void ShowAndSelectRows(DataGridView dataGridView, DataTable dataTable, string columnName, List<string> values)
+        {
+            dataGridView.DataSource = dataTable;
+            dataGridView.ClearSelection();
+
+            foreach (DataGridViewRow dataGridViewRow in dataGridView.Rows)
+            {
+                dataGridViewRow.Selected = values.Contains(Convert.ToString(dataGridViewRow.Cells[columnName].Value));
             }
         }
     }

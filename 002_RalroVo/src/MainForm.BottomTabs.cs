@@ -362,7 +362,8 @@ namespace RalroVo
 
         internal void stockBuybacksDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            stockBuybacksDataTable = BindLowerDataGridView(e, stockBuybacksDataTable, stockBuybacksDataGridView, null);
+            stockBuybacksDataTable = BindLowerDataGridView(e, stockBuybacksDataTable, stockBuybacksDataGridView,
+                stockBuybacksForm == null ? null : stockBuybacksForm.stockBuybacksDataGridView);
         }
 
         internal void stockBuybacksDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

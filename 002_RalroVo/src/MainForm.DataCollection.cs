@@ -107,7 +107,8 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// Adds the message, with the time, to the Data Collection tab's log and scrolls to it.
+        /// Adds the message, with the time, to the Data Collection tab's log, and to its detached
+        /// window's, and scrolls to it.
         /// Called on processBackgroundWorker's thread (DataCollection), the message goes through
         /// the worker's ProgressChanged to this form's thread.
         /// </summary>
@@ -121,8 +122,14 @@ namespace RalroVo
                 }
                 else
                 {
-                    logListBox.Items.Add(DateTime.Now.ToString() + "  " + message);
-                    logListBox.TopIndex = logListBox.Items.Count - 1;
+                    foreach (ListBox listBox in new ListBox[] { logListBox, dataCollectionForm == null ? null : dataCollectionForm.logListBox })
+                    {
+                        if (listBox != null)
+                        {
+                            listBox.Items.Add(DateTime.Now.ToString() + "  " + message);
+                            listBox.TopIndex = listBox.Items.Count - 1;
+                        }
+                    }
                 }
             }
             catch (Exception ex)

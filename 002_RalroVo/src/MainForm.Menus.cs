@@ -61,8 +61,7 @@ namespace RalroVo
                     {
                         string report = RetrieveTickerDetailsReport(tickerDetailsReportOptionsForm);
 
-                        mainTabControl.SelectedTab = webBrowserTabPage;
-                        webBrowser1.DocumentText = report;
+                        ShowWebBrowser().DocumentText = report;
                     }
                 }
             }
@@ -180,12 +179,17 @@ namespace RalroVo
         #region Event Handlers for the Help Videos Tab
 
         /// <summary>
-        /// Lists the videos of the picked topic, in their order.
+        /// Lists the videos of the picked topic, in their order, beside the topics of the tab or
+        /// of its detached window.
         /// </summary>
-        private void helpVideoTopicsDataGridView_SelectionChanged(object sender, EventArgs e)
+        internal void helpVideoTopicsDataGridView_SelectionChanged(object sender, EventArgs e)
         {
             try
             {
+                DataGridView helpVideoTopicsDataGridView = (DataGridView)sender;
+                DataGridView helpVideosDataGridView = (helpVideosForm != null && sender == helpVideosForm.helpVideoTopicsDataGridView ?
+                    helpVideosForm.helpVideosDataGridView : this.helpVideosDataGridView);
+
                 helpVideosDataTable = new DataTable();
                 helpVideosDataTable.Columns.Add(DBLayer.RemoveBrackets(HelpVideosTableConstants.VIDEO_TITLE_FIELD_NAME));
                 helpVideosDataTable.Columns.Add(DBLayer.RemoveBrackets(HelpVideosTableConstants.URL_FIELD_NAME));
@@ -217,12 +221,12 @@ namespace RalroVo
         /// <summary>
         /// Plays the double-clicked video in the web browser.
         /// </summary>
-        private void helpVideosDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        internal void helpVideosDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
                 if (e.RowIndex >= 0)
-                    ShowWebPage(Convert.ToString(helpVideosDataGridView[DBLayer.RemoveBrackets(HelpVideosTableConstants.URL_FIELD_NAME), e.RowIndex].Value));
+                    ShowWebPage(Convert.ToString(((DataGridView)sender)[DBLayer.RemoveBrackets(HelpVideosTableConstants.URL_FIELD_NAME), e.RowIndex].Value));
             }
             catch (Exception caught)
             {
@@ -235,15 +239,14 @@ namespace RalroVo
         #region Private Methods for the Menus and the Help Videos Tab
 
         /// <summary>
-        /// Shows an address in the Web Browser tab.
+        /// Shows an address in the web browser.
         /// </summary>
         private void ShowWebPage(string url)
         {
             try
             {
-                mainTabControl.SelectedTab = webBrowserTabPage;
-                webBrowserURLTextBox.Text = url;
-                webBrowser1.Navigate(url);
+                FindWebBrowserControl<TextBox>("webBrowserURLTextBox").Text = url;
+                ShowWebBrowser().Navigate(url);
             }
             catch (Exception caught)
             {
@@ -252,9 +255,24 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// Lists [Help Video Topics] in their order in the Help Videos tab.
+        /// The web browser, shown: the detached window's, brought to the front, while it is open,
+        /// else the Web Browser tab's, selected.
         /// </summary>
-        private void RetrieveHelpVideoTopics()
+        private WebBrowser ShowWebBrowser()
+        {
+            if (webBrowserForm != null)
+                webBrowserForm.Activate();
+            else
+                mainTabControl.SelectedTab = webBrowserTabPage;
+
+            return FindWebBrowserControl<WebBrowser>("webBrowser1");
+        }
+
+        /// <summary>
+        /// Lists [Help Video Topics] in their order in the Help Videos tab and in its detached
+        /// window.
+        /// </summary>
+        internal void RetrieveHelpVideoTopics()
         {
             StringBuilder commandText = new StringBuilder();
 
@@ -275,8 +293,14 @@ namespace RalroVo
                     }
                 }
 
-                helpVideoTopicsDataGridView.DataSource = helpVideoTopicsDataTable;
-                helpVideoTopicsDataGridView.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+                foreach (DataGridView dataGridView in new DataGridView[] { helpVideoTopicsDataGridView, helpVideosForm == null ? null : helpVideosForm.helpVideoTopicsDataGridView })
+                {
+                    if (dataGridView != null)
+                    {
+                        dataGridView.DataSource = helpVideoTopicsDataTable;
+                        dataGridView.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+                    }
+                }
             }
             catch (Exception caught)
             {

@@ -1030,10 +1030,7 @@ namespace RalroVo
                     tabPage.BackColor = Color.FromArgb(settings.FilterTabsBackColor);
                 }
 
-                foreach (Form form in new Form[] { cnbcVideoForm, dashboardForm, dataCollectionForm, dividendsForm, epsTrendsForm, fundamentalsForm,
-                                                   gainsAndLossesForm, helpVideosForm, historicalPricesForm, industryPeersForm, insiderTradingForm,
-                                                   notesForm, notificationsForm, observationsAndTimingForm, pivotPointsForm, ratingsForm,
-                                                   sectorIndustryAnalysisForm, stockBuybacksForm, webBrowserForm })
+                foreach (Form form in GetDetachedForms())
                 {
                     if (form != null && !form.IsDisposed)
                     {
@@ -1095,7 +1092,8 @@ namespace RalroVo
         #region Event Handlers for topTabControl, filterTabControl and mainTabControl Events
 
         /// <summary>
-        /// A tab picked with the left button can be dragged to another place in its row of tabs.
+        /// A tab picked with the left button can be dragged to another place in its row of tabs; a
+        /// right-click on a tab offers Detach.
         /// </summary>
         private void tabControl_MouseDown(object sender, MouseEventArgs e)
         {
@@ -1115,6 +1113,10 @@ namespace RalroVo
                             break;
                         }
                     }
+                }
+                else if (e.Button == MouseButtons.Right)
+                {
+                    ShowDetachWindowsContextMenuStrip((TabControl)sender, e.Location);
                 }
             }
             catch (Exception caught)
@@ -1145,7 +1147,8 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// A tab dragged over another tab of the same tab control takes that tab's place.
+        /// A tab dragged over another tab of the same tab control takes that tab's place, and the
+        /// new order is kept.
         /// </summary>
         private void tabControl_DragOver(object sender, DragEventArgs e)
         {
@@ -1171,6 +1174,7 @@ namespace RalroVo
                         tabControl.TabPages.Remove(draggedTabPage);
                         tabControl.TabPages.Insert(i, draggedTabPage);
                         tabControl.SelectedTab = draggedTabPage;
+                        SaveTabPageOrder(tabControl);
                         break;
                     }
                 }

@@ -2056,8 +2056,9 @@ namespace RalroVo
       /// <summary>
       /// On the first start (no RalroVo database yet) makes the database, its tables and its
       /// default rows; on every start brings the database up to date, loads the settings and the
-      /// view definitions, shows the window (the designer starts it transparent) and asks for the
-      /// screener grid to be loaded.
+      /// view definitions, puts the tabs in the order kept and opens the windows left detached,
+      /// shows the window (the designer starts it transparent) and asks for the screener grid to
+      /// be loaded.
       /// </summary>
       private void MainForm_Load(object sender, EventArgs e)
       {
@@ -2109,6 +2110,8 @@ namespace RalroVo
             PopulateMyFiltersComboBox();
             PopulateMyWebPagesComboBox();
             ApplyNotificationsTickerTapeAndNewsVideoSettings();
+            ApplyTabPageOrder();
+            DetachTabPagesDetachedAtExit();
 
             this.Opacity = 100;
 
@@ -2131,7 +2134,8 @@ namespace RalroVo
       }
 
       /// <summary>
-      /// Stops the timers and the grid's refresh, and keeps the screener grid's column order.
+      /// Stops the timers and the grid's refresh, keeps the screener grid's column order, and puts
+      /// the detached windows away so that they open again at the next start.
       /// </summary>
       private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
       {
@@ -2149,6 +2153,8 @@ namespace RalroVo
             {
                tickerDataGridViewRefreshBackgroundWorker.CancelAsync();
             }
+
+            DisposeDetachedForms();
 
             // Nothing is kept when the grid was never loaded (the start failed before).
             if (!pendingFormClose && tickerDataTable != null)

@@ -127,9 +127,12 @@ namespace RalroVo
                 this.parent.AttachWebBrowserTabPage();
 
                 // The main window carries on from the page shown here, so closing this window does
-                // not lose the current page.
-                this.parent.webBrowserURLTextBox.Text = this.webBrowser1.Url.ToString();
-                this.parent.webBrowser1.Navigate(this.webBrowser1.Url.ToString());
+                // not lose the current page (none while no page has loaded).
+                if (this.webBrowser1.Url != null)
+                {
+                    this.parent.webBrowserURLTextBox.Text = this.webBrowser1.Url.ToString();
+                    this.parent.webBrowser1.Navigate(this.webBrowser1.Url.ToString());
+                }
             }
             catch (Exception err)
             {

@@ -1,8 +1,0 @@
-using System.Windows.Forms;
-
-namespace RalroVo
-{
-    internal partial class StockBuybacksForm : Form
-    {
-    }
-}

@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using RalroVo;
+using Xunit;
+
+namespace Tests
+{
+    // Detach on a tab's context menu, as the user uses it: RalroVo is started by Starter.Main, a
+    // tab is right-clicked and detached, its window is used and closed; the windows' places, the
+    // windows left open at exit and the order of the tabs are kept for the next start.
+    [Collection("SQLSERVER_DATA_DIR")]
+    public class RalroVoDetachTests : IDisposable
+    {
+        private readonly string dataDir;
+
+        public RalroVoDetachTests()
+        {
+            dataDir = Path.Combine(Path.GetTempPath(), "detach-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dataDir);
+            Environment.SetEnvironmentVariable("SQLSERVER_DATA_DIR", dataDir);
+            ErrorReports.Start();
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("SQLSERVER_DATA_DIR", null);
+            try { Directory.Delete(dataDir, true); } catch (IOException) { }
+        }
+
+        [Fact]
+        public void ATabsWindowShowsTheSelectedTickerAndClosingItPutsTheTabBack()
+        {
+            RalroVoMainForm.Run(mainForm =>
+            {
+                Sql("INSERT INTO [Finviz Data] ([Ticker], [Industry]) VALUES ('AAA', 'Software'), ('BBB', 'Banks')");
+                Sql("INSERT INTO [Prospects] ([Ticker], [Notes]) VALUES ('AAA', 'Alpha notes'), ('BBB', 'Beta notes')");
+                Sql("INSERT INTO [Historical Prices] VALUES ('AAA', '2024-07-01 00:00:00', 1, 2, 1, 2, 100), ('BBB', '2024-07-01 00:00:00', 1, 2, 1, 2, 100), " +
+                    "('BBB', '2024-07-02 00:00:00', 1, 2, 1, 2, 100)");
+                Sql("INSERT INTO [Stock Buybacks] VALUES ('AAA', '2024-07-01 00:00:00', 1000, 50000, 'Plan')");
+                mainForm.PendingTickerDataGridViewRefresh = true;
+                WaitFor(() => mainForm.tickerDataGridView.Rows.Count == 2);
+                mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[1].Cells[0];
+
+                // A top tab: the notes of the selected ticker, which follow the ticker picked.
+                NotesForm notesForm = Detach<NotesForm>(mainForm, "topTabControl", "notesTabPage");
+                Assert.Equal("Beta notes", notesForm.notesTextBox.Text);
+                Assert.Equal(new[] { "True" }, Rows("SELECT [Notes Detached] FROM [Settings]"));
+                mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[0].Cells[0];
+                Assert.Equal("Alpha notes", notesForm.notesTextBox.Text);
+                AssertAttachedOnClose(mainForm, notesForm, "topTabControl", "notesTabPage", 6);
+                Assert.Equal(new[] { "False" }, Rows("SELECT [Notes Detached] FROM [Settings]"));
+
+                // A bottom tab.
+                HistoricalPricesForm historicalPricesForm = Detach<HistoricalPricesForm>(mainForm, "mainTabControl", "historicalPricesTabPage");
+                WaitFor(() => historicalPricesForm.historicalPricesDataGridView.Rows.Count == 1);
+                mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[1].Cells[0];
+                WaitFor(() => historicalPricesForm.historicalPricesDataGridView.Rows.Count == 2);
+                AssertAttachedOnClose(mainForm, historicalPricesForm, "mainTabControl", "historicalPricesTabPage", 5);
+
+                // One of the four windows that the first commit lacked.
+                StockBuybacksForm stockBuybacksForm = Detach<StockBuybacksForm>(mainForm, "mainTabControl", "stockBuybacksTabPage");
+                WaitFor(() => stockBuybacksForm.stockBuybacksDataGridView.Rows.Count == 1);
+                Assert.Equal(new[] { "True" }, Rows("SELECT [Stock Buybacks Detached] FROM [Settings]"));
+                AssertAttachedOnClose(mainForm, stockBuybacksForm, "mainTabControl", "stockBuybacksTabPage", 4);
+            }, () => { });
+
+            Assert.Empty(ErrorReports.Taken);
+        }
+
+        [Fact]
+        public void WindowsKeepTheirPlacesAndThoseLeftOpenAtExitAndTheTabOrderComeBack()
+        {
+            RalroVoMainForm.Run(mainForm =>
+            {
+                // No place kept yet: the designer's.
+                DashboardForm dashboardForm = Detach<DashboardForm>(mainForm, "topTabControl", "dashboardTabPage");
+                Assert.Equal(FormStartPosition.CenterScreen, dashboardForm.StartPosition);
+                dashboardForm.Bounds = new Rectangle(40, 50, 700, 300);
+                dashboardForm.Close();
+                Assert.Equal(new[] { "40, 50 700, 300 Normal" }, Rows("SELECT [Position], [Size], [State] FROM [Window Info] WHERE [Name] = 'DashboardForm'"));
+
+                // Maximized, a window keeps the place it is restored to; minimized, it comes back
+                // restored.
+                using (Form form = new Form { Name = "PivotPointsForm", Bounds = new Rectangle(60, 70, 500, 200), WindowState = FormWindowState.Maximized })
+                {
+                    mainForm.SaveFormPosition(form);
+                }
+                Assert.Equal(new[] { "60, 70 500, 200 Maximized" }, Rows("SELECT [Position], [Size], [State] FROM [Window Info] WHERE [Name] = 'PivotPointsForm'"));
+                using (Form form = new Form { Name = "PivotPointsForm" })
+                {
+                    mainForm.SetFormPosition(form);
+                    Assert.Equal(FormStartPosition.Manual, form.StartPosition);
+                    Assert.Equal(FormWindowState.Maximized, form.WindowState);
+                    Assert.Equal(new Rectangle(60, 70, 500, 200), form.RestoreBounds);
+                }
+                Sql("UPDATE [Window Info] SET [State] = 'Minimized' WHERE [Name] = 'PivotPointsForm'");
+                using (Form form = new Form { Name = "PivotPointsForm" })
+                {
+                    mainForm.SetFormPosition(form);
+                    Assert.Equal(FormWindowState.Normal, form.WindowState);
+                }
+
+                // Opened again where it was, and left open at exit with the notes; the
+                // Notifications tab dragged to the front.
+                dashboardForm = Detach<DashboardForm>(mainForm, "topTabControl", "dashboardTabPage");
+                Assert.Equal(new Rectangle(40, 50, 700, 300), dashboardForm.Bounds);
+                Detach<NotesForm>(mainForm, "topTabControl", "notesTabPage");
+                Drag(mainForm, "mainTabControl", "notificationsTabPage", "webBrowserTabPage");
+            }, () => { });
+
+            Assert.Equal(new[] { "True True" }, Rows("SELECT [Dashboard Detached], [Notes Detached] FROM [Settings]"));
+
+            RalroVoMainForm.Run(mainForm =>
+            {
+                DashboardForm dashboardForm = Application.OpenForms.OfType<DashboardForm>().Single();
+                Assert.Single(Application.OpenForms.OfType<NotesForm>());
+                Assert.Equal(new Rectangle(40, 50, 700, 300), dashboardForm.Bounds);
+                TabControl topTabControl = Control<TabControl>(mainForm, "topTabControl");
+                Assert.False(topTabControl.TabPages.Contains(Control<TabPage>(mainForm, "dashboardTabPage")));
+                Assert.Equal("notificationsTabPage", Control<TabControl>(mainForm, "mainTabControl").TabPages[0].Name);
+
+                AssertAttachedOnClose(mainForm, dashboardForm, "topTabControl", "dashboardTabPage", 1);
+            }, () => { });
+
+            Assert.Equal(new[] { "False True" }, Rows("SELECT [Dashboard Detached], [Notes Detached] FROM [Settings]"));
+            Assert.Empty(ErrorReports.Taken);
+        }
+
+        // The user right-clicks the tab and picks Detach: its window opens and the tab leaves.
+        private static T Detach<T>(MainForm mainForm, string tabControlName, string tabPageName) where T : Form
+        {
+            TabControl tabControl = Control<TabControl>(mainForm, tabControlName);
+            TabPage tabPage = Control<TabPage>(mainForm, tabPageName);
+            Rectangle tabRect = tabControl.GetTabRect(tabControl.TabPages.IndexOf(tabPage));
+
+            typeof(MainForm).GetMethod("tabControl_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(mainForm, new object[] { tabControl, new MouseEventArgs(MouseButtons.Right, 1, tabRect.X + 5, tabRect.Y + 5, 0) });
+            Control<ToolStripMenuItem>(mainForm, "peelOffToolStripMenuItem").PerformClick();
+            Control<ContextMenuStrip>(mainForm, "detachWindowsContextMenuStrip").Close();
+
+            Assert.False(tabControl.TabPages.Contains(tabPage));
+            T form = Application.OpenForms.OfType<T>().Single();
+            Assert.True(form.Visible);
+            return form;
+        }
+
+        // Closing the window puts the tab back at its place, selected.
+        private static void AssertAttachedOnClose(MainForm mainForm, Form form, string tabControlName, string tabPageName, int index)
+        {
+            form.Close();
+            TabControl tabControl = Control<TabControl>(mainForm, tabControlName);
+            Assert.Equal(index, tabControl.TabPages.IndexOf(Control<TabPage>(mainForm, tabPageName)));
+            Assert.Equal(tabPageName, tabControl.SelectedTab.Name);
+            Assert.True(form.IsDisposed);
+        }
+
+        // A tab is dragged over another tab, whose place it takes.
+        private static void Drag(MainForm mainForm, string tabControlName, string tabPageName, string overTabPageName)
+        {
+            TabControl tabControl = Control<TabControl>(mainForm, tabControlName);
+            Rectangle tabRect = tabControl.GetTabRect(tabControl.TabPages.IndexOf(Control<TabPage>(mainForm, overTabPageName)));
+            Point point = tabControl.PointToScreen(new Point(tabRect.X + 5, tabRect.Y + 5));
+
+            typeof(MainForm).GetMethod("tabControl_DragOver", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(mainForm, new object[] { tabControl, new DragEventArgs(new DataObject(Control<TabPage>(mainForm, tabPageName)), 0, point.X, point.Y, DragDropEffects.Move, DragDropEffects.Move) });
+        }
+
+        private static void WaitFor(Func<bool> condition)
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+
+            while (!condition())
+            {
+                Assert.True(stopwatch.Elapsed < TimeSpan.FromSeconds(60), "waited a minute in vain");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        private static T Control<T>(object owner, string name)
+        {
+            return (T)RalroVoMainForm.Field(owner, name);
+        }
+
+        private void Sql(string sql)
+        {
+            Rows(sql);
+        }
+
+        private List<string> Rows(string sql)
+        {
+            return RalroVoMainForm.Rows(dataDir, sql);
+        }
+    }
+}
