@@ -415,6 +415,7 @@ namespace RalroVo
         {
             foreach (TabControl tabControl in new TabControl[] { topTabControl, filterTabControl, mainTabControl })
             {
+                TabPage selectedTabPage = tabControl.SelectedTab;
                 int index = 0;
 
                 foreach (string tabPageName in RetrieveTabPageOrder(tabControl))
@@ -432,7 +433,9 @@ namespace RalroVo
                     }
                 }
 
-                tabControl.SelectedIndex = 0;
+                // The tab selected before stays selected where it now stands; with the selected
+                // index unchanged, Mono's tab control would go on showing the tab that stood there.
+                tabControl.SelectedTab = selectedTabPage;
                 SaveTabPageOrder(tabControl);
             }
         }
