@@ -255,7 +255,9 @@ namespace Tests
         private static void WaitForReload(MainForm mainForm, object dataSource)
         {
             mainForm.PendingTickerDataGridViewRefresh = true;
-            Pump(() => mainForm.tickerDataGridView.DataSource != dataSource);
+            // A reload that was running already ends first, with the rows from before the step.
+            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(mainForm, "tickerDataGridViewRefreshBackgroundWorker");
+            Pump(() => mainForm.tickerDataGridView.DataSource != dataSource && !mainForm.PendingTickerDataGridViewRefresh && !worker.IsBusy);
         }
 
         private static void Pump(Func<bool> done)
