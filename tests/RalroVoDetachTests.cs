@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
@@ -46,7 +47,9 @@ namespace Tests
                     "('BBB', '2024-07-02 00:00:00', 1, 2, 1, 2, 100)");
                 Sql("INSERT INTO [Stock Buybacks] VALUES ('AAA', '2024-07-01 00:00:00', 1000, 50000, 'Plan')");
                 mainForm.PendingTickerDataGridViewRefresh = true;
-                WaitFor(() => mainForm.tickerDataGridView.Rows.Count == 2);
+                // A reload still under way would select its first row again after the test picks one.
+                BackgroundWorker worker = Control<BackgroundWorker>(mainForm, "tickerDataGridViewRefreshBackgroundWorker");
+                WaitFor(() => mainForm.tickerDataGridView.Rows.Count == 2 && !mainForm.PendingTickerDataGridViewRefresh && !worker.IsBusy);
                 mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[1].Cells[0];
 
                 // A top tab: the notes of the selected ticker, which follow the ticker picked.
