@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DatabaseAdministration;
 using Mono.Data.Sqlite;
 using Xunit;
+using static Tests.RalroVoMainForm;
 
 namespace Tests
 {
@@ -318,11 +319,6 @@ namespace Tests
             Assert.True(ErrorReports.Taken.Count == 0, "error report sent from:\n" + string.Join("\n\n", ErrorReports.Taken));
             Assert.Null(MainForm.statusForm);
             return Field<TextBox>(form, "resultsTextBox").Text;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private static void RunSta(Action action)

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using RalroVo;
 using Xunit;
+using static Tests.RalroVoMainForm;
 
 namespace Tests
 {
@@ -337,19 +338,6 @@ namespace Tests
         private static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
-        }
-
-        // Lets the form's timers and background workers run until the condition holds.
-        private static void WaitFor(Func<bool> condition)
-        {
-            Stopwatch stopwatch = Stopwatch.StartNew();
-
-            while (!condition())
-            {
-                Assert.True(stopwatch.Elapsed < TimeSpan.FromSeconds(60), "waited a minute in vain");
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
         }
 
         private object Scalar(string sql)

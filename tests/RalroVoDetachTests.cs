@@ -11,6 +11,7 @@ using System.Threading;
 using System.Windows.Forms;
 using RalroVo;
 using Xunit;
+using static Tests.RalroVoMainForm;
 
 namespace Tests
 {
@@ -48,7 +49,7 @@ namespace Tests
                 Sql("INSERT INTO [Stock Buybacks] VALUES ('AAA', '2024-07-01 00:00:00', 1000, 50000, 'Plan')");
                 mainForm.PendingTickerDataGridViewRefresh = true;
                 // A reload still under way would select its first row again after the test picks one.
-                BackgroundWorker worker = Control<BackgroundWorker>(mainForm, "tickerDataGridViewRefreshBackgroundWorker");
+                BackgroundWorker worker = Field<BackgroundWorker>(mainForm, "tickerDataGridViewRefreshBackgroundWorker");
                 WaitFor(() => mainForm.tickerDataGridView.Rows.Count == 2 && !mainForm.PendingTickerDataGridViewRefresh && !worker.IsBusy);
                 mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[1].Cells[0];
 
@@ -126,9 +127,9 @@ namespace Tests
                 DashboardForm dashboardForm = Application.OpenForms.OfType<DashboardForm>().Single();
                 Assert.Single(Application.OpenForms.OfType<NotesForm>());
                 Assert.Equal(new Rectangle(40, 50, 700, 300), dashboardForm.Bounds);
-                TabControl topTabControl = Control<TabControl>(mainForm, "topTabControl");
-                Assert.False(topTabControl.TabPages.Contains(Control<TabPage>(mainForm, "dashboardTabPage")));
-                Assert.Equal("notificationsTabPage", Control<TabControl>(mainForm, "mainTabControl").TabPages[0].Name);
+                TabControl topTabControl = Field<TabControl>(mainForm, "topTabControl");
+                Assert.False(topTabControl.TabPages.Contains(Field<TabPage>(mainForm, "dashboardTabPage")));
+                Assert.Equal("notificationsTabPage", Field<TabControl>(mainForm, "mainTabControl").TabPages[0].Name);
 
                 AssertAttachedOnClose(mainForm, dashboardForm, "topTabControl", "dashboardTabPage", 1);
             }, () => { });
@@ -140,14 +141,14 @@ namespace Tests
         // The user right-clicks the tab and picks Detach: its window opens and the tab leaves.
         private static T Detach<T>(MainForm mainForm, string tabControlName, string tabPageName) where T : Form
         {
-            TabControl tabControl = Control<TabControl>(mainForm, tabControlName);
-            TabPage tabPage = Control<TabPage>(mainForm, tabPageName);
+            TabControl tabControl = Field<TabControl>(mainForm, tabControlName);
+            TabPage tabPage = Field<TabPage>(mainForm, tabPageName);
             Rectangle tabRect = tabControl.GetTabRect(tabControl.TabPages.IndexOf(tabPage));
 
             typeof(MainForm).GetMethod("tabControl_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(mainForm, new object[] { tabControl, new MouseEventArgs(MouseButtons.Right, 1, tabRect.X + 5, tabRect.Y + 5, 0) });
-            Control<ToolStripMenuItem>(mainForm, "peelOffToolStripMenuItem").PerformClick();
-            Control<ContextMenuStrip>(mainForm, "detachWindowsContextMenuStrip").Close();
+            Field<ToolStripMenuItem>(mainForm, "peelOffToolStripMenuItem").PerformClick();
+            Field<ContextMenuStrip>(mainForm, "detachWindowsContextMenuStrip").Close();
 
             Assert.False(tabControl.TabPages.Contains(tabPage));
             T form = Application.OpenForms.OfType<T>().Single();
@@ -159,8 +160,8 @@ namespace Tests
         private static void AssertAttachedOnClose(MainForm mainForm, Form form, string tabControlName, string tabPageName, int index)
         {
             form.Close();
-            TabControl tabControl = Control<TabControl>(mainForm, tabControlName);
-            Assert.Equal(index, tabControl.TabPages.IndexOf(Control<TabPage>(mainForm, tabPageName)));
+            TabControl tabControl = Field<TabControl>(mainForm, tabControlName);
+            Assert.Equal(index, tabControl.TabPages.IndexOf(Field<TabPage>(mainForm, tabPageName)));
             Assert.Equal(tabPageName, tabControl.SelectedTab.Name);
             Assert.True(form.IsDisposed);
         }
@@ -168,29 +169,12 @@ namespace Tests
         // A tab is dragged over another tab, whose place it takes.
         private static void Drag(MainForm mainForm, string tabControlName, string tabPageName, string overTabPageName)
         {
-            TabControl tabControl = Control<TabControl>(mainForm, tabControlName);
-            Rectangle tabRect = tabControl.GetTabRect(tabControl.TabPages.IndexOf(Control<TabPage>(mainForm, overTabPageName)));
+            TabControl tabControl = Field<TabControl>(mainForm, tabControlName);
+            Rectangle tabRect = tabControl.GetTabRect(tabControl.TabPages.IndexOf(Field<TabPage>(mainForm, overTabPageName)));
             Point point = tabControl.PointToScreen(new Point(tabRect.X + 5, tabRect.Y + 5));
 
             typeof(MainForm).GetMethod("tabControl_DragOver", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(mainForm, new object[] { tabControl, new DragEventArgs(new DataObject(Control<TabPage>(mainForm, tabPageName)), 0, point.X, point.Y, DragDropEffects.Move, DragDropEffects.Move) });
-        }
-
-        private static void WaitFor(Func<bool> condition)
-        {
-            Stopwatch stopwatch = Stopwatch.StartNew();
-
-            while (!condition())
-            {
-                Assert.True(stopwatch.Elapsed < TimeSpan.FromSeconds(60), "waited a minute in vain");
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
-        private static T Control<T>(object owner, string name)
-        {
-            return (T)RalroVoMainForm.Field(owner, name);
+                .Invoke(mainForm, new object[] { tabControl, new DragEventArgs(new DataObject(Field<TabPage>(mainForm, tabPageName)), 0, point.X, point.Y, DragDropEffects.Move, DragDropEffects.Move) });
         }
 
         private void Sql(string sql)

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using RalroVo;
 using Xunit;
+using static Tests.RalroVoMainForm;
 
 namespace Tests
 {
@@ -331,11 +332,6 @@ namespace Tests
         private static void Pick(ComboBox comboBox, string text)
         {
             comboBox.SelectedIndex = comboBox.FindStringExact(text);
-        }
-
-        private static T Field<T>(MainForm mainForm, string name)
-        {
-            return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mainForm);
         }
 
         private void Sql(string sql)

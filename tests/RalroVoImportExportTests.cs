@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using RalroVo;
 using Xunit;
+using static Tests.RalroVoMainForm;
 
 namespace Tests
 {
@@ -43,13 +44,13 @@ namespace Tests
             string exportedTickersFile = Path.Combine(dataDir, "favorites.csv");
             string pricesFolder = Directory.CreateDirectory(Path.Combine(dataDir, "prices")).FullName;
             string myExportFile = Path.Combine(dataDir, "my.txt");
-            fills[ImportExportConstants.PURPOSE_EXPORT_HISTORICAL_PRICES] = form => Control<TextBox>(form, "fileNameTextBox").Text = pricesFolder;
-            fills[ImportExportConstants.PURPOSE_MY_EXPORTS] = form => Control<TextBox>(form, "fileNameTextBox").Text = myExportFile;
+            fills[ImportExportConstants.PURPOSE_EXPORT_HISTORICAL_PRICES] = form => Field<TextBox>(form, "fileNameTextBox").Text = pricesFolder;
+            fills[ImportExportConstants.PURPOSE_MY_EXPORTS] = form => Field<TextBox>(form, "fileNameTextBox").Text = myExportFile;
             fills[ImportExportConstants.PURPOSE_IMPORT_GAINS_AND_LOSSES] = form =>
             {
-                Control<ComboBox>(form, "filterViewSelectionComboBox").Text = "TradeKing";
-                Control<TextBox>(form, "accountNameTextBox").Text = "IRA";
-                Control<TextBox>(form, "fileNameTextBox").Text = tickersFile;
+                Field<ComboBox>(form, "filterViewSelectionComboBox").Text = "TradeKing";
+                Field<TextBox>(form, "accountNameTextBox").Text = "IRA";
+                Field<TextBox>(form, "fileNameTextBox").Text = tickersFile;
             };
 
             RunMainForm(mainForm =>
@@ -64,11 +65,11 @@ namespace Tests
                 mainForm.PopulateImportExportComboBoxes();
 
                 // The saved entries come after New...; [Favorites] is the third view.
-                Control<ComboBox>(mainForm, "importTickersComboBox").SelectedIndex = 1;
-                Control<ComboBox>(mainForm, "exportTickersComboBox").SelectedIndex = 1;
-                Control<ComboBox>(mainForm, "exportHistoricalPricesComboBox").SelectedIndex = 2;
-                Control<ComboBox>(mainForm, "myExportsComboBox").SelectedIndex = 0;
-                Control<ComboBox>(mainForm, "importGainsAndLossesComboBox").SelectedIndex = 0;
+                Field<ComboBox>(mainForm, "importTickersComboBox").SelectedIndex = 1;
+                Field<ComboBox>(mainForm, "exportTickersComboBox").SelectedIndex = 1;
+                Field<ComboBox>(mainForm, "exportHistoricalPricesComboBox").SelectedIndex = 2;
+                Field<ComboBox>(mainForm, "myExportsComboBox").SelectedIndex = 0;
+                Field<ComboBox>(mainForm, "importGainsAndLossesComboBox").SelectedIndex = 0;
             });
 
             Assert.Empty(ErrorReports.Taken);
@@ -129,7 +130,7 @@ namespace Tests
                 // TD Ameritrade twice: an import that is not incremental replaces the rows before.
                 foreach (int index in new[] { 1, 1, 2, 3, 4, 5, 6 })
                 {
-                    Control<ComboBox>(mainForm, "importGainsAndLossesComboBox").SelectedIndex = index;
+                    Field<ComboBox>(mainForm, "importGainsAndLossesComboBox").SelectedIndex = index;
                 }
             });
 
@@ -164,9 +165,9 @@ namespace Tests
                 }
                 mainForm.PopulateImportExportComboBoxes();
 
-                Control<ComboBox>(mainForm, "importGainsAndLossesComboBox").SelectedIndex = 1;
+                Field<ComboBox>(mainForm, "importGainsAndLossesComboBox").SelectedIndex = 1;
                 goOnAfterImportError = false;
-                Control<ComboBox>(mainForm, "importGainsAndLossesComboBox").SelectedIndex = 2;
+                Field<ComboBox>(mainForm, "importGainsAndLossesComboBox").SelectedIndex = 2;
             });
 
             Assert.Empty(ErrorReports.Taken);
@@ -217,8 +218,8 @@ namespace Tests
                 if (form is ImportExportForm)
                 {
                     Action<ImportExportForm> fill;
-                    if (fills.TryGetValue((string)Field(form, "purpose"), out fill)) fill((ImportExportForm)form);
-                    Control<Button>(form, "saveButton").PerformClick();
+                    if (fills.TryGetValue(Field<string>(form, "purpose"), out fill)) fill((ImportExportForm)form);
+                    Field<Button>(form, "saveButton").PerformClick();
                 }
                 else if (form is ImportErrorForm)
                 {
@@ -237,16 +238,6 @@ namespace Tests
                 }
                 answered.Add(form);
             }
-        }
-
-        private static object Field(object owner, string name)
-        {
-            return RalroVoMainForm.Field(owner, name);
-        }
-
-        private static T Control<T>(object owner, string name)
-        {
-            return (T)Field(owner, name);
         }
 
         private void Sql(string sql)

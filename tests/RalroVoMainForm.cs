@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -9,6 +10,7 @@ using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using RalroVo;
+using Xunit;
 
 namespace Tests
 {
@@ -78,9 +80,22 @@ namespace Tests
         }
 
         // A field of a form, such as one of its controls, by name.
-        internal static object Field(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
-            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        // Lets the forms' timers and background workers run until the condition holds.
+        internal static void WaitFor(Func<bool> condition)
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+
+            while (!condition())
+            {
+                Assert.True(stopwatch.Elapsed < TimeSpan.FromSeconds(60), "waited a minute in vain");
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
     }
 }

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using RalroVo;
 using Xunit;
+using static Tests.RalroVoMainForm;
 
 namespace Tests
 {
@@ -374,11 +375,6 @@ namespace Tests
                 values.Add(Convert.ToString(row.Cells[column].Value));
             }
             return values;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private object Scalar(string sql)

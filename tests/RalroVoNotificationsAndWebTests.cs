@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using RalroVo;
 using Xunit;
+using static Tests.RalroVoMainForm;
 
 namespace Tests
 {
@@ -48,7 +49,7 @@ namespace Tests
                 Assert.True(Field<System.Windows.Forms.Timer>(mainForm, "notificationsTimer").Enabled, "the settings turn notifications on");
 
                 mainForm.notificationsTimer_Tick(null, EventArgs.Empty);
-                Pump(() => notifications.Rows.Count == 1);
+                WaitFor(() => notifications.Rows.Count == 1);
                 mainForm.mainTabControl.SelectedTab = mainForm.notificationsTabPage;
                 Application.DoEvents();
                 notifications.CurrentCell = notifications.Rows[0].Cells["Message"];
@@ -114,9 +115,9 @@ namespace Tests
                 // The test ticks in the timer's place: the first tick reads the messages, the next
                 // ones show them, and the first again after the last.
                 rapidFireTimer.Stop();
-                Pump(() => !mainForm.rapidFireMessagesBackgroundWorker.IsBusy);
+                WaitFor(() => !mainForm.rapidFireMessagesBackgroundWorker.IsBusy);
                 mainForm.rapidFireTimer_Tick(null, EventArgs.Empty);
-                Pump(() => !mainForm.rapidFireMessagesBackgroundWorker.IsBusy);
+                WaitFor(() => !mainForm.rapidFireMessagesBackgroundWorker.IsBusy);
                 List<string> shown = new List<string>();
                 for (int tick = 0; tick < 3; tick++)
                 {
@@ -200,7 +201,7 @@ namespace Tests
                                 Execute(mainForm, "INSERT INTO [Finviz Data] ([Ticker], [Exchange], [Price]) VALUES ('AAA', 'NYSE', 100), ('BBB', 'NASDAQ', 50), ('CCC', 'NYSE', 20);" +
                                     "INSERT INTO [Prospects] ([Ticker], [Type]) VALUES ('AAA', 'PF'), ('BBB', 'PF'), ('CCC', NULL)");
                                 mainForm.PendingTickerDataGridViewRefresh = true;
-                                Pump(() => mainForm.tickerDataGridView.DataSource != dataSource);
+                                WaitFor(() => mainForm.tickerDataGridView.DataSource != dataSource);
                                 steps(mainForm);
                             }
                             catch (Exception ex)
@@ -275,22 +276,6 @@ namespace Tests
         private static void Execute(MainForm mainForm, string sql)
         {
             mainForm.DBLayer.ExecuteDataModificationStatement(new StringBuilder(sql));
-        }
-
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(60);
-            while (!done())
-            {
-                if (DateTime.Now > end) throw new TimeoutException("the forms did not get there in time");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private static object[] ToArray(IList items)

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using RalroVo;
 using Xunit;
+using static Tests.RalroVoMainForm;
 
 namespace Tests
 {
@@ -49,12 +50,12 @@ namespace Tests
                 Assert.Equal(mainForm.DetachedScreensBackColor, Box(mainForm, 2, 2).BackColor);
                 Assert.Contains("Price < 1 (0.8", mainForm.errorProvider.GetError(Box(mainForm, 1, 1)));
                 // 2 pros hold of 3, both warnings hold: 2 of 5 rules in its favour.
-                Assert.Equal("4", Control<TextBox>(mainForm, "myRatingTextBox").Text);
+                Assert.Equal("4", Field<TextBox>(mainForm, "myRatingTextBox").Text);
 
                 Pick(mainForm, "dashboardTabPage", 1);
                 Assert.Equal(mainForm.DetachedScreensBackColor, Box(mainForm, 1, 1).BackColor);
                 Assert.Equal(Color.DarkSeaGreen, Box(mainForm, 2, 1).BackColor);
-                Assert.Equal("6", Control<TextBox>(mainForm, "myRatingTextBox").Text);
+                Assert.Equal("6", Field<TextBox>(mainForm, "myRatingTextBox").Text);
 
                 Pick(mainForm, "dashboardTabPage", 0);
                 Drop(mainForm, Box(mainForm, 1, 1), Box(mainForm, 4, 1), "copyToolStripMenuItem");
@@ -65,8 +66,8 @@ namespace Tests
                 Assert.Equal("", Box(mainForm, 1, 3).Text);
 
                 mainForm.dashboardGroupBoxTextBox_MouseDown(Box(mainForm, 1, 2), new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
-                Control<ToolStripMenuItem>(mainForm, "clearToolStripMenuItem").PerformClick();
-                Control<ContextMenuStrip>(mainForm, "dashboardContextMenuStrip").Close();
+                Field<ToolStripMenuItem>(mainForm, "clearToolStripMenuItem").PerformClick();
+                Field<ContextMenuStrip>(mainForm, "dashboardContextMenuStrip").Close();
                 Assert.Equal("", Box(mainForm, 1, 2).Text);
                 Assert.Equal(mainForm.DetachedScreensBackColor, Box(mainForm, 1, 2).BackColor);
             });
@@ -106,7 +107,7 @@ namespace Tests
                 string messages = mainForm.errorProvider.GetError(Box(mainForm, 3, 1));
                 Assert.True(messages.IndexOf("PROS") < messages.IndexOf("WARNINGS"), messages);
                 // 4 of the 7 pros hold, and so do both warnings and the error: 4 of 10 in its favour.
-                Assert.Equal("4", Control<TextBox>(mainForm, "myRatingTextBox").Text);
+                Assert.Equal("4", Field<TextBox>(mainForm, "myRatingTextBox").Text);
             });
 
             Assert.Empty(ErrorReports.Taken);
@@ -125,23 +126,23 @@ namespace Tests
                     "[Quarter 1 Sales], [Fiscal YTD Sales], [Fiscal YTD Net Income], [Fiscal YTD Number Of Quarters]) VALUES ('BBB', 1200, 1000, 100, -20, -10, 320, 620, 58, 2)");
                 Pick(mainForm, "fundamentalsTabPage", 1);
 
-                Assert.Equal(new DateTime(2023, 12, 31).ToShortDateString(), Control<Label>(mainForm, "year1Label").Text);
-                Assert.Equal("Year", Control<Label>(mainForm, "year3Label").Text);
-                Assert.Equal(new DateTime(2024, 3, 31).ToShortDateString(), Control<Label>(mainForm, "quarter1Label").Text);
-                Assert.Equal("Fiscal YTD (2 Qtrs)", Control<Label>(mainForm, "fiscalYTDLabel").Text);
-                Assert.Equal((1200m).ToString("N2"), Control<TextBox>(mainForm, "year1SalesTextBox").Text);
-                Assert.Equal((620m).ToString("N2"), Control<TextBox>(mainForm, "fiscalYTDSalesTextBox").Text);
-                Assert.Equal("20%", Control<TextBox>(mainForm, "year1SalesDifferenceTextBox").Text);
-                Assert.Equal(Color.DarkSeaGreen, Control<TextBox>(mainForm, "year1SalesDifferenceTextBox").BackColor);
-                Assert.Equal("600%", Control<TextBox>(mainForm, "year1NetIncomeDifferenceTextBox").Text);
-                Assert.Equal("-100%", Control<TextBox>(mainForm, "year2NetIncomeDifferenceTextBox").Text);
-                Assert.Equal(Color.Pink, Control<TextBox>(mainForm, "year2NetIncomeDifferenceTextBox").BackColor);
-                Assert.Equal("", Control<TextBox>(mainForm, "year2SalesDifferenceTextBox").Text);
+                Assert.Equal(new DateTime(2023, 12, 31).ToShortDateString(), Field<Label>(mainForm, "year1Label").Text);
+                Assert.Equal("Year", Field<Label>(mainForm, "year3Label").Text);
+                Assert.Equal(new DateTime(2024, 3, 31).ToShortDateString(), Field<Label>(mainForm, "quarter1Label").Text);
+                Assert.Equal("Fiscal YTD (2 Qtrs)", Field<Label>(mainForm, "fiscalYTDLabel").Text);
+                Assert.Equal((1200m).ToString("N2"), Field<TextBox>(mainForm, "year1SalesTextBox").Text);
+                Assert.Equal((620m).ToString("N2"), Field<TextBox>(mainForm, "fiscalYTDSalesTextBox").Text);
+                Assert.Equal("20%", Field<TextBox>(mainForm, "year1SalesDifferenceTextBox").Text);
+                Assert.Equal(Color.DarkSeaGreen, Field<TextBox>(mainForm, "year1SalesDifferenceTextBox").BackColor);
+                Assert.Equal("600%", Field<TextBox>(mainForm, "year1NetIncomeDifferenceTextBox").Text);
+                Assert.Equal("-100%", Field<TextBox>(mainForm, "year2NetIncomeDifferenceTextBox").Text);
+                Assert.Equal(Color.Pink, Field<TextBox>(mainForm, "year2NetIncomeDifferenceTextBox").BackColor);
+                Assert.Equal("", Field<TextBox>(mainForm, "year2SalesDifferenceTextBox").Text);
 
                 Pick(mainForm, "fundamentalsTabPage", 0);
-                Assert.Equal("Year", Control<Label>(mainForm, "year1Label").Text);
-                Assert.Equal("", Control<TextBox>(mainForm, "year1SalesTextBox").Text);
-                Assert.Equal(mainForm.DetachedScreensBackColor, Control<TextBox>(mainForm, "year1SalesDifferenceTextBox").BackColor);
+                Assert.Equal("Year", Field<Label>(mainForm, "year1Label").Text);
+                Assert.Equal("", Field<TextBox>(mainForm, "year1SalesTextBox").Text);
+                Assert.Equal(mainForm.DetachedScreensBackColor, Field<TextBox>(mainForm, "year1SalesDifferenceTextBox").BackColor);
             });
 
             Assert.Empty(ErrorReports.Taken);
@@ -156,14 +157,14 @@ namespace Tests
                     "INSERT INTO [Prospects] ([Ticker], [Standard Pivot Point], [Standard Pivot Point S1], [Fibonacci Pivot Point R3]) VALUES ('AAA', NULL, NULL, NULL), ('BBB', 55, 45, 60)");
                 Pick(mainForm, "pivotPointsTabPage", 1);
 
-                Assert.Equal((55m).ToString("N2"), Control<TextBox>(mainForm, "standardPivotPointTextBox").Text);
-                Assert.Equal("10%", Control<TextBox>(mainForm, "standardPivotPointPercentageTextBox").Text);
-                Assert.Equal("-10%", Control<TextBox>(mainForm, "standardPivotPointS1PercentageTextBox").Text);
-                Assert.Equal("20%", Control<TextBox>(mainForm, "fibonacciPivotPointR3PercentageTextBox").Text);
+                Assert.Equal((55m).ToString("N2"), Field<TextBox>(mainForm, "standardPivotPointTextBox").Text);
+                Assert.Equal("10%", Field<TextBox>(mainForm, "standardPivotPointPercentageTextBox").Text);
+                Assert.Equal("-10%", Field<TextBox>(mainForm, "standardPivotPointS1PercentageTextBox").Text);
+                Assert.Equal("20%", Field<TextBox>(mainForm, "fibonacciPivotPointR3PercentageTextBox").Text);
 
                 Pick(mainForm, "pivotPointsTabPage", 0);
-                Assert.Equal("", Control<TextBox>(mainForm, "standardPivotPointTextBox").Text);
-                Assert.Equal("", Control<TextBox>(mainForm, "standardPivotPointPercentageTextBox").Text);
+                Assert.Equal("", Field<TextBox>(mainForm, "standardPivotPointTextBox").Text);
+                Assert.Equal("", Field<TextBox>(mainForm, "standardPivotPointPercentageTextBox").Text);
             });
 
             Assert.Empty(ErrorReports.Taken);
@@ -187,35 +188,35 @@ namespace Tests
                 Enter(mainForm, "position2SharesNumericUpDown", 300);
 
                 // (9 - 10) x 100 less 10 of commissions for the buy and the sell.
-                Assert.Equal((-110m).ToString("N2"), Control<TextBox>(mainForm, "position1LossTextBox").Text);
-                Assert.Equal((-11m).ToString("N2") + "%", Control<TextBox>(mainForm, "position1LossPercentageTextBox").Text);
-                Assert.Equal((190m).ToString("N2"), Control<TextBox>(mainForm, "position1Profit1TextBox").Text);
-                Assert.Equal((1.73m).ToString("N2"), Control<TextBox>(mainForm, "position1RiskToRewardRatio1TextBox").Text);
-                Assert.Equal("", Control<TextBox>(mainForm, "position1Profit2TextBox").Text);
+                Assert.Equal((-110m).ToString("N2"), Field<TextBox>(mainForm, "position1LossTextBox").Text);
+                Assert.Equal((-11m).ToString("N2") + "%", Field<TextBox>(mainForm, "position1LossPercentageTextBox").Text);
+                Assert.Equal((190m).ToString("N2"), Field<TextBox>(mainForm, "position1Profit1TextBox").Text);
+                Assert.Equal((1.73m).ToString("N2"), Field<TextBox>(mainForm, "position1RiskToRewardRatio1TextBox").Text);
+                Assert.Equal("", Field<TextBox>(mainForm, "position1Profit2TextBox").Text);
                 // (10 x 100 + 12 x 300) / 400
-                Assert.Equal((11.5m).ToString("N2"), Control<TextBox>(mainForm, "position2AverageCostTextBox").Text);
+                Assert.Equal((11.5m).ToString("N2"), Field<TextBox>(mainForm, "position2AverageCostTextBox").Text);
 
-                TabControl timingTabControl = Control<TabControl>(mainForm, "timingTabControl");
+                TabControl timingTabControl = Field<TabControl>(mainForm, "timingTabControl");
                 timingTabControl.SelectedTab = timingTabControl.TabPages["positionSummaryTabPage"];
                 // At the price of 11: 100 - 10 and -300 - 10.
-                Assert.Equal((-220m).ToString("N2"), Control<TextBox>(mainForm, "netGainOrLossTextBox").Text);
-                Assert.Equal((400m).ToString("N0"), Control<TextBox>(mainForm, "totalSharesTextBox").Text);
+                Assert.Equal((-220m).ToString("N2"), Field<TextBox>(mainForm, "netGainOrLossTextBox").Text);
+                Assert.Equal((400m).ToString("N0"), Field<TextBox>(mainForm, "totalSharesTextBox").Text);
 
                 timingTabControl.SelectedTab = timingTabControl.TabPages["position1TabPage"];
                 Answer = form =>
                 {
-                    Control<NumericUpDown>(form, "closingPriceNumericUpDown").Value = 12.5m;
-                    Control<Button>(form, "saveButton").PerformClick();
+                    Field<NumericUpDown>(form, "closingPriceNumericUpDown").Value = 12.5m;
+                    Field<Button>(form, "saveButton").PerformClick();
                 };
-                Control<Button>(mainForm, "position1CreateGainsOrLossesRecordButton").PerformClick();
+                Field<Button>(mainForm, "position1CreateGainsOrLossesRecordButton").PerformClick();
                 Assert.Equal(new[] { "AAA 10 100 9 12 -110 -11 190 19 1.73" },
                     Rows("SELECT [Ticker], [Position 1: Entry Price], [Position 1: Shares], [Position 1: Stop Loss], [Position 1: Objective 1], [Position 1: Loss]," +
                         " [Position 1: Loss %], [Position 1: Profit 1], [Position 1: Profit 1 %], [Position 1: Risk To Reward Ratio 1] FROM [Prospects]"));
 
                 timingTabControl.SelectedTab = timingTabControl.TabPages["positionSummaryTabPage"];
-                Control<Button>(mainForm, "clearAllPositionsButton").PerformClick();
-                Assert.Equal("", Control<TextBox>(mainForm, "position1LossTextBox").Text);
-                Assert.Equal("", Control<TextBox>(mainForm, "netGainOrLossTextBox").Text);
+                Field<Button>(mainForm, "clearAllPositionsButton").PerformClick();
+                Assert.Equal("", Field<TextBox>(mainForm, "position1LossTextBox").Text);
+                Assert.Equal("", Field<TextBox>(mainForm, "netGainOrLossTextBox").Text);
             });
 
             Assert.Empty(ErrorReports.Taken);
@@ -292,7 +293,7 @@ namespace Tests
 
         private static TextBox Box(MainForm mainForm, int groupBox, int textBox)
         {
-            return Control<TextBox>(mainForm, "dashboardGroupBox" + groupBox + "TextBox" + textBox);
+            return Field<TextBox>(mainForm, "dashboardGroupBox" + groupBox + "TextBox" + textBox);
         }
 
         // The rows go into the database, and the grid is loaded again as F5 does.
@@ -313,14 +314,14 @@ namespace Tests
         // The user picks a top tab and a grid row.
         private static void Pick(MainForm mainForm, string tabPageName, int rowIndex)
         {
-            Control<TabControl>(mainForm, "topTabControl").SelectedTab = Control<TabPage>(mainForm, tabPageName);
+            Field<TabControl>(mainForm, "topTabControl").SelectedTab = Field<TabPage>(mainForm, tabPageName);
             mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[rowIndex].Cells[0];
         }
 
         // The user enters a number box, changes its value and leaves it.
         private static void Enter(MainForm mainForm, string name, decimal value)
         {
-            NumericUpDown numericUpDown = Control<NumericUpDown>(mainForm, name);
+            NumericUpDown numericUpDown = Field<NumericUpDown>(mainForm, name);
             mainForm.EnterTextBox(numericUpDown, EventArgs.Empty);
             numericUpDown.Value = value;
             mainForm.ValidatedTextBox(numericUpDown, EventArgs.Empty);
@@ -330,8 +331,8 @@ namespace Tests
         private static void Drop(MainForm mainForm, TextBox source, TextBox target, string menuItemName)
         {
             mainForm.dashboardGroupBoxTextBox_DragDrop(target, new DragEventArgs(new DataObject(source), 0, 10, 10, DragDropEffects.Copy | DragDropEffects.Move, DragDropEffects.Move));
-            Control<ToolStripMenuItem>(mainForm, menuItemName).PerformClick();
-            Control<ContextMenuStrip>(mainForm, "dashboardCopyMoveContextMenuStrip").Close();
+            Field<ToolStripMenuItem>(mainForm, menuItemName).PerformClick();
+            Field<ContextMenuStrip>(mainForm, "dashboardCopyMoveContextMenuStrip").Close();
         }
 
         // RalroVo as Main starts it; meanwhile each dialog that opens is answered once, by Answer.
@@ -345,11 +346,6 @@ namespace Tests
                     Answer(form);
                 }
             });
-        }
-
-        private static T Control<T>(object owner, string name)
-        {
-            return (T)RalroVoMainForm.Field(owner, name);
         }
 
         private void Sql(string sql)

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using RalroVo;
 using Xunit;
+using static Tests.RalroVoMainForm;
 
 namespace Tests
 {
@@ -46,7 +47,7 @@ namespace Tests
                 Invoke(mainForm, "tickerDataGridView_KeyDown", grid, new KeyEventArgs(Keys.P));
                 WaitForReload(mainForm, grid.DataSource);
                 DataGridView history = Field<DataGridView>(mainForm, "viewAssignmentHistoryDataGridView");
-                Pump(() => history.DataSource is DataTable && history.Rows.Count == 2);
+                WaitFor(() => history.DataSource is DataTable && history.Rows.Count == 2);
 
                 Assert.Equal("AAA PF 10.5|BBB PF 20|CCC  ", Rows("SELECT [Ticker], [Type], [Closing Price When Assigned To View] FROM [Prospects] ORDER BY [Ticker]"));
                 Assert.Equal("AAA PF 10.5|BBB PF 20", Rows("SELECT [Ticker], [View Name], [Closing Price] FROM [View Assignment History] ORDER BY [Ticker]"));
@@ -54,7 +55,7 @@ namespace Tests
 
                 // The View box asks for the reload; one that was under way already may come first.
                 mainForm.filterViewSelectionComboBox.SelectedItem = "[Portfolio]";
-                Pump(() => grid.Rows.Count == 2);
+                WaitFor(() => grid.Rows.Count == 2);
             });
         }
 
@@ -257,18 +258,7 @@ namespace Tests
             mainForm.PendingTickerDataGridViewRefresh = true;
             // A reload that was running already ends first, with the rows from before the step.
             System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(mainForm, "tickerDataGridViewRefreshBackgroundWorker");
-            Pump(() => mainForm.tickerDataGridView.DataSource != dataSource && !mainForm.PendingTickerDataGridViewRefresh && !worker.IsBusy);
-        }
-
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(60);
-            while (!done())
-            {
-                if (DateTime.Now > end) throw new TimeoutException("the forms did not get there in time");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
+            WaitFor(() => mainForm.tickerDataGridView.DataSource != dataSource && !mainForm.PendingTickerDataGridViewRefresh && !worker.IsBusy);
         }
 
         // As a right click on the grid opens it: Mono's menu takes its SourceControl from the
@@ -293,11 +283,6 @@ namespace Tests
             Field<TextBox>(form, "nameTextBox").Text = name;
             Field<TextBox>(form, "keyTextBox").Text = key;
             Field<Button>(form, "saveButton").PerformClick();
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private static void Invoke(object owner, string name, params object[] arguments)
