@@ -494,7 +494,8 @@ namespace RalroVo
         {
             try
             {
-                if (e.Data.GetDataPresent(typeof(TextBox)) && e.Data.GetData(typeof(TextBox)) != sender)
+                // Mono's drag of a mere click enters with no data.
+                if (e.Data != null && e.Data.GetDataPresent(typeof(TextBox)) && e.Data.GetData(typeof(TextBox)) != sender)
                     e.Effect = DragDropEffects.Move;
                 else
                     e.Effect = DragDropEffects.None;
