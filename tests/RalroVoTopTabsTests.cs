@@ -225,6 +225,47 @@ namespace Tests
         }
 
         [Fact]
+        public void TheFiguresOfAPositionTypedAndLeftByTabAreKept()
+        {
+            RunMainForm(mainForm =>
+            {
+                mainForm.Settings.BrokerageSettings.CommissionRateBasis = "Trade";
+                mainForm.Settings.BrokerageSettings.CommissionRate = 5;
+                Load(mainForm, "INSERT INTO [Finviz Data] ([Ticker], [Price]) VALUES ('AAA', 11)", "INSERT INTO [Prospects] ([Ticker]) VALUES ('AAA')");
+                Pick(mainForm, "observationsAndTimingTabPage", 0);
+
+                Type(mainForm, "position1EntryPriceNumericUpDown", "10", "position1SharesNumericUpDown");
+                Type(mainForm, "position1SharesNumericUpDown", "100", "position1StopLossNumericUpDown");
+                Type(mainForm, "position1StopLossNumericUpDown", "9", "position1Objective1NumericUpDown");
+                Type(mainForm, "position1Objective1NumericUpDown", "12.50", "position1Objective2NumericUpDown");
+                Assert.Equal(new[] { "1000 -110 240" }, Rows("SELECT [Position 1: Market Value], [Position 1: Loss], [Position 1: Profit 1] FROM [Prospects]"));
+
+                Type(mainForm, "position1StopLossNumericUpDown", "8.5", "position1Objective1NumericUpDown");
+                Assert.Equal((-160m).ToString("N2"), Field<TextBox>(mainForm, "position1LossTextBox").Text);
+                Assert.Equal(new[] { "8.5 -160" }, Rows("SELECT [Position 1: Stop Loss], [Position 1: Loss] FROM [Prospects]"));
+            });
+
+            Assert.Empty(ErrorReports.Taken);
+        }
+
+        [Fact]
+        public void TextThatIsNoNumberKeepsTheStoredValueOfAPosition()
+        {
+            RunMainForm(mainForm =>
+            {
+                Load(mainForm, "INSERT INTO [Finviz Data] ([Ticker], [Price]) VALUES ('AAA', 11)", "INSERT INTO [Prospects] ([Ticker]) VALUES ('AAA')");
+                Pick(mainForm, "observationsAndTimingTabPage", 0);
+
+                Type(mainForm, "position1StopLossNumericUpDown", "9", "position1Objective1NumericUpDown");
+                Type(mainForm, "position1StopLossNumericUpDown", "abc", "position1Objective1NumericUpDown");
+                Assert.Equal((9m).ToString("N2"), Field<NumericUpDown>(mainForm, "position1StopLossNumericUpDown").Text);
+                Assert.Equal(new[] { "9" }, Rows("SELECT [Position 1: Stop Loss] FROM [Prospects]"));
+            });
+
+            Assert.Empty(ErrorReports.Taken);
+        }
+
+        [Fact]
         public void ANoteTypedForATickerIsThereAfterARestartAndCtrlASelectsIt()
         {
             RunMainForm(mainForm =>
@@ -325,6 +366,21 @@ namespace Tests
             mainForm.EnterTextBox(numericUpDown, EventArgs.Empty);
             numericUpDown.Value = value;
             mainForm.ValidatedTextBox(numericUpDown, EventArgs.Empty);
+        }
+
+        // The user empties a number box, types text in it and leaves it by Tab, as Mono raises
+        // the events: the box is validated, the next box entered, and then the box takes in the
+        // text typed (reading its Value does that).
+        private static void Type(MainForm mainForm, string name, string text, string nextName)
+        {
+            NumericUpDown numericUpDown = Field<NumericUpDown>(mainForm, name);
+            TextBox textBox = numericUpDown.Controls.OfType<TextBox>().Single();
+            mainForm.EnterTextBox(numericUpDown, EventArgs.Empty);
+            textBox.Clear();
+            foreach (char character in text) textBox.AppendText(character.ToString());
+            mainForm.ValidatedTextBox(numericUpDown, EventArgs.Empty);
+            mainForm.EnterTextBox(Field<NumericUpDown>(mainForm, nextName), EventArgs.Empty);
+            _ = numericUpDown.Value;
         }
 
         // One box is dropped on another, and the item picked from the menu that opens.

@@ -1240,10 +1240,14 @@ namespace RalroVo
             {
                 Control control = (Control)sender;
                 int rowIndex = GetSelectedRowIndexInDataGrid();
+                // Reading a number box's Value takes in the text typed (text that is no number
+                // gives the last value back), and its ValueChanged recalculates the trade plan
+                // while the box is still the one entered.
+                string text = (control is NumericUpDown) ? ((NumericUpDown)control).Value.ToString() : control.Text;
 
                 if (control == lastActiveControl && rowIndex >= 0 && control.Text != initialValue)
                 {
-                    SaveDetailField(control, rowIndex, control.Text);
+                    SaveDetailField(control, rowIndex, text);
                     initialValue = control.Text;
                 }
             }
