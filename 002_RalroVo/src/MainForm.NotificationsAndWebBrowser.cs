@@ -213,6 +213,9 @@ namespace RalroVo
                         ((DataRowView)row.DataBoundItem).Row.Delete();
                     }
 
+                    // Mono's grid deletes the selected rows after this whatever e.Handled says,
+                    // and the deleted row's successor is selected by now.
+                    ((DataGridView)sender).ClearSelection();
                     e.Handled = true;
                 }
             }
