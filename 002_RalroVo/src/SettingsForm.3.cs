@@ -476,7 +476,7 @@ namespace RalroVo
                 // Row order here decides the order of the tag string built by
                 // BuildNotificationDataGridViewIncludedViewsTag, so the same order has to hold
                 // when change detection runs.
-                string[] arrayOptions = new string[] { notificationFilesListContainsTableName.ToString(), ProspectTypeConstants.PORTFOLIO_TEXT };
+                object[] arrayOptions = new object[] { notificationFilesListContainsTableName, ProspectTypeConstants.PORTFOLIO_TEXT };
                 timingNotificationsViewDataGridView.Rows.Add(arrayOptions);
 
                 if (parent.Settings.NotificationsViewNameInclusionList.Contains("LT"))
@@ -488,7 +488,7 @@ namespace RalroVo
                     notificationFilesListContainsTableName = false;
                 }
 
-                arrayOptions = new string[] { notificationFilesListContainsTableName.ToString(), ProspectTypeConstants.FAVORITES_TEXT };
+                arrayOptions = new object[] { notificationFilesListContainsTableName, ProspectTypeConstants.FAVORITES_TEXT };
                 timingNotificationsViewDataGridView.Rows.Add(arrayOptions);
 
                 if (parent.Settings.NotificationsViewNameInclusionList.Contains("ST"))
@@ -500,7 +500,7 @@ namespace RalroVo
                     notificationFilesListContainsTableName = false;
                 }
 
-                arrayOptions = new string[] { notificationFilesListContainsTableName.ToString(), ProspectTypeConstants.ST_PROSPECTS_TEXT };
+                arrayOptions = new object[] { notificationFilesListContainsTableName, ProspectTypeConstants.ST_PROSPECTS_TEXT };
                 timingNotificationsViewDataGridView.Rows.Add(arrayOptions);
 
                 foreach (KeyValuePair<string, ViewDefinitionRow> viewDefinitionRowPair in parent.ViewDefinitionRowByNameDictionary)
@@ -518,7 +518,7 @@ namespace RalroVo
                         notificationFilesListContainsTableName = false;
                     }
 
-                    arrayOptions = new string[] { notificationFilesListContainsTableName.ToString(), row.Name };
+                    arrayOptions = new object[] { notificationFilesListContainsTableName, row.Name };
                     timingNotificationsViewDataGridView.Rows.Add(arrayOptions);
                 }
             }
@@ -817,7 +817,7 @@ namespace RalroVo
                     viewNameInclusionListContainsTableName = false;
                 }
 
-                string[] arrayOptions = new string[] { viewNameInclusionListContainsTableName.ToString(), ProspectTypeConstants.PORTFOLIO_TEXT };
+                object[] arrayOptions = new object[] { viewNameInclusionListContainsTableName, ProspectTypeConstants.PORTFOLIO_TEXT };
                 rapidFireTickerTapeViewDataGridView.Rows.Add(arrayOptions);
 
                 if (parent.Settings.RapidFireTickerTapeSettings.ViewNameInclusionList.Contains("LT"))
@@ -829,7 +829,7 @@ namespace RalroVo
                     viewNameInclusionListContainsTableName = false;
                 }
 
-                arrayOptions = new string[] { viewNameInclusionListContainsTableName.ToString(), ProspectTypeConstants.FAVORITES_TEXT };
+                arrayOptions = new object[] { viewNameInclusionListContainsTableName, ProspectTypeConstants.FAVORITES_TEXT };
                 rapidFireTickerTapeViewDataGridView.Rows.Add(arrayOptions);
 
                 if (parent.Settings.RapidFireTickerTapeSettings.ViewNameInclusionList.Contains("ST"))
@@ -841,7 +841,7 @@ namespace RalroVo
                     viewNameInclusionListContainsTableName = false;
                 }
 
-                arrayOptions = new string[] { viewNameInclusionListContainsTableName.ToString(), ProspectTypeConstants.ST_PROSPECTS_TEXT };
+                arrayOptions = new object[] { viewNameInclusionListContainsTableName, ProspectTypeConstants.ST_PROSPECTS_TEXT };
                 rapidFireTickerTapeViewDataGridView.Rows.Add(arrayOptions);
 
                 foreach (KeyValuePair<string, ViewDefinitionRow> viewDefinitionRowPair in parent.ViewDefinitionRowByNameDictionary)
@@ -859,7 +859,7 @@ namespace RalroVo
                         viewNameInclusionListContainsTableName = false;
                     }
 
-                    arrayOptions = new string[] { viewNameInclusionListContainsTableName.ToString(), row.Name };
+                    arrayOptions = new object[] { viewNameInclusionListContainsTableName, row.Name };
                     rapidFireTickerTapeViewDataGridView.Rows.Add(arrayOptions);
                 }
             }
@@ -928,8 +928,8 @@ namespace RalroVo
 
                 foreach (DataGridViewRow row in rapidFireTickerTapeViewDataGridView.Rows)
                 {
-                    // The Value null test skips rows never set. The text comparison accepts the
-                    // "True" that the populate method stores as a string.
+                    // The Value null test skips rows never set. The text comparison reads the
+                    // check box's value as "True", in any case.
                     if (row.Cells[INCLUDE_COLUMN_NAME].Value != null && 
                         string.Compare(row.Cells[INCLUDE_COLUMN_NAME].FormattedValue.ToString(), "True", StringComparison.OrdinalIgnoreCase) == 0)
                     {
