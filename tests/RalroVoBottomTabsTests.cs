@@ -148,6 +148,36 @@ namespace Tests
         }
 
         [Fact]
+        public void TheGainsAndLossesFilterListsHoldTheBrokeragesAndAccountsAndNarrowTheGrid()
+        {
+            Run(form =>
+            {
+                DataGridView grid = Find<DataGridView>(form, "gainsAndLossesDataGridView");
+                ListBox brokerages = Find<ListBox>(form, "filterGainsAndLossesBrokerageListBox");
+                ListBox accountNames = Find<ListBox>(form, "filterGainsAndLossesAccountNameListBox");
+                Execute("UPDATE [Gains & Losses] SET [Brokerage] = 'Beta Bank', [Account Name] = 'Cash' WHERE [Ticker] = 'BBB'");
+                form.PendingGainsAndLossesDataGridViewRefresh = true;
+                WaitFor(() => brokerages.Items.Count == 1 && accountNames.Items.Count == 1);
+
+                // A trade typed in adds its brokerage and account.
+                DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+                Edit(form, row, "Ticker", "ccc");
+                Edit(form, row, "Opening Date", today.AddDays(-9));
+                Edit(form, row, "Closing Date", today.AddDays(-2));
+                Edit(form, row, "Brokerage", "Alpha Brokers");
+                Edit(form, row, "Account Name", "IRA");
+                Assert.Equal(2, brokerages.Items.Count);
+                Assert.Equal(2, accountNames.Items.Count);
+
+                accountNames.SetSelected(accountNames.FindStringExact("Cash"), true);
+                WaitFor(() => Tickers(grid) == "BBB");
+                accountNames.ClearSelected();
+                brokerages.SetSelected(brokerages.FindStringExact("Alpha Brokers"), true);
+                WaitFor(() => Tickers(grid) == "CCC");
+            });
+        }
+
+        [Fact]
         public void DividendsAreSavedAndNarrowedByTheirDateRange()
         {
             Run(form =>

@@ -469,12 +469,26 @@ namespace RalroVo
             }
         }
 
+        /// <summary>
+        /// Shows the trades loaded, and adds the brokerages and account names of [Gains &amp; Losses]
+        /// to the lists of the Gains &amp; Losses filter sub-tab.
+        /// </summary>
         internal void gainsAndLossesDataGridViewRefreshBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Result is DataTable && !pendingFormClose && !this.IsDisposed)
+            try
             {
-                gainsAndLossesDataTable = (DataTable)e.Result;
-                ShowGainsAndLossesDataGridView();
+                if (e.Result is DataTable && !pendingFormClose && !this.IsDisposed)
+                {
+                    gainsAndLossesDataTable = (DataTable)e.Result;
+                    ShowGainsAndLossesDataGridView();
+                }
+
+                AddNewListBoxItems(filterGainsAndLossesBrokerageListBox, GainsAndLossesTableConstants.TABLE_NAME, GainsAndLossesTableConstants.BROKERAGE_FIELD_NAME);
+                AddNewListBoxItems(filterGainsAndLossesAccountNameListBox, GainsAndLossesTableConstants.TABLE_NAME, GainsAndLossesTableConstants.ACCOUNT_NAME_FIELD_NAME);
+            }
+            catch (Exception ex)
+            {
+                SendErrorReport(ex);
             }
         }
 
@@ -692,8 +706,8 @@ namespace RalroVo
 
         /// <summary>
         /// Saves a row the user added or changed through GainsAndLossesDAO, once it holds a
-        /// ticker and both dates, and the totals follow. A row without an [ID] is new, and gets
-        /// the one that the table gave it.
+        /// ticker and both dates, and the totals and the filter sub-tab's lists follow. A row
+        /// without an [ID] is new, and gets the one that the table gave it.
         /// </summary>
         private void SaveGainsAndLossesRow(DataGridViewRow dataGridViewRow)
         {
@@ -731,6 +745,8 @@ namespace RalroVo
 
                     dataRow.AcceptChanges();
                     RecalculateGainsAndLossesTotals();
+                    AddNewListBoxItems(filterGainsAndLossesBrokerageListBox, GainsAndLossesTableConstants.TABLE_NAME, GainsAndLossesTableConstants.BROKERAGE_FIELD_NAME);
+                    AddNewListBoxItems(filterGainsAndLossesAccountNameListBox, GainsAndLossesTableConstants.TABLE_NAME, GainsAndLossesTableConstants.ACCOUNT_NAME_FIELD_NAME);
                 }
             }
             catch (Exception ex)
@@ -861,17 +877,25 @@ namespace RalroVo
                     ShowDividendsDataGridView();
                 }
 
-                foreach (string accountName in DBLayer.RetrieveStringListDistinct(DividendsTableConstants.TABLE_NAME, DividendsTableConstants.ACCOUNT_NAME_FIELD_NAME))
-                {
-                    if (accountName.Length != 0 && !filterDividendsAccountNameListBox.Items.Contains(accountName))
-                    {
-                        filterDividendsAccountNameListBox.Items.Add(accountName);
-                    }
-                }
+                AddNewListBoxItems(filterDividendsAccountNameListBox, DividendsTableConstants.TABLE_NAME, DividendsTableConstants.ACCOUNT_NAME_FIELD_NAME);
             }
             catch (Exception ex)
             {
                 SendErrorReport(ex);
+            }
+        }
+
+        /// <summary>
+        /// Adds to a filter list the values of a column that it doesn't hold yet.
+        /// </summary>
+        private void AddNewListBoxItems(ListBox listBox, string tableName, string fieldName)
+        {
+            foreach (string value in DBLayer.RetrieveStringListDistinct(tableName, fieldName))
+            {
+                if (value.Length != 0 && !listBox.Items.Contains(value))
+                {
+                    listBox.Items.Add(value);
+                }
             }
         }
 
@@ -1490,19 +1514,10 @@ namespace RalroVo
             try
             {
                 DataGridView dataGridView = (DataGridView)sender;
-                List<DataGridViewRow> dataGridViewRowList = new List<DataGridViewRow>();
 
                 if (e.KeyCode == Keys.Delete && dataGridView.AllowUserToDeleteRows && !dataGridView.IsCurrentCellInEditMode)
                 {
-                    foreach (DataGridViewCell dataGridViewCell in dataGridView.SelectedCells)
-                    {
-                        if (!dataGridViewCell.OwningRow.IsNewRow && !dataGridViewRowList.Contains(dataGridViewCell.OwningRow))
-                        {
-                            dataGridViewRowList.Add(dataGridViewCell.OwningRow);
-                        }
-                    }
-
-                    foreach (DataGridViewRow dataGridViewRow in dataGridViewRowList)
+                    foreach (DataGridViewRow dataGridViewRow in GetSelectedCellRows(dataGridView))
                     {
                         dataGridView.Rows.Remove(dataGridViewRow);
                     }
@@ -1514,6 +1529,24 @@ namespace RalroVo
             {
                 SendErrorReport(ex);
             }
+        }
+
+        /// <summary>
+        /// The rows of the selected cells, but the new row.
+        /// </summary>
+        private static List<DataGridViewRow> GetSelectedCellRows(DataGridView dataGridView)
+        {
+            List<DataGridViewRow> dataGridViewRowList = new List<DataGridViewRow>();
+
+            foreach (DataGridViewCell dataGridViewCell in dataGridView.SelectedCells)
+            {
+                if (!dataGridViewCell.OwningRow.IsNewRow && !dataGridViewRowList.Contains(dataGridViewCell.OwningRow))
+                {
+                    dataGridViewRowList.Add(dataGridViewCell.OwningRow);
+                }
+            }
+
+            return dataGridViewRowList;
         }
 
         /// <summary>

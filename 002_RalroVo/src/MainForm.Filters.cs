@@ -904,11 +904,13 @@ namespace RalroVo
 
         private void filterBrokerageListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            pendingGainsAndLossesDataGridViewRefresh = true;
             SetFilterList(filterGainsAndLossesBrokerageListBox, gainsAndLossesFilterCriteria.BrokerageList);
         }
 
         private void filterAccountNameListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            pendingGainsAndLossesDataGridViewRefresh = true;
             SetFilterList(filterGainsAndLossesAccountNameListBox, gainsAndLossesFilterCriteria.AccountNameList);
         }
 

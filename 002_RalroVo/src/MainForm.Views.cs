@@ -213,12 +213,13 @@ namespace RalroVo
                 ContextMenuStrip contextMenuStrip = (ContextMenuStrip)((ToolStripMenuItem)sender).Owner;
                 DataGridView dataGridView = (DataGridView)contextMenuStrip.SourceControl;
 
-                foreach (DataGridViewRow row in dataGridView.SelectedRows)
+                // The rows of the selected cells: after a right click on a cell, Mono's grid
+                // leaves that cell alone selected. The uncommitted new row is not among them.
+                foreach (DataGridViewRow row in GetSelectedCellRows(dataGridView))
                 {
-                    // The uncommitted new row cannot be removed and would throw, so it is skipped.
                     if (row.DataBoundItem is DataRowView)
                         ((DataRowView)row.DataBoundItem).Row.Delete();
-                    else if (row.IsNewRow == false)
+                    else
                         dataGridView.Rows.Remove(row);
                 }
             }
