@@ -10,7 +10,7 @@ namespace RalroVo
     /// Pressing TAB, Left/Right, Up/Down arrow keys should move focus as if the cell
     /// was not in edit mode.
     /// </summary>
-    class MyDataGridView : DataGridView
+    class MyDataGridView : RowValidatingDataGridView
     {
         /// <summary>
         /// Runs while a cell is in edit mode, when the editing control gets the key first; without

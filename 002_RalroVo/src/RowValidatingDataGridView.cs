@@ -7,29 +7,75 @@ namespace RalroVo
     /// A DataGridView whose rows are validated when the current cell moves to another row, also
     /// where the DataGridView raises no RowValidating and RowValidated (Mono's does not). There the
     /// row's edit is committed and the two events are raised before the move, RowValidated only
-    /// when no handler cancelled; the move itself goes ahead (with it held back, a row that the
-    /// grid is removing would stay current). Elsewhere it is the plain DataGridView.
+    /// when no handler cancelled; a cancelled row keeps the current cell. The moves that the grid
+    /// makes within a move (Mono's commit of a new row) and while it removes a row are not
+    /// validated. Elsewhere it is the plain DataGridView.
     /// </summary>
     internal class RowValidatingDataGridView : DataGridView
     {
         private static readonly bool raisesNoRowValidation = (Type.GetType("Mono.Runtime") != null);
+        private bool validationSuspended = false;
 
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
-            if (raisesNoRowValidation && CurrentCell != null && CurrentCell.RowIndex >= 0 && rowIndex >= 0 && rowIndex != CurrentCell.RowIndex)
+            if (!raisesNoRowValidation || validationSuspended)
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+
+            validationSuspended = true;
+
+            try
             {
-                DataGridViewCellCancelEventArgs e = new DataGridViewCellCancelEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
-
-                EndEdit();
-                OnRowValidating(e);
-
-                if (!e.Cancel)
+                if (CurrentCell != null && CurrentCell.RowIndex >= 0 && rowIndex >= 0 && rowIndex != CurrentCell.RowIndex)
                 {
+                    DataGridViewCellCancelEventArgs e = new DataGridViewCellCancelEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
+
+                    EndEdit();
+                    OnRowValidating(e);
+
+                    if (e.Cancel)
+                        return false;
+
                     OnRowValidated(new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
                 }
+
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            finally
+            {
+                validationSuspended = false;
+            }
+        }
+
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new RowCollection(this);
+        }
+
+        /// <summary>
+        /// The rows; the current cell that leaves a row being removed doesn't validate it.
+        /// </summary>
+        private class RowCollection : DataGridViewRowCollection
+        {
+            internal RowCollection(DataGridView dataGridView) : base(dataGridView)
+            {
             }
 
-            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            public override void Remove(DataGridViewRow dataGridViewRow)
+            {
+                RowValidatingDataGridView owner = (RowValidatingDataGridView)DataGridView;
+                bool validationSuspended = owner.validationSuspended;
+
+                owner.validationSuspended = true;
+
+                try
+                {
+                    base.Remove(dataGridViewRow);
+                }
+                finally
+                {
+                    owner.validationSuspended = validationSuspended;
+                }
+            }
         }
     }
 }
