@@ -77,6 +77,31 @@ namespace Tests
         }
 
         [Fact]
+        public void TheInsiderTradingValueBoundsEachTransactionTypePicked()
+        {
+            RunMain(
+                mainForm =>
+                {
+                    Sql("INSERT INTO [Finviz Data] ([Ticker]) VALUES ('AAA'), ('BBB'), ('CCC')");
+                    Sql("INSERT INTO [Prospects] ([Ticker]) VALUES ('AAA'), ('BBB'), ('CCC')");
+                    Sql("INSERT INTO [Insider Trading] VALUES ('AAA', 'Ann', 'CEO', '2026-12-01 00:00:00', 'Buy', 1000, 300000), " +
+                        "('BBB', 'Bob', 'CFO', '2026-12-01 00:00:00', 'Buy', 1000, 190200), ('CCC', 'Cy', 'CEO', '2026-12-01 00:00:00', 'Sale', 1000, 400000)");
+                    mainForm.PendingTickerDataGridViewRefresh = true;
+                },
+                mainForm =>
+                {
+                    ListBox transactionTypes = Field<ListBox>(mainForm, "filterInsiderTradingTransactionTypeListBox");
+                    transactionTypes.SetSelected(0, true);
+                    transactionTypes.SetSelected(1, true);
+                },
+                mainForm => Pick(mainForm.filterInsiderTradingTransactionValueGreaterThanPeriodComboBox, (250000).ToString("N0")),
+                mainForm => mainForm.Close());
+
+            Assert.Empty(ErrorReports.Taken);
+            Assert.Equal(new[] { "", "AAA,BBB,CCC", "AAA,BBB,CCC", "AAA,CCC" }, grids);
+        }
+
+        [Fact]
         public void ChangedValuesAreKeptAndListedOnTheNextStart()
         {
             RunMain(mainForm =>

@@ -236,7 +236,7 @@ namespace RalroVo
                     {
                         insiderTradingWhereClause.Append(" AND ");
                     }
-                    insiderTradingWhereClause.AppendLine(transactionTypeWhereClause.ToString());
+                    insiderTradingWhereClause.AppendLine(" (" + transactionTypeWhereClause.ToString() + ")");
                 }
             }
             catch (Exception ex)
