@@ -453,26 +453,25 @@ namespace RalroVo
 
         /// <summary>
         /// Keeps the order of a tab control's tabs in [Tab Page Order]; a detached tab keeps its
-        /// place in the order kept before, and the tab control's tabs fill the other places.
+        /// place after the tab that it followed in the order kept before.
         /// </summary>
         private void SaveTabPageOrder(TabControl tabControl)
         {
             try
             {
                 List<string> tabOrder = new List<string>();
-                int next = 0;
+                string previousTabPageName = null;
+
+                foreach (TabPage tabPage in tabControl.TabPages)
+                {
+                    tabOrder.Add(tabPage.Name);
+                }
 
                 foreach (string tabPageName in RetrieveTabPageOrder(tabControl))
                 {
                     if (!tabControl.TabPages.ContainsKey(tabPageName))
-                        tabOrder.Add(tabPageName);
-                    else if (next < tabControl.TabCount)
-                        tabOrder.Add(tabControl.TabPages[next++].Name);
-                }
-
-                for (; next < tabControl.TabCount; next++)
-                {
-                    tabOrder.Add(tabControl.TabPages[next].Name);
+                        tabOrder.Insert(tabOrder.IndexOf(previousTabPageName) + 1, tabPageName);
+                    previousTabPageName = tabPageName;
                 }
 
                 DBLayer.DeleteRecords(TabPageOrderTableConstants.TABLE_NAME, TabPageOrderTableConstants.TAB_CONTROL_NAME_FIELD_NAME, tabControl.Name);
