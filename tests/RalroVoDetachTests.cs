@@ -48,9 +48,17 @@ namespace Tests
                     "('BBB', '2024-07-02 00:00:00', 1, 2, 1, 2, 100)");
                 Sql("INSERT INTO [Stock Buybacks] VALUES ('AAA', '2024-07-01 00:00:00', 1000, 50000, 'Plan')");
                 mainForm.PendingTickerDataGridViewRefresh = true;
-                // A reload still under way would select its first row again after the test picks one.
+                // A reload still under way would select its first row again after the test picks one,
+                // and so would the reload that a calculation asks for when it ends: the new database's
+                // updates ask for the indicators' at the start, an earlier test may have left a
+                // calculation's static flag set, and a test host that has run other tests shows the
+                // grid before the one-second timer has started them.
                 BackgroundWorker worker = Field<BackgroundWorker>(mainForm, "tickerDataGridViewRefreshBackgroundWorker");
-                WaitFor(() => mainForm.tickerDataGridView.Rows.Count == 2 && !mainForm.PendingTickerDataGridViewRefresh && !worker.IsBusy);
+                BackgroundWorker[] calculations = new[] { "calculateIndicators1BackgroundWorker", "calculateIndicators2BackgroundWorker",
+                    "calculateIndicators3BackgroundWorker", "calculateIndicators4BackgroundWorker", "calculateYTDTotalsBackgroundWorker" }
+                    .Select(name => Field<BackgroundWorker>(mainForm, name)).ToArray();
+                WaitFor(() => !MainForm.pendingIndicatorCalculation && !MainForm.pendingYTDCalculation && !calculations.Any(calculation => calculation.IsBusy) &&
+                    mainForm.tickerDataGridView.Rows.Count == 2 && !mainForm.PendingTickerDataGridViewRefresh && !worker.IsBusy);
                 mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[1].Cells[0];
 
                 // A top tab: the notes of the selected ticker, which follow the ticker picked.
