@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -144,6 +145,32 @@ namespace Tests
                 grid.Rows.Remove(row);
                 Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM [Gains & Losses] WHERE [Ticker] = 'CCC'")));
                 Assert.Equal(DBLayer.FormatCurrencyString(200), totalNet.Text);
+            });
+        }
+
+        [Fact]
+        public void AfterARefusedRowDeleteRemovesItAndNotTheSavedRowClicked()
+        {
+            Run(form =>
+            {
+                DataGridView grid = Find<DataGridView>(form, "gainsAndLossesDataGridView");
+                WaitFor(() => Tickers(grid) == "BBB,AAA");
+
+                // A new row without dates, left by a click on BBB's Shares cell, then Delete.
+                DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+                Edit(form, row, "Ticker", "zeno");
+                Edit(form, row, "Shares", 10);
+                grid.CurrentCell = row.Cells["Shares"];
+                string message = null;
+                CloseValidationWindow(text => message = text);
+                Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["Shares"].Index, 0, false);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0) });
+                Assert.Equal("Opening Date is required.", message);
+                form.gainsAndLossesDataGridView_KeyDown(grid, new KeyEventArgs(Keys.Delete));
+
+                Assert.Equal("BBB,AAA", Tickers(grid));
+                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM [Gains & Losses] WHERE [Ticker] = 'BBB'")));
             });
         }
 

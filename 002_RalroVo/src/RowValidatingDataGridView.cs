@@ -7,14 +7,16 @@ namespace RalroVo
     /// A DataGridView whose rows are validated when the current cell moves to another row, also
     /// where the DataGridView raises no RowValidating and RowValidated (Mono's does not). There the
     /// row's edit is committed and the two events are raised before the move, RowValidated only
-    /// when no handler cancelled; a cancelled row keeps the current cell. The moves that the grid
-    /// makes within a move (Mono's commit of a new row) and while it removes a row are not
-    /// validated. Elsewhere it is the plain DataGridView.
+    /// when no handler cancelled; a cancelled row keeps the current cell, and the selection that a
+    /// click would have moved stays with it. The moves that the grid makes within a move (Mono's
+    /// commit of a new row) and while it removes a row are not validated. Elsewhere it is the
+    /// plain DataGridView.
     /// </summary>
     internal class RowValidatingDataGridView : DataGridView
     {
         private static readonly bool raisesNoRowValidation = (Type.GetType("Mono.Runtime") != null);
         private bool validationSuspended = false;
+        private bool moveCancelled = false;
 
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
@@ -33,7 +35,10 @@ namespace RalroVo
                     OnRowValidating(e);
 
                     if (e.Cancel)
+                    {
+                        moveCancelled = true;
                         return false;
+                    }
 
                     OnRowValidated(new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
                 }
@@ -43,6 +48,22 @@ namespace RalroVo
             finally
             {
                 validationSuspended = false;
+            }
+        }
+
+        /// <summary>
+        /// Mono's grid selects the clicked cell also when the move to it was cancelled: the current
+        /// cell is selected again.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            moveCancelled = false;
+            base.OnMouseDown(e);
+
+            if (moveCancelled)
+            {
+                ClearSelection();
+                CurrentCell.Selected = true;
             }
         }
 
