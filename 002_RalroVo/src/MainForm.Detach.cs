@@ -222,7 +222,12 @@ namespace RalroVo
                         index++;
                 }
 
+                TabPage selectedTabPage = tabControl.SelectedTab;
+
                 tabControl.TabPages.Insert(index, tabPage);
+                // Mono's tab control keeps the selected index, not the tab: the tab selected before
+                // is selected again where it now stands, so that selecting the tab put back hides it.
+                tabControl.SelectedTab = selectedTabPage;
                 tabControl.SelectedTab = tabPage;
                 ShowSelectedTicker();
             }
