@@ -266,6 +266,30 @@ namespace Tests
         }
 
         [Fact]
+        public void SharesChangedWithTheSpinButtonsAreKeptWithTheirFigures()
+        {
+            RunMainForm(mainForm =>
+            {
+                Load(mainForm, "INSERT INTO [Finviz Data] ([Ticker], [Price]) VALUES ('AAA', 11)",
+                    "INSERT INTO [Prospects] ([Ticker], [Position 1: Entry Price], [Position 1: Shares]) VALUES ('AAA', 10, 100)");
+                Pick(mainForm, "observationsAndTimingTabPage", 0);
+                mainForm.tickerDataGridView.Focus();
+
+                // A press on the up button, which holds the mouse while pressed, then a click in Entry Price.
+                NumericUpDown shares = Field<NumericUpDown>(mainForm, "position1SharesNumericUpDown");
+                shares.Controls[0].Capture = true;
+                shares.UpButton();
+                shares.Controls[0].Capture = false;
+                Field<NumericUpDown>(mainForm, "position1EntryPriceNumericUpDown").Focus();
+
+                decimal expected = 100 + shares.Increment;
+                Assert.Equal(new[] { expected + " " + expected * 10 }, Rows("SELECT [Position 1: Shares], [Position 1: Market Value] FROM [Prospects]"));
+            });
+
+            Assert.Empty(ErrorReports.Taken);
+        }
+
+        [Fact]
         public void ANoteTypedForATickerIsThereAfterARestartAndCtrlASelectsIt()
         {
             RunMainForm(mainForm =>

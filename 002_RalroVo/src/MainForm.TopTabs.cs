@@ -769,6 +769,11 @@ namespace RalroVo
             {
                 Control control = (Control)sender;
 
+                // A press on Mono's spin buttons (the box's first control, which holds the mouse
+                // while pressed) changes the value without entering the box: it is entered here.
+                if (control != lastActiveControl && control.Controls[0].Capture)
+                    control.Focus();
+
                 RecalculatePositions((TabControl)control.Parent.Parent, (control == lastActiveControl && GetSelectedRowIndexInDataGrid() >= 0) ? (TabPage)control.Parent : null);
             }
             catch (Exception caught)
