@@ -474,6 +474,7 @@ namespace RalroVo
 
                 if (e.Button == MouseButtons.Left && e.Clicks == 1)
                 {
+                    dashboardDragSourceTextBox = textBox;
                     textBox.DoDragDrop(textBox, DragDropEffects.Copy | DragDropEffects.Move);
                 }
                 else if (e.Button == MouseButtons.Right)
@@ -494,8 +495,8 @@ namespace RalroVo
         {
             try
             {
-                // Mono's drag of a mere click enters with no data.
-                if (e.Data != null && e.Data.GetDataPresent(typeof(TextBox)) && e.Data.GetData(typeof(TextBox)) != sender)
+                // Mono's drag of a mere click enters with no data, or with that of the drag before.
+                if (e.Data != null && e.Data.GetDataPresent(typeof(TextBox)) && e.Data.GetData(typeof(TextBox)) == dashboardDragSourceTextBox && dashboardDragSourceTextBox != sender)
                     e.Effect = DragDropEffects.Move;
                 else
                     e.Effect = DragDropEffects.None;
