@@ -146,6 +146,49 @@ namespace Tests
             Assert.Empty(ErrorReports.Taken);
         }
 
+        [Fact]
+        public void ANoteTypedInTheNotesWindowIsStoredEachTimeTheWindowIsLeftOrClosed()
+        {
+            RalroVoMainForm.Run(mainForm =>
+            {
+                Sql("INSERT INTO [Finviz Data] ([Ticker]) VALUES ('AAA'), ('BBB')");
+                Sql("INSERT INTO [Prospects] ([Ticker], [Notes]) VALUES ('AAA', 'Alpha'), ('BBB', 'Beta')");
+                mainForm.PendingTickerDataGridViewRefresh = true;
+                WaitFor(() => mainForm.tickerDataGridView.Rows.Count == 2 && !mainForm.PendingTickerDataGridViewRefresh);
+                mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[1].Cells[0];
+                NotesForm notesForm = Detach<NotesForm>(mainForm, "topTabControl", "notesTabPage");
+
+                // A trend typed in the main window, then the notes window activated and typed in.
+                TextBox shortTermTrend = Field<TextBox>(mainForm, "observationsShortTermTrendTextBox");
+                mainForm.EnterTextBox(shortTermTrend, EventArgs.Empty);
+                shortTermTrend.Text = "Up";
+                Raise(notesForm, "OnActivated");
+                notesForm.notesTextBox.Text = "Beta, more";
+                Raise(notesForm, "OnDeactivate");
+                Assert.Equal(new[] { "Beta, more Up" }, Rows("SELECT [Notes], [Short Term Trend] FROM [Prospects] WHERE [Ticker] = 'BBB'"));
+
+                // Another ticker picked while the window's box is the one entered.
+                mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[0].Cells[0];
+                notesForm.notesTextBox.Text = "Alpha, more";
+                Raise(notesForm, "OnDeactivate");
+                Assert.Equal(new[] { "Alpha, more" }, Rows("SELECT [Notes] FROM [Prospects] WHERE [Ticker] = 'AAA'"));
+
+                Raise(notesForm, "OnActivated");
+                notesForm.notesTextBox.Text = "Alpha, closed";
+                notesForm.Close();
+                Assert.Equal("Alpha, closed", mainForm.notesTextBox.Text);
+                Assert.Equal(new[] { "Alpha, closed" }, Rows("SELECT [Notes] FROM [Prospects] WHERE [Ticker] = 'AAA'"));
+            }, () => { });
+
+            Assert.Empty(ErrorReports.Taken);
+        }
+
+        // The window manager activates or deactivates a window.
+        private static void Raise(Form form, string method)
+        {
+            typeof(Form).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
+        }
+
         // The user right-clicks the tab and picks Detach: its window opens and the tab leaves.
         private static T Detach<T>(MainForm mainForm, string tabControlName, string tabPageName) where T : Form
         {

@@ -401,10 +401,14 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// Remembers the detached window the user works in.
+        /// Remembers the detached window the user works in. What was typed in a box of another
+        /// window, which that window's deactivation doesn't validate, is stored first.
         /// </summary>
         internal void SetFormFocus(Form form)
         {
+            if (lastActiveControl != null && lastActiveControl.FindForm() != form)
+                ValidatedTextBox(lastActiveControl, EventArgs.Empty);
+
             formWithFocus = form;
         }
 

@@ -1431,7 +1431,9 @@ namespace RalroVo
             try
             {
                 // The trend, observations and notes boxes show the row's values; the box that was
-                // entered starts over.
+                // entered starts over from its new value once the trade plan boxes are filled.
+                Control enteredControl = lastActiveControl;
+
                 observationsShortTermTrendTextBox.Text = Convert.ToString(tickerDataGridView[DBLayer.RemoveBrackets("[Short Term Trend]"), rowIndex].Value);
                 observationsMediumTermTrendTextBox.Text = Convert.ToString(tickerDataGridView[DBLayer.RemoveBrackets("[Medium Term Trend]"), rowIndex].Value);
                 observationsLongTermTrendTextBox.Text = Convert.ToString(tickerDataGridView[DBLayer.RemoveBrackets("[Long Term Trend]"), rowIndex].Value);
@@ -1454,6 +1456,9 @@ namespace RalroVo
 
                 if (observationsAndTimingForm != null)
                     RetrieveTimingFields(observationsAndTimingForm.timingTabControl, rowIndex);
+
+                if (enteredControl != null)
+                    EnterTextBox(enteredControl, EventArgs.Empty);
 
                 RefreshSelectedTopTab(rowIndex);
 

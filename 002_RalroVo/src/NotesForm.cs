@@ -56,6 +56,7 @@ namespace RalroVo
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Notes";
+            Activated += new EventHandler(this.NotesForm_Activated);
             Deactivate += new EventHandler(this.NotesForm_Deactivate);
             FormClosing += new FormClosingEventHandler(this.NotesForm_FormClosing);
             Load += new EventHandler(this.NotesForm_Load);
@@ -111,7 +112,9 @@ namespace RalroVo
         {
             try
             {
-                // The detached flag is cleared and saved before the notes tab page is re-attached.
+                // What was typed is stored, and the detached flag cleared and saved, before the
+                // notes tab page is re-attached.
+                parent.ValidatedTextBox(notesTextBox, e);
                 parent.Settings.NotesDetached = false;
                 parent.Settings.Save();
                 parent.SaveFormPosition(this);
@@ -127,6 +130,17 @@ namespace RalroVo
         internal void SetColors()
         {
             parent.SetColors(this, parent.DetachedScreensForeColor, parent.DetachedScreensBackColor);
+            return;
+        }
+
+        /// <summary>
+        /// The window holds one box, so coming back to it raises no Enter: its activation enters
+        /// the box, and what is typed from then on is stored when the window loses activation.
+        /// </summary>
+        private void NotesForm_Activated(object sender, EventArgs e)
+        {
+            parent.SetFormFocus(this);
+            parent.EnterTextBox(notesTextBox, e);
             return;
         }
 
