@@ -56,6 +56,28 @@ namespace Tests
         }
 
         [Fact]
+        public void KeysTypedInAFieldNameCellPickTheFieldThatStartsWithThemAll()
+        {
+            Run(() => Tickers().Count == 5 && Do(() =>
+            {
+                DataGridView grid = Grid("filterCustomDataGridView");
+                grid.CurrentCell = grid["FieldName", grid.NewRowIndex];
+                grid.BeginEdit(true);
+                ComboBox comboBox = (ComboBox)grid.EditingControl;
+                Action<string, EventArgs> raise = (name, args) => typeof(ComboBox).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(comboBox, new object[] { args });
+                Action<string> type = keys => { foreach (char key in keys) raise("OnKeyPress", new KeyPressEventArgs(key)); };
+
+                type("PE");
+                Assert.Equal("PE Ratio", comboBox.Text);
+                // An item picked with the mouse starts the typing over.
+                type("P");
+                raise("OnSelectionChangeCommitted", EventArgs.Empty);
+                type("E");
+                Assert.Equal("Exchange", comboBox.Text);
+            }));
+        }
+
+        [Fact]
         public void ASavedFilterComesBackAfterClearAndIsRenamedAndDeleted()
         {
             ComboBox combo = null, myFilters = null;

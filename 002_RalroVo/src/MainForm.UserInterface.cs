@@ -1060,8 +1060,16 @@ namespace RalroVo
         }
 
         /// <summary>
+        /// The list without an edit box that keys were typed in last, and the keys, which its item
+        /// was picked by (UseIntelliSense): such a list keeps no selection.
+        /// </summary>
+        private ComboBox intelliSenseComboBox = null;
+        private string intelliSenseTypedText = string.Empty;
+
+        /// <summary>
         /// Completes what is typed in a combo box with the first item that starts with it, and
-        /// selects the completed part so that the next key typed replaces it.
+        /// selects the completed part so that the next key typed replaces it. In a list without an
+        /// edit box, the keys typed one after another count while they match an item.
         /// </summary>
         internal void UseIntelliSense(ComboBox comboBox, KeyPressEventArgs e)
         {
@@ -1071,6 +1079,20 @@ namespace RalroVo
                     return;
 
                 string typedText = comboBox.Text.Substring(0, comboBox.SelectionStart) + e.KeyChar;
+
+                if (comboBox.DropDownStyle == ComboBoxStyle.DropDownList)
+                {
+                    if (comboBox == intelliSenseComboBox && comboBox.FindString(intelliSenseTypedText + e.KeyChar) >= 0)
+                        typedText = intelliSenseTypedText + e.KeyChar;
+
+                    intelliSenseComboBox = comboBox;
+                    intelliSenseTypedText = typedText;
+                    comboBox.Leave -= intelliSenseComboBox_Leave;
+                    comboBox.Leave += intelliSenseComboBox_Leave;
+                    comboBox.SelectionChangeCommitted -= intelliSenseComboBox_Leave;
+                    comboBox.SelectionChangeCommitted += intelliSenseComboBox_Leave;
+                }
+
                 int index = comboBox.FindString(typedText);
 
                 if (index >= 0)
@@ -1085,6 +1107,15 @@ namespace RalroVo
             {
                 SendErrorReport(caught);
             }
+        }
+
+        /// <summary>
+        /// Leaving the list (as a grid's editing control does for another cell) or picking an item
+        /// with the mouse starts the typing in it over.
+        /// </summary>
+        private void intelliSenseComboBox_Leave(object sender, EventArgs e)
+        {
+            intelliSenseComboBox = null;
         }
 
         #endregion
