@@ -166,8 +166,13 @@ namespace Tests
                 notesForm.notesTextBox.Text = "Beta, more";
                 Raise(notesForm, "OnDeactivate");
                 Assert.Equal(new[] { "Beta, more Up" }, Rows("SELECT [Notes], [Short Term Trend] FROM [Prospects] WHERE [Ticker] = 'BBB'"));
+                // Back in the trend box, typing goes on.
+                shortTermTrend.Text = "Up, more";
+                mainForm.ValidatedTextBox(shortTermTrend, EventArgs.Empty);
+                Assert.Equal(new[] { "Up, more" }, Rows("SELECT [Short Term Trend] FROM [Prospects] WHERE [Ticker] = 'BBB'"));
 
-                // Another ticker picked while the window's box is the one entered.
+                // The grid reloaded on another ticker while the window is active.
+                Raise(notesForm, "OnActivated");
                 mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[0].Cells[0];
                 notesForm.notesTextBox.Text = "Alpha, more";
                 Raise(notesForm, "OnDeactivate");

@@ -11,6 +11,7 @@ namespace RalroVo
     internal class NotesForm : Form
     {
         private MainForm parent;
+        private Control controlEnteredBefore = null;
 
         protected override void Dispose(bool disposing)
         {
@@ -139,17 +140,20 @@ namespace RalroVo
         /// </summary>
         private void NotesForm_Activated(object sender, EventArgs e)
         {
-            parent.SetFormFocus(this);
+            controlEnteredBefore = parent.SetFormFocus(this);
             parent.EnterTextBox(notesTextBox, e);
             return;
         }
 
         /// <summary>
-        /// Validation runs whenever the window loses activation, not only on close.
+        /// Validation runs whenever the window loses activation, not only on close. The box entered
+        /// in another window before is entered again, so that what is typed there next is stored.
         /// </summary>
         private void NotesForm_Deactivate(object sender, EventArgs e)
         {
             parent.ValidatedTextBox(notesTextBox, e);
+            if (controlEnteredBefore != null)
+                parent.EnterTextBox(controlEnteredBefore, e);
             return;
         }
 
