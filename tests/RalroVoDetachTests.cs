@@ -188,10 +188,52 @@ namespace Tests
             Assert.Empty(ErrorReports.Taken);
         }
 
-        // The window manager activates or deactivates a window.
-        private static void Raise(Form form, string method)
+        [Fact]
+        public void ABoxClickedInAnotherWindowBeforeTheWindowLeftIsDeactivatedStoresWhatIsTypedInBoth()
         {
-            typeof(Form).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
+            RalroVoMainForm.Run(mainForm =>
+            {
+                Sql("INSERT INTO [Finviz Data] ([Ticker]) VALUES ('AAA')");
+                Sql("INSERT INTO [Prospects] ([Ticker]) VALUES ('AAA')");
+                mainForm.PendingTickerDataGridViewRefresh = true;
+                WaitFor(() => mainForm.tickerDataGridView.Rows.Count == 1 && !mainForm.PendingTickerDataGridViewRefresh);
+                ObservationsAndTimingForm observationsAndTimingForm = Detach<ObservationsAndTimingForm>(mainForm, "topTabControl", "observationsAndTimingTabPage");
+
+                // Under Mono the box clicked is entered before the window left is deactivated.
+                Raise(observationsAndTimingForm.observationsShortTermTrendTextBox, "OnEnter");
+                observationsAndTimingForm.observationsShortTermTrendTextBox.Text = "ot1";
+                Raise(mainForm.notesTextBox, "OnEnter");
+                Raise(observationsAndTimingForm, "OnDeactivate");
+                mainForm.notesTextBox.Text = "n1";
+                mainForm.ValidatedTextBox(mainForm.notesTextBox, EventArgs.Empty);
+                Assert.Equal(new[] { "n1 ot1" }, Rows("SELECT [Notes], [Short Term Trend] FROM [Prospects]"));
+
+                // The notes window, activated twice as it opens, is left by a click on an empty part
+                // of the other window, then by a click straight into one of its boxes.
+                Raise(observationsAndTimingForm.observationsMediumTermTrendTextBox, "OnEnter");
+                NotesForm notesForm = Detach<NotesForm>(mainForm, "topTabControl", "notesTabPage");
+                Raise(notesForm, "OnActivated");
+                Raise(notesForm, "OnActivated");
+                notesForm.notesTextBox.Text = "n1 w3";
+                Raise(notesForm, "OnDeactivate");
+                observationsAndTimingForm.observationsMediumTermTrendTextBox.Text = "m3";
+                Raise(notesForm, "OnActivated");
+                notesForm.notesTextBox.Text = "n1 w3 w4";
+                Raise(observationsAndTimingForm.observationsLongTermTrendTextBox, "OnEnter");
+                Raise(notesForm, "OnDeactivate");
+                observationsAndTimingForm.observationsLongTermTrendTextBox.Text = "l4";
+                mainForm.ValidatedTextBox(observationsAndTimingForm.observationsLongTermTrendTextBox, EventArgs.Empty);
+
+                Assert.Equal(new[] { "n1 w3 w4 ot1 m3 l4" }, Rows("SELECT [Notes], [Short Term Trend], [Medium Term Trend], [Long Term Trend] FROM [Prospects]"));
+            }, () => { });
+
+            Assert.Empty(ErrorReports.Taken);
+        }
+
+        // The window manager activates or deactivates a window, or a click enters a box.
+        private static void Raise(Control control, string method)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         // The user right-clicks the tab and picks Detach: its window opens and the tab leaves.

@@ -1233,6 +1233,11 @@ namespace RalroVo
         {
             try
             {
+                // Under Mono a box clicked in another window is entered before the window left is
+                // deactivated, so what was typed in the box entered before is stored first.
+                if (lastActiveControl != null && lastActiveControl != sender)
+                    ValidatedTextBox(lastActiveControl, e);
+
                 lastActiveControl = (Control)sender;
                 initialValue = lastActiveControl.Text;
             }

@@ -364,7 +364,7 @@ namespace RalroVo
       /// <summary>
       /// Keep track of the last active control
       /// </summary>
-      private Control         lastActiveControl                                    = null;
+      internal Control        lastActiveControl                                    = null;
       /// <summary>
       /// Detached web browser window. Null while none exists.
       /// </summary>

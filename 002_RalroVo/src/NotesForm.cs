@@ -136,23 +136,27 @@ namespace RalroVo
 
         /// <summary>
         /// The window holds one box, so coming back to it raises no Enter: its activation enters
-        /// the box, and what is typed from then on is stored when the window loses activation.
+        /// the box, and what is typed from then on is stored when the window loses activation. The
+        /// box entered in another window before is kept when SetFormFocus finds none: when the
+        /// click that activates the window has entered its box first (notesTextBox_Enter), or when
+        /// the window is activated a second time.
         /// </summary>
         private void NotesForm_Activated(object sender, EventArgs e)
         {
-            controlEnteredBefore = parent.SetFormFocus(this);
+            controlEnteredBefore = parent.SetFormFocus(this) ?? controlEnteredBefore;
             parent.EnterTextBox(notesTextBox, e);
             return;
         }
 
         /// <summary>
         /// Validation runs whenever the window loses activation, not only on close. The box entered
-        /// in another window before is entered again, so that what is typed there next is stored.
+        /// in another window before is entered again, so that what is typed there next is stored,
+        /// unless the click that left the window has entered a box already.
         /// </summary>
         private void NotesForm_Deactivate(object sender, EventArgs e)
         {
             parent.ValidatedTextBox(notesTextBox, e);
-            if (controlEnteredBefore != null)
+            if (controlEnteredBefore != null && parent.lastActiveControl == notesTextBox)
                 parent.EnterTextBox(controlEnteredBefore, e);
             return;
         }
@@ -165,7 +169,7 @@ namespace RalroVo
 
         private void notesTextBox_Enter(object sender, EventArgs e)
         {
-            parent.EnterTextBox(sender, e);
+            NotesForm_Activated(sender, e);
             return;
         }
 

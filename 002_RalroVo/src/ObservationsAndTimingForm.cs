@@ -85,8 +85,9 @@ namespace RalroVo
             try
             {
                 // Deactivate can fire before any field has been entered, when controlWithFocus is
-                // still null.
-                if (timingTabControl != null && controlWithFocus != null)
+                // still null, and after the click that left the window has entered a box of
+                // another window, which stays the box entered.
+                if (timingTabControl != null && controlWithFocus != null && parent.lastActiveControl == controlWithFocus)
                 {
                     // Focusing the tab control first makes the second Focus call a real focus
                     // change, so the remembered field gets focus back.
