@@ -401,19 +401,16 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// Remembers the detached window the user works in. What was typed in the box entered in
-        /// another window, which that window's deactivation doesn't validate, is stored first, and
-        /// the box is given back, to be entered again when the user goes back to it.
+        /// Remembers the detached window the user works in, and gives back the box entered in
+        /// another window (EnterTextBox stores what was typed in it when the next box is entered),
+        /// to be entered again when the user goes back to it.
         /// </summary>
         internal Control SetFormFocus(Form form)
         {
             Control control = null;
 
             if (lastActiveControl != null && lastActiveControl.FindForm() != form)
-            {
-                ValidatedTextBox(lastActiveControl, EventArgs.Empty);
                 control = lastActiveControl;
-            }
 
             formWithFocus = form;
             return control;
