@@ -230,6 +230,41 @@ namespace Tests
             Assert.Empty(ErrorReports.Taken);
         }
 
+        [Fact]
+        public void ARowClickedOrABoxVisitedAgainFromTheDetachedWindowStoresWhatIsTypedThere()
+        {
+            RalroVoMainForm.Run(mainForm =>
+            {
+                Sql("INSERT INTO [Finviz Data] ([Ticker]) VALUES ('AAA'), ('BBB')");
+                Sql("INSERT INTO [Prospects] ([Ticker]) VALUES ('AAA'), ('BBB')");
+                mainForm.PendingTickerDataGridViewRefresh = true;
+                WaitFor(() => mainForm.tickerDataGridView.Rows.Count == 2 && !mainForm.PendingTickerDataGridViewRefresh);
+                mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[0].Cells[0];
+                ObservationsAndTimingForm observationsAndTimingForm = Detach<ObservationsAndTimingForm>(mainForm, "topTabControl", "observationsAndTimingTabPage");
+                TextBox shortTermTrend = observationsAndTimingForm.observationsShortTermTrendTextBox;
+
+                // Under Mono the row clicked is entered before the window left is deactivated.
+                Raise(shortTermTrend, "OnEnter");
+                shortTermTrend.Text = "a6";
+                mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[1].Cells[0];
+                Raise(observationsAndTimingForm, "OnDeactivate");
+                Assert.Equal(new[] { "AAA a6", "BBB " }, Rows("SELECT [Ticker], [Short Term Trend] FROM [Prospects] ORDER BY [Ticker]"));
+
+                // A box clicked again, still its window's box, raises no Enter.
+                Raise(mainForm.notesTextBox, "OnEnter");
+                Raise(observationsAndTimingForm, "OnDeactivate");
+                mainForm.notesTextBox.Text = "p2";
+                Raise(observationsAndTimingForm, "OnActivated");
+                shortTermTrend.Text = "p3";
+                Raise(observationsAndTimingForm, "OnDeactivate");
+                mainForm.notesTextBox.Text = "p2 p4";
+                mainForm.ValidatedTextBox(mainForm.notesTextBox, EventArgs.Empty);
+                Assert.Equal(new[] { "p2 p4 p3" }, Rows("SELECT [Notes], [Short Term Trend] FROM [Prospects] WHERE [Ticker] = 'BBB'"));
+            }, () => { });
+
+            Assert.Empty(ErrorReports.Taken);
+        }
+
         // The window manager activates or deactivates a window, or a click enters a box.
         private static void Raise(Control control, string method)
         {

@@ -76,6 +76,7 @@ namespace RalroVo
             this.tickerDataGridView.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.tickerDataGridView_CellFormatting);
             this.tickerDataGridView.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.tickerDataGridView_ColumnHeaderMouseClick);
             this.tickerDataGridView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.tickerDataGridView_RowEnter);
+            this.tickerDataGridView.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.tickerDataGridView_RowLeave);
             this.tickerDataGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tickerDataGridView_KeyDown);
             // 
             // ticker

@@ -1402,6 +1402,16 @@ namespace RalroVo
         }
 
         /// <summary>
+        /// A row clicked while a box of a detached window is entered is entered before that window
+        /// is deactivated, so what was typed in the box is stored for the row left first.
+        /// </summary>
+        private void tickerDataGridView_RowLeave(object sender, DataGridViewCellEventArgs e)
+        {
+            if (lastActiveControl != null)
+                ValidatedTextBox(lastActiveControl, e);
+        }
+
+        /// <summary>
         /// Colours a row's ticker cell by the view the ticker is assigned to: the four built-in
         /// views have fixed colours, a user's view the colours kept in [View Definitions]; a ticker
         /// in no view keeps the grid's colours.

@@ -8,6 +8,7 @@ namespace RalroVo
     {
         private MainForm parent;
         private Control controlWithFocus;
+        private Control controlEnteredBefore;
 
         /// <summary>
         /// Required designer variable.
@@ -2663,6 +2664,7 @@ namespace RalroVo
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Observations & Timing";
+            this.Activated += new System.EventHandler(this.ObservationsAndTimingForm_Activated);
             this.Deactivate += new System.EventHandler(this.ObservationsAndTimingForm_Deactivate);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ObservationAndTimingForm_FormClosing);
             this.Load += new System.EventHandler(this.ObservationsAndTimingForm_Load);

@@ -80,6 +80,16 @@ namespace RalroVo
             parent.SetColors(this, parent.DetachedScreensForeColor, parent.DetachedScreensBackColor);
         }
 
+        /// <summary>
+        /// Coming back to the window raises no Enter on the box it had entered, so its activation
+        /// enters that box again.
+        /// </summary>
+        private void ObservationsAndTimingForm_Activated(object sender, EventArgs e)
+        {
+            if (controlWithFocus != null)
+                EnterTextBox(controlWithFocus, e);
+        }
+
         private void ObservationsAndTimingForm_Deactivate(object sender, EventArgs e)
         {
             try
@@ -93,6 +103,12 @@ namespace RalroVo
                     // change, so the remembered field gets focus back.
                     timingTabControl.Focus();
                     controlWithFocus.Focus();
+
+                    // The box entered in another window before, which a click raises no Enter on
+                    // when it is still its window's box, is entered again, so that what is typed
+                    // there next is stored.
+                    if (controlEnteredBefore != null)
+                        parent.EnterTextBox(controlEnteredBefore, e);
                 }
             }
             catch (Exception exFormDeactivate)
@@ -117,9 +133,10 @@ namespace RalroVo
 
         private void EnterTextBox(object sender, EventArgs e)
         {
-            // The form focus is set and the control remembered before the shared handler runs, so
-            // Deactivate can restore this control later.
-            parent.SetFormFocus(this);
+            // The form focus is set, the box entered in another window before is kept, and the
+            // control remembered before the shared handler runs, so Deactivate can restore this
+            // control and enter that box again later.
+            controlEnteredBefore = parent.SetFormFocus(this) ?? controlEnteredBefore;
             controlWithFocus = (Control)sender;
             parent.EnterTextBox(sender, e);
         }
