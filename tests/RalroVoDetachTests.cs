@@ -265,6 +265,41 @@ namespace Tests
             Assert.Empty(ErrorReports.Taken);
         }
 
+        [Fact]
+        public void WhatIsTypedInTheDetachedWindowIsStoredForItsTickerWhenTheGridIsSortedBeforeItsRowLeave()
+        {
+            RalroVoMainForm.Run(mainForm =>
+            {
+                Sql("INSERT INTO [Finviz Data] ([Ticker]) VALUES ('AAA'), ('BBB')");
+                Sql("INSERT INTO [Prospects] ([Ticker], [Short Term Trend], [Position 1: Entry Price]) VALUES ('AAA', 'aS', 10), ('BBB', 'bS', 20)");
+                mainForm.PendingTickerDataGridViewRefresh = true;
+                WaitFor(() => mainForm.tickerDataGridView.Rows.Count == 2 && !mainForm.PendingTickerDataGridViewRefresh);
+                mainForm.tickerDataGridView.CurrentCell = mainForm.tickerDataGridView.Rows[0].Cells[0];
+                ObservationsAndTimingForm observationsAndTimingForm = Detach<ObservationsAndTimingForm>(mainForm, "topTabControl", "observationsAndTimingTabPage");
+
+                // Under Mono a column header or Z-A sorts the rows before RowLeave is raised for the
+                // current row index, which then holds the other ticker.
+                Raise(observationsAndTimingForm.observationsShortTermTrendTextBox, "OnEnter");
+                observationsAndTimingForm.observationsShortTermTrendTextBox.Text = "aSH3";
+                mainForm.tickerDataGridView.Sort(mainForm.tickerDataGridView.Columns[0], ListSortDirection.Descending);
+                Assert.Equal("BBB", mainForm.GetSelectedTickerInDataGrid());
+                Assert.Equal("bS", observationsAndTimingForm.observationsShortTermTrendTextBox.Text);
+
+                // The shares typed are stored with the figures worked out from them.
+                NumericUpDown shares = observationsAndTimingForm.position1SharesNumericUpDown;
+                Raise(shares, "OnEnter");
+                shares.Controls.OfType<TextBox>().Single().Clear();
+                shares.Controls.OfType<TextBox>().Single().AppendText("5");
+                mainForm.tickerDataGridView.Sort(mainForm.tickerDataGridView.Columns[0], ListSortDirection.Ascending);
+                Raise(observationsAndTimingForm, "OnDeactivate");
+                Assert.Equal(new[] { "AAA aSH3  ", "BBB bS 5 100" },
+                    Rows("SELECT [Ticker], [Short Term Trend], [Position 1: Shares], [Position 1: Market Value] FROM [Prospects] ORDER BY [Ticker]"));
+                Assert.Equal("aSH3", mainForm.tickerDataGridView["Short Term Trend", 0].Value);
+            }, () => { });
+
+            Assert.Empty(ErrorReports.Taken);
+        }
+
         // The window manager activates or deactivates a window, or a click enters a box.
         private static void Raise(Control control, string method)
         {

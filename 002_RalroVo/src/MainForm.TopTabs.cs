@@ -775,7 +775,7 @@ namespace RalroVo
                 if (control != lastActiveControl && control.Controls[0].Capture)
                     control.Focus();
 
-                RecalculatePositions((TabControl)control.Parent.Parent, (control == lastActiveControl && GetSelectedRowIndexInDataGrid() >= 0) ? (TabPage)control.Parent : null);
+                RecalculatePositions((TabControl)control.Parent.Parent, (control == lastActiveControl && GetEnteredRowIndexInDataGrid() >= 0) ? (TabPage)control.Parent : null);
             }
             catch (Exception caught)
             {
@@ -786,7 +786,7 @@ namespace RalroVo
         /// <summary>
         /// Works out the five positions and the summary of a trade plan. Commissions and fees of
         /// the buy and the sell are taken off each loss and profit. The figures of savedTabPage,
-        /// when given, are kept in the selected ticker's [Prospects] row.
+        /// when given, are kept in the [Prospects] row of the ticker the box entered is for.
         /// </summary>
         private void RecalculatePositions(TabControl timingTabControl, TabPage savedTabPage)
         {
@@ -858,7 +858,7 @@ namespace RalroVo
 
                     // The average cost is worked out only, it has no column.
                     if (tabPage == savedTabPage && item.Key != "AverageCost")
-                        SaveDetailField(textBox, GetSelectedRowIndexInDataGrid(), item.Value);
+                        SaveDetailField(textBox, GetEnteredRowIndexInDataGrid(), item.Value);
                 }
             }
 

@@ -1226,8 +1226,8 @@ namespace RalroVo
         #region Event Handlers for the Trade Plan Boxes
 
         /// <summary>
-        /// Remembers the box the user entered and its value, so that ValidatedTextBox writes only
-        /// what the user changed.
+        /// Remembers the box the user entered, its value and the ticker it is for, so that
+        /// ValidatedTextBox writes only what the user changed, for that ticker.
         /// </summary>
         internal void EnterTextBox(object sender, EventArgs e)
         {
@@ -1240,6 +1240,7 @@ namespace RalroVo
 
                 lastActiveControl = (Control)sender;
                 initialValue = lastActiveControl.Text;
+                enteredTicker = GetSelectedTickerInDataGrid();
             }
             catch (Exception caught)
             {
@@ -1266,8 +1267,9 @@ namespace RalroVo
         }
 
         /// <summary>
-        /// Writes the value of the box the user entered and changed to the selected ticker's
-        /// [Prospects] column named by the box's Tag, and to the grid's row. Boxes validated
+        /// Writes the value of the box the user entered and changed to the [Prospects] column
+        /// named by the box's Tag of the ticker it was entered for, and to the grid's row of that
+        /// ticker (a sort from a detached window moves it before RowLeave is raised). Boxes validated
         /// without having been entered (as when the window closes) are left alone.
         /// </summary>
         internal void ValidatedTextBox(object sender, EventArgs e)
@@ -1275,7 +1277,7 @@ namespace RalroVo
             try
             {
                 Control control = (Control)sender;
-                int rowIndex = GetSelectedRowIndexInDataGrid();
+                int rowIndex = GetEnteredRowIndexInDataGrid();
                 // Reading a number box's Value takes in the text typed (text that is no number
                 // gives the last value back), and its ValueChanged recalculates the trade plan
                 // while the box is still the one entered.
@@ -1329,6 +1331,24 @@ namespace RalroVo
                 return tickerDataGridView.CurrentRow.Index;
             else
                 return -1;
+        }
+
+        /// <summary>
+        /// The grid row of the ticker the box entered was entered for, -1 when the grid doesn't
+        /// show it; the selected row while no box is entered.
+        /// </summary>
+        private int GetEnteredRowIndexInDataGrid()
+        {
+            if (lastActiveControl == null)
+                return GetSelectedRowIndexInDataGrid();
+
+            foreach (DataGridViewRow row in tickerDataGridView.Rows)
+            {
+                if (Convert.ToString(row.Cells[0].Value) == enteredTicker)
+                    return row.Index;
+            }
+
+            return -1;
         }
 
         /// <summary>

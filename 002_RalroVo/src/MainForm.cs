@@ -298,6 +298,10 @@ namespace RalroVo
       /// </summary>
       private string          initialValue                                         = Starter.EMPTY_STRING;
       /// <summary>
+      /// The ticker selected when the box in lastActiveControl was entered, which its value is stored for
+      /// </summary>
+      private string          enteredTicker                                        = Starter.EMPTY_STRING;
+      /// <summary>
       /// The order by ticker data grid we last ran
       /// </summary>
       private static volatile string filterOrderByComboBoxText                     = Starter.EMPTY_STRING;
