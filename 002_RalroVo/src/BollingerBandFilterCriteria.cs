@@ -83,15 +83,15 @@ namespace RalroVo
                         upperBollingerBand20DaySMAPercent *= -1;
                     }
                     // Example with a price of 40 and 5%: the lower band must fall within 38 to 42.
-                    // The decimal is placed in the SQL text with the current culture's formatting.
+                    // The decimal is placed in the SQL text with invariant culture formatting.
                     whereClause.AppendLine(" AND [Lower Bollinger Band SMA] >= " +
                         DBLayer.AddParenthesis("finvizdata.[Price] - " +
                         DBLayer.AddParenthesis("finvizdata.[Price] * " +
-                        upperBollingerBand20DaySMAPercent)));
+                        DBLayer.AddDecimalValue(upperBollingerBand20DaySMAPercent))));
                     whereClause.AppendLine(" AND [Lower Bollinger Band SMA] <= " +
                         DBLayer.AddParenthesis("finvizdata.[Price] + " +
                         DBLayer.AddParenthesis("finvizdata.[Price] * " +
-                        upperBollingerBand20DaySMAPercent)));
+                        DBLayer.AddDecimalValue(upperBollingerBand20DaySMAPercent))));
                 }
             }
             catch (Exception ex)
@@ -124,11 +124,11 @@ namespace RalroVo
                     whereClause.AppendLine(" AND [Upper Bollinger Band SMA] >= " +
                         DBLayer.AddParenthesis("finvizdata.[Price] - " +
                         DBLayer.AddParenthesis("finvizdata.[Price] * " +
-                        upperBollingerBand20DaySMAPercent)));
+                        DBLayer.AddDecimalValue(upperBollingerBand20DaySMAPercent))));
                     whereClause.AppendLine(" AND [Upper Bollinger Band SMA] <= " +
                         DBLayer.AddParenthesis("finvizdata.[Price] + " +
                         DBLayer.AddParenthesis("finvizdata.[Price] * " +
-                        upperBollingerBand20DaySMAPercent)));
+                        DBLayer.AddDecimalValue(upperBollingerBand20DaySMAPercent))));
                 }
             }
             catch (Exception ex)
@@ -159,11 +159,11 @@ namespace RalroVo
                     whereClause.AppendLine(" AND [Upper Bollinger Band SMA] >= " +
                         DBLayer.AddParenthesis("[Lower Bollinger Band SMA] - " +
                         DBLayer.AddParenthesis("[Lower Bollinger Band SMA] * " +
-                        crossover20DaySMAPercentDecimal)));
+                        DBLayer.AddDecimalValue(crossover20DaySMAPercentDecimal))));
                     whereClause.AppendLine(" AND [Upper Bollinger Band SMA] <= " +
                         DBLayer.AddParenthesis("[Lower Bollinger Band SMA] + " +
                         DBLayer.AddParenthesis("[Lower Bollinger Band SMA] * " +
-                        crossover20DaySMAPercentDecimal)));
+                        DBLayer.AddDecimalValue(crossover20DaySMAPercentDecimal))));
                 }
             }
             catch (Exception ex)
@@ -192,11 +192,11 @@ namespace RalroVo
                     whereClause.AppendLine(" AND [Lower Bollinger Band EMA] >= " +
                         DBLayer.AddParenthesis("finvizdata.[Price] - " +
                         DBLayer.AddParenthesis("finvizdata.[Price] * " +
-                        upperBollingerBand20DayEMAPercent)));
+                        DBLayer.AddDecimalValue(upperBollingerBand20DayEMAPercent))));
                     whereClause.AppendLine(" AND [Lower Bollinger Band EMA] <= " +
                         DBLayer.AddParenthesis("finvizdata.[Price] + " +
                         DBLayer.AddParenthesis("finvizdata.[Price] * " +
-                        upperBollingerBand20DayEMAPercent)));
+                        DBLayer.AddDecimalValue(upperBollingerBand20DayEMAPercent))));
                 }
             }
             catch (Exception ex)
@@ -225,11 +225,11 @@ namespace RalroVo
                     whereClause.AppendLine(" AND [Upper Bollinger Band EMA] >= " +
                         DBLayer.AddParenthesis("finvizdata.[Price] - " +
                         DBLayer.AddParenthesis("finvizdata.[Price] * " +
-                        upperBollingerBand20DayEMAPercent)));
+                        DBLayer.AddDecimalValue(upperBollingerBand20DayEMAPercent))));
                     whereClause.AppendLine(" AND [Upper Bollinger Band EMA] <= " +
                         DBLayer.AddParenthesis("finvizdata.[Price] + " +
                         DBLayer.AddParenthesis("finvizdata.[Price] * " +
-                        upperBollingerBand20DayEMAPercent)));
+                        DBLayer.AddDecimalValue(upperBollingerBand20DayEMAPercent))));
                 }
             }
             catch (Exception ex)
@@ -259,11 +259,11 @@ namespace RalroVo
                     whereClause.AppendLine(" AND [Upper Bollinger Band EMA] >= " +
                         DBLayer.AddParenthesis("[Lower Bollinger Band EMA] - " +
                         DBLayer.AddParenthesis("[Lower Bollinger Band EMA] * " +
-                        crossover20DayEMAPercentDecimal)));
+                        DBLayer.AddDecimalValue(crossover20DayEMAPercentDecimal))));
                     whereClause.AppendLine(" AND [Upper Bollinger Band EMA] <= " +
                         DBLayer.AddParenthesis("[Lower Bollinger Band EMA] + " +
                         DBLayer.AddParenthesis("[Lower Bollinger Band EMA] * " +
-                        crossover20DayEMAPercentDecimal)));
+                        DBLayer.AddDecimalValue(crossover20DayEMAPercentDecimal))));
                 }
             }
             catch (Exception ex)
