@@ -17,11 +17,12 @@ namespace RalroVo
         {
             try
             {
-                // lastClose starts at 0, so the first call uses the full close times volume as the
+                // lastClose starts at 0, so the first call has no prior close and uses 0 as the
                 // raw value.
                 decimal fiValue = 0;
                 // Formula: Force Index = (Closing - Prior Closing) x Volume
-                fiValue = (close - lastClose) * volume;
+                if (lastClose != 0)
+                    fiValue = (close - lastClose) * volume;
 
                 // The raw value is smoothed into an EMA; lastForceIndex feeds back as the prior
                 // EMA.
