@@ -136,6 +136,7 @@ namespace RalroVo
                 // Closing price is unchanged
                 else
                 {
+                    currentOBV = this.lastOBV;
                     this.closingPriceTrendDuration++;
                 }
 
