@@ -49,6 +49,9 @@ namespace RalroVo
         {
             if (commissionsAndFeesNumericUpDown.Value == 0 || commissionsAndFeesNumericUpDown.Text.Length == 0)
                 userEnteredCommissionsAndFees = false;
+            else if (!userEnteredCommissionsAndFees && sharesNumericUpDown.Value > 0 &&
+                commissionsAndFeesNumericUpDown.Value == parent.CalculateCommissionAndAdditionalFees(Convert.ToInt32(sharesNumericUpDown.Value)))
+                userEnteredCommissionsAndFees = false;
             else
                 userEnteredCommissionsAndFees = true;
         }
