@@ -1432,7 +1432,7 @@ namespace RalroVo
                 sb.AppendLine("[User Defined Williams %R 3]" + DBLayer.AddBrackets("decimal") + DBLayer.AddParenthesis("18,2") + "NULL,");
                 sb.AppendLine("[OBV Trend Direction]" + DBLayer.AddBrackets("nvarchar") + "(4)NULL,");
                 sb.AppendLine("[OBV Trend Duration]" + DBLayer.AddBrackets("bigint") + "NULL,");
-                sb.AppendLine("[Average True Range]" + DBLayer.AddBrackets("bigint") + "NULL");
+                sb.AppendLine("[Average True Range]" + DBLayer.AddBrackets("decimal") + DBLayer.AddParenthesis("18,2") + "NULL");
                 sb.AppendLine(" CONSTRAINT [PK_Historical Calculated Indicators]PRIMARY KEY CLUSTERED");
                 sb.AppendLine("     (");
                 sb.AppendLine("        [Ticker] ASC ,");
