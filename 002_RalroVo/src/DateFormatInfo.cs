@@ -107,7 +107,7 @@ namespace RalroVo
                 // Builds a fixed yyyy-MM-dd HH:mm:ss literal with a 24-hour clock, so the output
                 // does not depend on the system culture. For example, 10 Feb 2009 3:05 PM gives
                 // CONVERT(datetime,'2009-02-10 15:05:00').
-                sb.Append("CONVERT(datetime,'" + dateTime.ToString("yyyy") + "-" + dateTime.ToString("MM") + "-" + dateTime.ToString("dd") + " " + dateTime.ToString("HH") + ":" + dateTime.ToString("mm") + ":" + dateTime.ToString("ss") + "')");
+                sb.Append("CONVERT(datetime,'" + dateTime.ToString("yyyy", CultureInfo.InvariantCulture) + "-" + dateTime.ToString("MM", CultureInfo.InvariantCulture) + "-" + dateTime.ToString("dd", CultureInfo.InvariantCulture) + " " + dateTime.ToString("HH", CultureInfo.InvariantCulture) + ":" + dateTime.ToString("mm", CultureInfo.InvariantCulture) + ":" + dateTime.ToString("ss", CultureInfo.InvariantCulture) + "')");
             }
             catch (Exception ex)
             {
@@ -133,7 +133,7 @@ namespace RalroVo
             {
                 // The time of day is dropped. 10 Feb 2009 15:05 gives
                 // CONVERT(datetime,'2009-02-10').
-                sb.Append("CONVERT(datetime,'" + dateTime.ToString("yyyy") + "-" + dateTime.ToString("MM") + "-" + dateTime.ToString("dd") + "')");
+                sb.Append("CONVERT(datetime,'" + dateTime.ToString("yyyy", CultureInfo.InvariantCulture) + "-" + dateTime.ToString("MM", CultureInfo.InvariantCulture) + "-" + dateTime.ToString("dd", CultureInfo.InvariantCulture) + "')");
             }
             catch (Exception ex)
             {
@@ -192,7 +192,7 @@ namespace RalroVo
 
                 Int32 year = Convert.ToInt32(splitStringYear[0]);
                 Int32 month = Convert.ToInt32(splitStringDate[monthIndex]);
-                Int32 day = Convert.ToInt32(splitStringDate[dayIndex]);
+                Int32 day = Convert.ToInt32(splitStringDate[dayIndex].Split(' ')[0]);
 
                 convertedDateTime = new DateTime(year, month, day);
             }
