@@ -2171,7 +2171,7 @@ namespace RalroVo
         private bool IsLeftSideOfExpressionValid()
         {
             try {
-                if ((this.criteria1TreeView.SelectedNode != null) && (this.criteria1TreeView.SelectedNode.Tag == null)) {
+                if (((this.criteria1TreeView.SelectedNode == null) && (this.columnName.Length == 0)) || ((this.criteria1TreeView.SelectedNode != null) && (this.criteria1TreeView.SelectedNode.Tag == null))) {
                     MainForm.ShowValidationMessage("Please select one of the criteria in the left tree.");
                     criteria1TreeView.Focus();
                     return false;
