@@ -326,12 +326,14 @@ namespace RalroVo
                                     }
 
                                     StringBuilder line = new StringBuilder();
+                                    bool firstField = true;
                                     foreach (string columnName in columnList)
                                     {
-                                        if (line.ToString().Length > 0)
+                                        if (!firstField)
                                         {
                                             line.Append(delimiter);
                                         }
+                                        firstField = false;
 
                                         // The progress percentage is always 0 and only the message
                                         // changes. It is sent once per column, not once per
