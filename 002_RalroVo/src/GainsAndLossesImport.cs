@@ -33,7 +33,9 @@ namespace RalroVo
             // the records in the Gains & Losses table if we are NOT doing an incremental
             // import.
             //
-            if (!gainsAndLossesImportDefinitionRow.Incremental)
+            if (!gainsAndLossesImportDefinitionRow.Incremental
+                && File.Exists(gainsAndLossesImportDefinitionRow.ImportFileName)
+                && IsSupportedBrokerage(gainsAndLossesImportDefinitionRow.BrokerageName))
             {
                 StringBuilder sbDeleteGainsAndLosses = new StringBuilder();
 
@@ -53,7 +55,7 @@ namespace RalroVo
             if (File.Exists(gainsAndLossesImportDefinitionRow.ImportFileName))
             {
                 // Names must match these cases exactly. Any other brokerage falls to the default
-                // message, after the delete above has already run.
+                // message, and the delete above is skipped for it.
                 switch (gainsAndLossesImportDefinitionRow.BrokerageName)
                 {
                     case "E*Trade":
@@ -109,6 +111,21 @@ namespace RalroVo
                 MainForm.SearchAndDestroyStatusFormViaTimer();
                 MessageBox.Show("Gains & Losses import file [" + gainsAndLossesImportDefinitionRow.ImportFileName +
                     "] does not exist.", "Error");
+            }
+        }
+
+        private static bool IsSupportedBrokerage(string brokerageName)
+        {
+            switch (brokerageName)
+            {
+                case "E*Trade":
+                case "TradeKing":
+                case "TD Ameritrade":
+                case "Interactive Brokers":
+                case "CSV (See User Guide)":
+                    return true;
+                default:
+                    return false;
             }
         }
 
