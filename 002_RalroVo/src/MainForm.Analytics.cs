@@ -58,8 +58,8 @@ namespace RalroVo
             commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Insider Transactions]") + " AS [Insider Transactions],");
             commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Institutional Ownership]") + " AS [Institutional Ownership],");
             commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Institutional Transactions]") + " AS [Institutional Transactions],");
-            commandText.AppendLine(" SUM " + DBLayer.AddParenthesis("finvizdata.[Float Short]") + " AS [Float Short],");
-            commandText.AppendLine(" SUM " + DBLayer.AddParenthesis("finvizdata.[Short Ratio]") + " AS [Short Ratio],");
+            commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Float Short]") + " AS [Float Short],");
+            commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Short Ratio]") + " AS [Short Ratio],");
             commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Return On Assets]") + " AS [Return On Assets],");
             commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Return On Equity]") + " AS [Return On Equity],");
             commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Return On Investment]") + " AS [Return On Investment],");
@@ -86,7 +86,7 @@ namespace RalroVo
             commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Relative Strength Index]") + " AS [Relative Strength Index],");
             commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Analyst Recommendation]") + " AS [Analyst Recommendation],");
             commandText.AppendLine(" SUM " + DBLayer.AddParenthesis("finvizdata.[Average Volume]") + " AS [Average Volume],");
-            commandText.AppendLine(" SUM " + DBLayer.AddParenthesis("finvizdata.[Relative Volume]") + " AS [Relative Volume],");
+            commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Relative Volume]") + " AS [Relative Volume],");
             commandText.AppendLine(" SUM " + DBLayer.AddParenthesis("finvizdata.[Volume]") + " AS [Volume],");
             commandText.AppendLine(" AVG " + DBLayer.AddParenthesis("finvizdata.[Price]") + " AS [Price],");
             // The [Prospects] columns come from a joined table. If the caller joins it so that
