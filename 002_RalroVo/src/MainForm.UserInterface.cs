@@ -323,7 +323,7 @@ namespace RalroVo
                 // Applies to every column in the grid, including any added after binding.
                 foreach (DataGridViewColumn column in tickerDataGridView.Columns)
                 {
-                    column.ReadOnly = true;
+                    column.ReadOnly = false;
                 }
 
 
