@@ -153,10 +153,10 @@ namespace RalroVo {
 
                     // With a price of 40 and 5 percent, the two conditions keep the SMA between 40
                     // - (40 * 0.05) = 38 and 40 + (40 * 0.05) = 42.
-                    whereClause.AppendLine(" AND [20 Day SMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
-                    // The decimal is turned into text using the current culture, so the fraction
-                    // shows up in the SQL exactly as that culture formats it.
-                    whereClause.AppendLine(" AND [20 Day SMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [20 Day SMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    // The decimal is turned into text using the invariant culture, so the fraction
+                    // always shows up in the SQL with a dot as the decimal separator.
+                    whereClause.AppendLine(" AND [20 Day SMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -180,8 +180,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [50 Day SMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [50 Day SMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [50 Day SMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [50 Day SMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -205,8 +205,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [200 Day SMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [200 Day SMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [200 Day SMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [200 Day SMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -235,8 +235,8 @@ namespace RalroVo {
                     // With a 50 day SMA of 100 and 2 percent, the 200 day SMA has to fall between
                     // 98 and 102. The band is measured from the 50 day value, so swapping the two
                     // columns would change its width.
-                    whereClause.AppendLine(" AND [200 Day SMA] >= " + DBLayer.AddParenthesis("[50 Day SMA] - " + DBLayer.AddParenthesis("[50 Day SMA] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [200 Day SMA] <= " + DBLayer.AddParenthesis("[50 Day SMA] + " + DBLayer.AddParenthesis("[50 Day SMA] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [200 Day SMA] >= " + DBLayer.AddParenthesis("[50 Day SMA] - " + DBLayer.AddParenthesis("[50 Day SMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [200 Day SMA] <= " + DBLayer.AddParenthesis("[50 Day SMA] + " + DBLayer.AddParenthesis("[50 Day SMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -260,8 +260,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [50 Day SMA] >= " + DBLayer.AddParenthesis("[20 Day SMA] - " + DBLayer.AddParenthesis("[20 Day SMA] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [50 Day SMA] <= " + DBLayer.AddParenthesis("[20 Day SMA] + " + DBLayer.AddParenthesis("[20 Day SMA] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [50 Day SMA] >= " + DBLayer.AddParenthesis("[20 Day SMA] - " + DBLayer.AddParenthesis("[20 Day SMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [50 Day SMA] <= " + DBLayer.AddParenthesis("[20 Day SMA] + " + DBLayer.AddParenthesis("[20 Day SMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -285,8 +285,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [200 Day SMA] >= " + DBLayer.AddParenthesis("[20 Day SMA] - " + DBLayer.AddParenthesis("[20 Day SMA] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [200 Day SMA] <= " + DBLayer.AddParenthesis("[20 Day SMA] + " + DBLayer.AddParenthesis("[20 Day SMA] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [200 Day SMA] >= " + DBLayer.AddParenthesis("[20 Day SMA] - " + DBLayer.AddParenthesis("[20 Day SMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [200 Day SMA] <= " + DBLayer.AddParenthesis("[20 Day SMA] + " + DBLayer.AddParenthesis("[20 Day SMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -310,8 +310,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [20 Day EMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [20 Day EMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [20 Day EMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [20 Day EMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -335,8 +335,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [50 Day EMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [50 Day EMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [50 Day EMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [50 Day EMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -360,8 +360,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [200 Day EMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [200 Day EMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [200 Day EMA] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [200 Day EMA] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -386,8 +386,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [200 Day EMA] >= " + DBLayer.AddParenthesis("[50 Day EMA] - " + DBLayer.AddParenthesis("[50 Day EMA] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [200 Day EMA] <= " + DBLayer.AddParenthesis("[50 Day EMA] + " + DBLayer.AddParenthesis("[50 Day EMA] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [200 Day EMA] >= " + DBLayer.AddParenthesis("[50 Day EMA] - " + DBLayer.AddParenthesis("[50 Day EMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [200 Day EMA] <= " + DBLayer.AddParenthesis("[50 Day EMA] + " + DBLayer.AddParenthesis("[50 Day EMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -411,8 +411,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [50 Day EMA] >= " + DBLayer.AddParenthesis("[20 Day EMA] - " + DBLayer.AddParenthesis("[20 Day EMA] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [50 Day EMA] <= " + DBLayer.AddParenthesis("[20 Day EMA] + " + DBLayer.AddParenthesis("[20 Day EMA] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [50 Day EMA] >= " + DBLayer.AddParenthesis("[20 Day EMA] - " + DBLayer.AddParenthesis("[20 Day EMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [50 Day EMA] <= " + DBLayer.AddParenthesis("[20 Day EMA] + " + DBLayer.AddParenthesis("[20 Day EMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -436,8 +436,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [200 Day EMA] >= " + DBLayer.AddParenthesis("[20 Day EMA] - " + DBLayer.AddParenthesis("[20 Day EMA] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [200 Day EMA] <= " + DBLayer.AddParenthesis("[20 Day EMA] + " + DBLayer.AddParenthesis("[20 Day EMA] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [200 Day EMA] >= " + DBLayer.AddParenthesis("[20 Day EMA] - " + DBLayer.AddParenthesis("[20 Day EMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [200 Day EMA] <= " + DBLayer.AddParenthesis("[20 Day EMA] + " + DBLayer.AddParenthesis("[20 Day EMA] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -461,8 +461,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [User Defined Moving Average 1] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [User Defined Moving Average 1] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 1] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 1] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -485,8 +485,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [User Defined Moving Average 2] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [User Defined Moving Average 2] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 2] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 2] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -509,8 +509,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [User Defined Moving Average 3] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [User Defined Moving Average 3] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 3] >= " + DBLayer.AddParenthesis("finvizdata.[Price] - " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 3] <= " + DBLayer.AddParenthesis("finvizdata.[Price] + " + DBLayer.AddParenthesis("finvizdata.[Price] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -533,8 +533,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [User Defined Moving Average 3] >= " + DBLayer.AddParenthesis("[User Defined Moving Average 2] - " + DBLayer.AddParenthesis("[User Defined Moving Average 2] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [User Defined Moving Average 3] <= " + DBLayer.AddParenthesis("[User Defined Moving Average 2] + " + DBLayer.AddParenthesis("[User Defined Moving Average 2] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 3] >= " + DBLayer.AddParenthesis("[User Defined Moving Average 2] - " + DBLayer.AddParenthesis("[User Defined Moving Average 2] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 3] <= " + DBLayer.AddParenthesis("[User Defined Moving Average 2] + " + DBLayer.AddParenthesis("[User Defined Moving Average 2] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -557,8 +557,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [User Defined Moving Average 3] >= " + DBLayer.AddParenthesis("[User Defined Moving Average 1] - " + DBLayer.AddParenthesis("[User Defined Moving Average 1] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [User Defined Moving Average 3] <= " + DBLayer.AddParenthesis("[User Defined Moving Average 1] + " + DBLayer.AddParenthesis("[User Defined Moving Average 1] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 3] >= " + DBLayer.AddParenthesis("[User Defined Moving Average 1] - " + DBLayer.AddParenthesis("[User Defined Moving Average 1] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 3] <= " + DBLayer.AddParenthesis("[User Defined Moving Average 1] + " + DBLayer.AddParenthesis("[User Defined Moving Average 1] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
@@ -581,8 +581,8 @@ namespace RalroVo {
                     {
                         divisorPercent *= -1;
                     }
-                    whereClause.AppendLine(" AND [User Defined Moving Average 2] >= " + DBLayer.AddParenthesis("[User Defined Moving Average 1] - " + DBLayer.AddParenthesis("[User Defined Moving Average 1] * " + divisorPercent)) + "");
-                    whereClause.AppendLine(" AND [User Defined Moving Average 2] <= " + DBLayer.AddParenthesis("[User Defined Moving Average 1] + " + DBLayer.AddParenthesis("[User Defined Moving Average 1] * " + divisorPercent)) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 2] >= " + DBLayer.AddParenthesis("[User Defined Moving Average 1] - " + DBLayer.AddParenthesis("[User Defined Moving Average 1] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
+                    whereClause.AppendLine(" AND [User Defined Moving Average 2] <= " + DBLayer.AddParenthesis("[User Defined Moving Average 1] + " + DBLayer.AddParenthesis("[User Defined Moving Average 1] * " + DBLayer.AddDecimalValue(divisorPercent))) + "");
                 }
             } catch (System.Exception e)
             {
