@@ -37,10 +37,10 @@ namespace RalroVo
             {
                 if (this.lessThan.Length > 0)
                     whereClause.AppendLine(" AND [PEG Ratio] <= "
-                        + Convert.ToDecimal(this.lessThan));
+                        + DBLayer.AddDecimalValue(Convert.ToDecimal(this.lessThan)));
                 if (this.greaterThan.Length > 0)
                     whereClause.AppendLine(" AND [PEG Ratio] >= "
-                        + Convert.ToDecimal(this.greaterThan));
+                        + DBLayer.AddDecimalValue(Convert.ToDecimal(this.greaterThan)));
             }
             catch (Exception ex)
             {
