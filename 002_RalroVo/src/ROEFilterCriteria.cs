@@ -54,11 +54,11 @@ namespace RalroVo
                     // number throws, is reported, and adds no condition. "25" and "10" give <= 25
                     // and >= 10. If LessThan converts but GreaterThan does not, the first
                     // condition has already been appended.
-                    whereClause.AppendLine(" AND [Return On Equity] <= " + Convert.ToDecimal(lessThan));
+                    whereClause.AppendLine(" AND [Return On Equity] <= " + DBLayer.AddDecimalValue(Convert.ToDecimal(lessThan)));
                 }
                 if (greaterThan.Length > 0)
                 {
-                    whereClause.AppendLine(" AND [Return On Equity] >= " + Convert.ToDecimal(greaterThan));
+                    whereClause.AppendLine(" AND [Return On Equity] >= " + DBLayer.AddDecimalValue(Convert.ToDecimal(greaterThan)));
                 }
             }
             catch (Exception error)
