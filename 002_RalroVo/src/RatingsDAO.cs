@@ -341,8 +341,8 @@ namespace RalroVo
                         catch (Exception exception)
                         {
                             // Only a primary-key violation, recognised by its message text, leads
-                            // to the per-row check. Any other load error ends here without a
-                            // report, and the result stays empty.
+                            // to the per-row check. Any other load error is reported, and the
+                            // result stays empty.
                             if (exception.Message.ToUpper().Contains("VIOLATION OF PRIMARY KEY"))
                             {
                                 foreach (RatingRow ratingRow in ratingRows)
@@ -354,6 +354,10 @@ namespace RalroVo
                                         resultRatingList.Add(ratingRow);
                                     }
                                 }
+                            }
+                            else
+                            {
+                                MainForm.SendErrorReport(exception);
                             }
                         }
 
@@ -368,8 +372,8 @@ namespace RalroVo
                                 if (System.IO.File.Exists(tempPath))
                                 {
                                     System.IO.File.Delete(tempPath);
-                                    break;
                                 }
+                                break;
                             }
                             catch
                             {
