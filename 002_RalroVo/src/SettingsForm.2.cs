@@ -927,13 +927,13 @@ namespace RalroVo
                             if (row.Cells[MIN_SHARES_COLUMN_NAME].Value != null &&
                                 row.Cells[MIN_SHARES_COLUMN_NAME].Value.ToString().Length != 0)
                             {
-                                tier.MinimumShares = Convert.ToInt32(row.Cells[MIN_SHARES_COLUMN_NAME].Value);
+                                tier.MinimumShares = int.Parse(row.Cells[MIN_SHARES_COLUMN_NAME].Value.ToString(), System.Globalization.NumberStyles.Integer | System.Globalization.NumberStyles.AllowThousands);
                             }
 
                             if (row.Cells[MAX_SHARES_COLUMN_NAME].Value != null &&
                                 row.Cells[MAX_SHARES_COLUMN_NAME].Value.ToString().Length != 0)
                             {
-                                tier.MaximumShares = Convert.ToInt32(row.Cells[MAX_SHARES_COLUMN_NAME].Value);
+                                tier.MaximumShares = int.Parse(row.Cells[MAX_SHARES_COLUMN_NAME].Value.ToString(), System.Globalization.NumberStyles.Integer | System.Globalization.NumberStyles.AllowThousands);
                             }
 
                             if (row.Cells[RATE_COLUMN_NAME].Value != null)
