@@ -131,13 +131,12 @@ namespace RalroVo
                         DataGridViewCell minSharesCell1 = row1.Cells[MIN_SHARES_COLUMN_NAME];
                         DataGridViewCell maxSharesCell1 = row1.Cells[MAX_SHARES_COLUMN_NAME];
 
-                        // Only a null Value counts as blank here, while RowValidating also treats
-                        // an empty string as blank, so an emptied cell that holds "" is not
-                        // counted.
-                        if (minSharesCell1.Value == null)
+                        // A null Value or empty text counts as blank here, as in RowValidating, so
+                        // an emptied cell that holds "" or a database null is counted.
+                        if (minSharesCell1.Value == null || minSharesCell1.Value.ToString().Length == 0)
                             minSharesBlankCount++;
 
-                        if (maxSharesCell1.Value == null)
+                        if (maxSharesCell1.Value == null || maxSharesCell1.Value.ToString().Length == 0)
                             maxSharesBlankCount++;
 
                         // Each unordered pair is visited twice, once from each side. That lets a
