@@ -190,7 +190,7 @@ namespace RalroVo
                         catch (Exception exception)
                         {
                             // Only a primary-key violation leads to the per-row check. Any other
-                            // load error ends here without a report, and the result stays empty.
+                            // load error is reported here, and the result stays empty.
                             if (exception.Message.ToUpper().Contains("VIOLATION OF PRIMARY KEY"))
                             {
                                 foreach (StockBuybackRow stockBuybackRow in stockBuybackRows)
@@ -202,6 +202,10 @@ namespace RalroVo
                                         resultStockBuybackRowList.Add(stockBuybackRow);
                                     }
                                 }
+                            }
+                            else
+                            {
+                                MainForm.SendErrorReport(exception);
                             }
                         }
 
@@ -215,8 +219,8 @@ namespace RalroVo
                                 if (System.IO.File.Exists(tempPath))
                                 {
                                     System.IO.File.Delete(tempPath);
-                                    break;
                                 }
+                                break;
                             }
                             catch
                             {
