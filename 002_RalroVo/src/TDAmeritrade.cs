@@ -96,9 +96,14 @@ namespace RalroVo
                                     int     shares = 0;
                                     try
                                     {
-                                        // Every "." is removed before conversion, so the digits on
-                                        // either side are joined into one integer.
-                                        shares = Convert.ToInt32(DBLayer.RemoveNumericStringFormatting(values[2]).Replace(".", String.Empty));
+                                        // Whole-number quantities such as "100.00" are accepted; a
+                                        // fractional quantity is reported as an error.
+                                        decimal sharesValue = Convert.ToDecimal(DBLayer.RemoveNumericStringFormatting(values[2]));
+                                        if (sharesValue != Decimal.Truncate(sharesValue))
+                                        {
+                                            throw new FormatException();
+                                        }
+                                        shares = Convert.ToInt32(sharesValue);
                                     }
                                     catch
                                     {
@@ -108,7 +113,7 @@ namespace RalroVo
 
                                         rowValid = false;
 
-                                        if (parent.ReportImportError(inputRow, rowNumber, DBLayer.RemoveNumericStringFormatting(values[2]).Replace(".", String.Empty), "Shares", "Not in expected integer format") == DialogResult.Cancel)
+                                        if (parent.ReportImportError(inputRow, rowNumber, DBLayer.RemoveNumericStringFormatting(values[2]), "Shares", "Not in expected integer format") == DialogResult.Cancel)
                                         {
                                             break;
                                         }
