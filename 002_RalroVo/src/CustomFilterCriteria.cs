@@ -116,9 +116,9 @@ namespace RalroVo
                                 SetPercentComparisonOperators(filterOperator, ref lowerBoundsOperator, ref upperBoundsOperator, ref joinOperator);
 
                                 whereClause.AppendLine(" AND (");
-                                whereClause.AppendLine(firstFieldTableName + ".[" + customFilterRow.FieldName + "] " + lowerBoundsOperator + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " - " + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " * " + percentValue)));
+                                whereClause.AppendLine(firstFieldTableName + ".[" + customFilterRow.FieldName + "] " + lowerBoundsOperator + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " - " + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " * " + DBLayer.AddDecimalValue(percentValue))));
                                 whereClause.AppendLine(joinOperator);
-                                whereClause.AppendLine(firstFieldTableName + ".[" + customFilterRow.FieldName + "] " + upperBoundsOperator + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " + " + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " * " + percentValue)));
+                                whereClause.AppendLine(firstFieldTableName + ".[" + customFilterRow.FieldName + "] " + upperBoundsOperator + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " + " + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " * " + DBLayer.AddDecimalValue(percentValue))));
                                 whereClause.AppendLine(")");
                             }
                             else
@@ -187,9 +187,9 @@ namespace RalroVo
                                     SetPercentComparisonOperators(filterOperator, ref lowerBoundsOperator, ref upperBoundsOperator, ref joinOperator);
 
                                     whereClause.AppendLine(" AND (");
-                                    whereClause.AppendLine(firstFieldTableName + ".[" + customFilterRow.FieldName + "] " + lowerBoundsOperator + DBLayer.AddParenthesis(DBLayer.RemoveNumericStringFormatting(basisValue) + " - " + DBLayer.AddParenthesis(DBLayer.RemoveNumericStringFormatting(basisValue) + " * " + percentValue)));
+                                    whereClause.AppendLine(firstFieldTableName + ".[" + customFilterRow.FieldName + "] " + lowerBoundsOperator + DBLayer.AddParenthesis(DBLayer.RemoveNumericStringFormatting(basisValue) + " - " + DBLayer.AddParenthesis(DBLayer.RemoveNumericStringFormatting(basisValue) + " * " + DBLayer.AddDecimalValue(percentValue))));
                                     whereClause.AppendLine(joinOperator);
-                                    whereClause.AppendLine(firstFieldTableName + ".[" + customFilterRow.FieldName + "] " + upperBoundsOperator + DBLayer.AddParenthesis(DBLayer.RemoveNumericStringFormatting(basisValue) + " + " + DBLayer.AddParenthesis(DBLayer.RemoveNumericStringFormatting(basisValue) + " * " + percentValue)));
+                                    whereClause.AppendLine(firstFieldTableName + ".[" + customFilterRow.FieldName + "] " + upperBoundsOperator + DBLayer.AddParenthesis(DBLayer.RemoveNumericStringFormatting(basisValue) + " + " + DBLayer.AddParenthesis(DBLayer.RemoveNumericStringFormatting(basisValue) + " * " + DBLayer.AddDecimalValue(percentValue))));
                                     whereClause.AppendLine(")");
                                 }
                                 else
@@ -461,31 +461,31 @@ namespace RalroVo
                             whereClause.AppendLine(this.BuildNDaysAgoSubSelectWhereClauseSQL(DBLayer.RemoveBrackets(customFilterRow.FieldName), days));
                             if (secondFieldName.Length > 0)
                             {
-                                whereClause.AppendLine(lowerBoundsOperator + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " - " + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " * " + percentValue)));
+                                whereClause.AppendLine(lowerBoundsOperator + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " - " + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " * " + DBLayer.AddDecimalValue(percentValue))));
                             }
                             else
                             {
-                                whereClause.AppendLine(lowerBoundsOperator + DBLayer.AddParenthesis(basisValue + " - " + DBLayer.AddParenthesis(basisValue + " * " + percentValue)));
+                                whereClause.AppendLine(lowerBoundsOperator + DBLayer.AddParenthesis(DBLayer.AddDecimalValue(basisValue) + " - " + DBLayer.AddParenthesis(DBLayer.AddDecimalValue(basisValue) + " * " + DBLayer.AddDecimalValue(percentValue))));
                             }
 
                             whereClause.AppendLine(joinOperator);
                             whereClause.AppendLine(this.BuildNDaysAgoSubSelectWhereClauseSQL(DBLayer.RemoveBrackets(customFilterRow.FieldName), days));
                             if (secondFieldName.Length > 0)
                             {
-                                whereClause.AppendLine(upperBoundsOperator + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " + " + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " * " + percentValue)));
+                                whereClause.AppendLine(upperBoundsOperator + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " + " + DBLayer.AddParenthesis(secondFieldTableName + "." + secondFieldName + " * " + DBLayer.AddDecimalValue(percentValue))));
                             }
                             else
                             {
-                                whereClause.AppendLine(upperBoundsOperator + DBLayer.AddParenthesis(basisValue + " + " + DBLayer.AddParenthesis(basisValue + " * " + percentValue)));
+                                whereClause.AppendLine(upperBoundsOperator + DBLayer.AddParenthesis(DBLayer.AddDecimalValue(basisValue) + " + " + DBLayer.AddParenthesis(DBLayer.AddDecimalValue(basisValue) + " * " + DBLayer.AddDecimalValue(percentValue))));
                             }
                         }
                         else
                         {
                             whereClause.AppendLine(this.BuildNDaysAgoSubSelectWhereClauseSQL(secondFieldName, days));
-                            whereClause.AppendLine(lowerBoundsOperator + DBLayer.AddParenthesis(firstFieldTableName + ".[" + DBLayer.RemoveBrackets(customFilterRow.FieldName) + "]  - " + DBLayer.AddParenthesis(firstFieldTableName + ".[" + DBLayer.RemoveBrackets(customFilterRow.FieldName) + "]  * " + percentValue)));
+                            whereClause.AppendLine(lowerBoundsOperator + DBLayer.AddParenthesis(firstFieldTableName + ".[" + DBLayer.RemoveBrackets(customFilterRow.FieldName) + "]  - " + DBLayer.AddParenthesis(firstFieldTableName + ".[" + DBLayer.RemoveBrackets(customFilterRow.FieldName) + "]  * " + DBLayer.AddDecimalValue(percentValue))));
                             whereClause.AppendLine(joinOperator);
                             whereClause.AppendLine(this.BuildNDaysAgoSubSelectWhereClauseSQL(secondFieldName, days));
-                            whereClause.AppendLine(upperBoundsOperator + DBLayer.AddParenthesis(firstFieldTableName + ".[" + DBLayer.RemoveBrackets(customFilterRow.FieldName) + "]  + " + DBLayer.AddParenthesis(firstFieldTableName + ".[" + DBLayer.RemoveBrackets(customFilterRow.FieldName) + "]  * " + percentValue)));
+                            whereClause.AppendLine(upperBoundsOperator + DBLayer.AddParenthesis(firstFieldTableName + ".[" + DBLayer.RemoveBrackets(customFilterRow.FieldName) + "]  + " + DBLayer.AddParenthesis(firstFieldTableName + ".[" + DBLayer.RemoveBrackets(customFilterRow.FieldName) + "]  * " + DBLayer.AddDecimalValue(percentValue))));
                         }
 
                         whereClause.AppendLine(")");
@@ -622,10 +622,10 @@ namespace RalroVo
 
                         whereClause.AppendLine(" AND (");
                         whereClause.AppendLine(this.BuildNDaysAgoSubSelectWhereClauseSQL(customFilterRow.FieldName, firstDays));
-                        whereClause.AppendLine(lowerBoundsOperator + DBLayer.AddParenthesis(this.BuildNDaysAgoSubSelectWhereClauseSQL(secondFieldName, secondDays) + " - " + DBLayer.AddParenthesis(this.BuildNDaysAgoSubSelectWhereClauseSQL(secondFieldName, secondDays) + " * " + percentValue)));
+                        whereClause.AppendLine(lowerBoundsOperator + DBLayer.AddParenthesis(this.BuildNDaysAgoSubSelectWhereClauseSQL(secondFieldName, secondDays) + " - " + DBLayer.AddParenthesis(this.BuildNDaysAgoSubSelectWhereClauseSQL(secondFieldName, secondDays) + " * " + DBLayer.AddDecimalValue(percentValue))));
                         whereClause.AppendLine(joinOperator);
                         whereClause.AppendLine(this.BuildNDaysAgoSubSelectWhereClauseSQL(customFilterRow.FieldName, firstDays));
-                        whereClause.AppendLine(upperBoundsOperator + DBLayer.AddParenthesis(this.BuildNDaysAgoSubSelectWhereClauseSQL(secondFieldName, secondDays) + " + " + DBLayer.AddParenthesis(this.BuildNDaysAgoSubSelectWhereClauseSQL(secondFieldName, secondDays) + " * " + percentValue)));
+                        whereClause.AppendLine(upperBoundsOperator + DBLayer.AddParenthesis(this.BuildNDaysAgoSubSelectWhereClauseSQL(secondFieldName, secondDays) + " + " + DBLayer.AddParenthesis(this.BuildNDaysAgoSubSelectWhereClauseSQL(secondFieldName, secondDays) + " * " + DBLayer.AddDecimalValue(percentValue))));
                         whereClause.AppendLine(")");
                     }
                 }

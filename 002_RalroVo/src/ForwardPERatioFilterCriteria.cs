@@ -43,12 +43,12 @@ namespace RalroVo
 			{
 				if (lessThan.Length != 0)
 				{
-					whereClause.AppendLine(" AND [Forward PE Ratio] <= " + Convert.ToDecimal(this.lessThan));
+					whereClause.AppendLine(" AND [Forward PE Ratio] <= " + DBLayer.AddDecimalValue(Convert.ToDecimal(this.lessThan)));
 				}
 
 				if (greaterThan.Length != 0)
 				{
-					whereClause.AppendLine(" AND [Forward PE Ratio] >= " + Convert.ToDecimal(this.greaterThan));
+					whereClause.AppendLine(" AND [Forward PE Ratio] >= " + DBLayer.AddDecimalValue(Convert.ToDecimal(this.greaterThan)));
 				}
 			}
 			catch (Exception ex)

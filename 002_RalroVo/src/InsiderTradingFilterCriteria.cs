@@ -95,7 +95,7 @@ namespace RalroVo
                 if (transactionValueGreaterThan.Length > 0)
                 {
                     decimal transactionValueGreaterThanValue = Convert.ToDecimal(DBLayer.RemoveNumericStringFormatting(transactionValueGreaterThan));
-                    transactionValueGreaterThanWhereClause.AppendLine("[Value] >= " + transactionValueGreaterThanValue);
+                    transactionValueGreaterThanWhereClause.AppendLine("[Value] >= " + DBLayer.AddDecimalValue(transactionValueGreaterThanValue));
 
                     if (insiderTradingWhereClause.ToString().Length > 0)
                     {

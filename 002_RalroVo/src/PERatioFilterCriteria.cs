@@ -38,10 +38,10 @@ namespace RalroVo
             {
                 if (this.lessThan.Length > 0)
                     whereClause.AppendLine(" AND [PE Ratio] <= "
-                        + Convert.ToDecimal(this.lessThan));
+                        + DBLayer.AddDecimalValue(Convert.ToDecimal(this.lessThan)));
                 if (this.greaterThan.Length > 0)
                     whereClause.AppendLine(" AND [PE Ratio] >= "
-                        + Convert.ToDecimal(this.greaterThan));
+                        + DBLayer.AddDecimalValue(Convert.ToDecimal(this.greaterThan)));
             }
             catch (Exception ex)
             {

@@ -32,13 +32,13 @@ namespace RalroVo
                 if (lessThan.Length > 0)
                 {
                     decimal lessThanValue = Convert.ToDecimal(DBLayer.RemoveNumericStringFormatting(lessThan));
-                    whereClause.AppendLine(" AND finvizdata.[Price] <= " + lessThanValue);
+                    whereClause.AppendLine(" AND finvizdata.[Price] <= " + DBLayer.AddDecimalValue(lessThanValue));
                 }
 
                 if (greaterThan.Length > 0)
                 {
                     decimal greaterThanValue = Convert.ToDecimal(DBLayer.RemoveNumericStringFormatting(greaterThan));
-                    whereClause.AppendLine(" AND finvizdata.[Price] >= " + greaterThanValue);
+                    whereClause.AppendLine(" AND finvizdata.[Price] >= " + DBLayer.AddDecimalValue(greaterThanValue));
                 }
             }
             catch (Exception ex)

@@ -64,7 +64,7 @@ namespace RalroVo
                 if (value.Length > 0)
                 {
                     decimal boundValue = Convert.ToDecimal(DBLayer.RemoveNumericStringFormatting(value));
-                    whereClause.AppendLine(" AND " + fieldName + comparisonOperator + boundValue);
+                    whereClause.AppendLine(" AND " + fieldName + comparisonOperator + DBLayer.AddDecimalValue(boundValue));
                 }
             }
             catch (Exception ex)

@@ -84,7 +84,7 @@ namespace RalroVo
                     // added.
                     decimal minimumValue = Convert.ToDecimal(DBLayer.RemoveNumericStringFormatting(this.valueGreaterThan));
 
-                    valueGreaterThanWhereClause.AppendLine("[Value] >= " + minimumValue);
+                    valueGreaterThanWhereClause.AppendLine("[Value] >= " + DBLayer.AddDecimalValue(minimumValue));
 
                     if (stockBuybacksWhereClause.ToString().Length > 0)
                     {
@@ -108,7 +108,7 @@ namespace RalroVo
                 {
                     decimal minimumShares = Convert.ToDecimal(DBLayer.RemoveNumericStringFormatting(this.sharesGreaterThan));
 
-                    sharesGreaterThanWhereClause.AppendLine("[Shares] >= " + minimumShares);
+                    sharesGreaterThanWhereClause.AppendLine("[Shares] >= " + DBLayer.AddDecimalValue(minimumShares));
 
                     if (stockBuybacksWhereClause.ToString().Length > 0)
                     {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 
 namespace RalroVo
@@ -70,7 +71,7 @@ namespace RalroVo
                     // Formatting is stripped before parsing; a value that still won't parse is
                     // reported and no condition is added.
                     double dailyVolumeValue = Convert.ToDouble(DBLayer.RemoveNumericStringFormatting(dailyVolumeGreaterThan));
-                    whereClause.AppendLine(" AND [Volume] >= " + dailyVolumeValue);
+                    whereClause.AppendLine(" AND [Volume] >= " + dailyVolumeValue.ToString(CultureInfo.InvariantCulture));
                 }
             }
             catch (Exception ex)
