@@ -67,6 +67,20 @@ namespace Tests
         }
 
         [Fact]
+        public void BoundsGoIntoTheSqlWithAPointAlsoWhereTheCultureWritesAComma()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            MovingAveragesFilterCriteria movingAverages = new MovingAveragesFilterCriteria();
+            movingAverages.SMA20Percent = "5";
+            Assert.Contains("finvizdata.[Price] * 0.05)", Where(movingAverages.AddFilterToWhereClause));
+
+            // What is typed is read in the culture's own way.
+            PEGRatioFilterCriteria pegRatio = new PEGRatioFilterCriteria();
+            pegRatio.LessThan = "1,50";
+            Assert.Equal(" AND [PEG Ratio] <= 1.50" + Environment.NewLine, Where(pegRatio.AddFilterToWhereClause));
+        }
+
+        [Fact]
         public void ListsAndSubqueriesKeepTheChosenRows()
         {
             SectorFilterCriteria sector = new SectorFilterCriteria();

@@ -93,6 +93,7 @@ namespace Tests
             string td = WriteFile("td.txt",
                 "Security\tTransaction\tQuantity\tOpen Date\tOpen Price\tCost\tClose Date\tClose Price\tProceeds\tGain/Loss\r\n" +
                 "Acme Corp (ACME)\tSELL\t100\t2010-01-04\t10.00\t$1,007.00\t2010-02-01\t12.00\t$1,193.00\t$186.00\r\n" +
+                "Gama Inc (GAMA)\tSELL\t10.00\t2010-01-06\t10.00\t99.00\t2010-03-02\t11.00\t109.00\t10.00\r\n" +
                 "Beta Inc (BETA)\tBUY\t50\t2010-01-05\t20.00\t1,007.00\t2010-03-01\t18.00\t893.00\t-114.00\r\n" +
                 "Total:\t\t\t\t\t\t\t\t\t186.00\r\n");
             // TradeKing: "," quoted; only Stocks rows; prices per share come from the amounts.
@@ -121,14 +122,16 @@ namespace Tests
             RunMainForm(mainForm =>
             {
                 foreach (string[] definition in new[] { new[] { "TD Ameritrade", td }, new[] { "TradeKing", tradeKing },
-                    new[] { "Interactive Brokers", interactiveBrokers }, new[] { "CSV (See User Guide)", genericCSV }, new[] { "E*Trade", eTrade }, new[] { "Zecco", td } })
+                    new[] { "Interactive Brokers", interactiveBrokers }, new[] { "CSV (See User Guide)", genericCSV }, new[] { "E*Trade", eTrade }, new[] { "Zecco", td },
+                    new[] { "TD Ameritrade", Path.Combine(dataDir, "moved.txt") } })
                 {
                     mainForm.Settings.AddGainsAndLossesImportDefinition(new GainsAndLossesImportDefinitionRow { BrokerageName = definition[0], AccountName = "Main", ImportFileName = definition[1] });
                 }
                 mainForm.PopulateImportExportComboBoxes();
 
-                // TD Ameritrade twice: an import that is not incremental replaces the rows before.
-                foreach (int index in new[] { 1, 1, 2, 3, 4, 5, 6 })
+                // TD Ameritrade twice: an import that is not incremental replaces the rows before;
+                // a file that is no longer there leaves them.
+                foreach (int index in new[] { 1, 1, 2, 3, 4, 5, 6, 7 })
                 {
                     Field<ComboBox>(mainForm, "importGainsAndLossesComboBox").SelectedIndex = index;
                 }
@@ -138,6 +141,7 @@ namespace Tests
             Assert.Empty(importErrors);
             Assert.Equal(new[] {
                 "ACME 100 10 1007 12 1193 186 0 2010-01-04 2010-02-01 TD Ameritrade",
+                "GAMA 10 10 99 11 109 10 0 2010-01-06 2010-03-02 TD Ameritrade",
                 "BETA 50 20.14 1007 17.86 893 0 -114 2010-01-05 2010-03-01 TradeKing",
                 "ACME 200 5 1001 6 1200 199 0 2010-02-01 2010-02-01 Interactive Brokers",
                 "ACME+ 100 1.5 151 2 200 49 0 2010-03-01 2010-03-01 Interactive Brokers",
@@ -146,6 +150,7 @@ namespace Tests
                 Rows("SELECT [Ticker], [Shares], [Opening Price], [Opening Net Amount], [Closing Price], [Closing Net Amount], [Gain], [Loss]," +
                     " substr([Opening Date], 1, 10), substr([Closing Date], 1, 10), [Brokerage] FROM [Gains & Losses] ORDER BY [ID]"));
             Assert.Contains(messages, message => message.Contains("Zecco is currently unsupported"));
+            Assert.Contains(messages, message => message.Contains("moved.txt] does not exist"));
         }
 
         [Fact]

@@ -154,6 +154,26 @@ namespace Tests
         }
 
         [Fact]
+        public void TiersOfAThousandSharesOrMoreAreKeptWhenTheSettingsAreSavedAgain()
+        {
+            Run(mainForm =>
+            {
+                BrokerageSettings brokerageSettings = mainForm.Settings.BrokerageSettings;
+                brokerageSettings.CommissionRateBasis = "Shares (Tiered)";
+                brokerageSettings.CommissionRateTierList = new List<CommissionRateTier> {
+                    new CommissionRateTier(brokerageSettings) { MinimumShares = 1, MaximumShares = 999, Rate = 0.01m },
+                    new CommissionRateTier(brokerageSettings) { MinimumShares = 1000, Rate = 0.005m } };
+                SettingsForm form = new SettingsForm(mainForm);
+                form.Show();
+                Application.DoEvents();
+
+                Assert.Empty(Save(form));
+                Assert.Equal(2, brokerageSettings.CommissionRateTierList.Count);
+                Assert.Equal(1000, brokerageSettings.CommissionRateTierList[1].MinimumShares);
+            });
+        }
+
+        [Fact]
         public void TickerDetailsReportHoldsTheChosenSectionsOfEachDisplayedTicker()
         {
             Run(mainForm =>
