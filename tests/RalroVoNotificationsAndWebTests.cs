@@ -148,13 +148,14 @@ namespace Tests
                 pages.SelectedItem = "Google Finance (Financials)";
                 Assert.Equal("http://www.google.com/finance?q=NYSE:AAA&fstype=ii", mainForm.webBrowserURLTextBox.Text);
 
-                // A page is made from the address shown; an empty name is refused first.
-                mainForm.webBrowserURLTextBox.Text = "http://quotes.example/q?s=AAA&x=NYSE";
+                // A page is made from the address shown; an empty name is refused first. The ticker
+                // and exchange become placeholders only where they stand alone after the host.
+                mainForm.webBrowserURLTextBox.Text = "http://nyse.quotes.example/q?s=AAA&x=NYSE&list=nysearca";
                 List<string> messages = Answer(() => mainForm.CreateNewMyWebPage(),
                     form => Save(form, string.Empty, null),
                     form => Save(form, "Quotes", null));
                 Assert.Equal(new[] { "Name is required." }, messages.ToArray());
-                Assert.Equal("Quotes http://quotes.example/q?s=#ticker#&x=#exchange#", Rows("SELECT [Name], [URL] FROM [My Web Pages] WHERE [Name] = 'Quotes'"));
+                Assert.Equal("Quotes http://nyse.quotes.example/q?s=#ticker#&x=#exchange#&list=nysearca", Rows("SELECT [Name], [URL] FROM [My Web Pages] WHERE [Name] = 'Quotes'"));
                 Assert.Equal("Quotes", pages.Text);
 
                 // An empty address is refused; the page keeps its new name and address.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 
 namespace RalroVo
@@ -170,9 +171,18 @@ namespace RalroVo
                 }
                 else
                 {
-                    // Ticker first, then exchange, both through MyWebPages.ReplaceString.
-                    myWebPageURL = MyWebPages.ReplaceString(url, ticker, "#ticker#");
-                    myWebPageURL = MyWebPages.ReplaceString(myWebPageURL, exchange, "#exchange#");
+                    // Ticker first, then exchange, each without case and only where it stands
+                    // alone after the host: for ticker F, neither "finance" nor a host such as
+                    // "f.example" changes. An empty ticker or exchange is not replaced.
+                    string aloneAfterHost = @"(?<=[^/:][/?].*)(?<![a-z0-9]){0}(?![a-z0-9])";
+                    if (ticker.Length > 0)
+                    {
+                        myWebPageURL = Regex.Replace(myWebPageURL, string.Format(aloneAfterHost, Regex.Escape(ticker)), "#ticker#", RegexOptions.IgnoreCase);
+                    }
+                    if (exchange.Length > 0)
+                    {
+                        myWebPageURL = Regex.Replace(myWebPageURL, string.Format(aloneAfterHost, Regex.Escape(exchange)), "#exchange#", RegexOptions.IgnoreCase);
+                    }
                 }
                 InsertRecord(myWebPageName, myWebPageURL);
             }
