@@ -149,7 +149,10 @@ namespace Tests
                     "SECTION_HEADER^Historical Prices",
                     "ALPH^12/1/2026^10.00^10.50^9.90^10.20^120000",
                     "ALPH^12/2/2026^10.20^ten^10.00^10.40^90000",
-                    "ALPH^12/3/2026^10.40^10.60^10.30^10.50^80000");
+                    "ALPH^12/3/2026^10.40^10.60^10.30^10.50^80000",
+                    // A note with a pipe, which separates the records of the bulk file.
+                    "SECTION_HEADER^Stock Buybacks",
+                    "ALPH^12/2/2026^100000^5000000^Repurchase of 100,000 shares | open market");
                 dataCollection.DownloadAndProcessFile(daily(1), true);
                 return true;
             });
@@ -158,6 +161,7 @@ namespace Tests
             Assert.Contains("AddHistoricalPriceRecordToListAndConditionallyExecute", ErrorReports.Taken[0]);
             Assert.Equal(2L, Convert.ToInt64(Scalar(file, "SELECT COUNT(*) FROM [Historical Prices] WHERE [Ticker] = 'ALPH'")));
             Assert.Equal(10.50m, Decimal(Scalar(file, "SELECT [Close] FROM [Historical Prices] WHERE [Date] = '2026-12-03 00:00:00'")));
+            Assert.Equal("Repurchase of 100000 shares  open market", Scalar(file, "SELECT [Notes] FROM [Stock Buybacks] WHERE [Ticker] = 'ALPH'"));
         }
 
         // Runs Starter.Main on the forms thread; once the grid is first loaded, step is called

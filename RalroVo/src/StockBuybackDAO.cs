@@ -161,8 +161,9 @@ namespace RalroVo
                         StringBuilder sb = new StringBuilder();
                         foreach (StockBuybackRow stockBuybackRow in stockBuybackRows)
                         {
-                            // Records are separated by '|' and fields by ',', so no field, Notes
-                            // included, may contain either character. Each record is
+                            // Records are separated by '|' and fields by ',', so no field may
+                            // contain either character: the data collection drops the commas of
+                            // Notes, and its '|' is dropped here. Each record is
                             // Ticker,Date,Shares,Value,Notes with no trailing comma, unlike the
                             // ratings file, and the file has no final newline.
                             if (sb.ToString().Length > 0)
@@ -173,7 +174,7 @@ namespace RalroVo
                             sb.Append(DateFormatInfo.GetDBStringForBulkInsertFromDateTime(stockBuybackRow.Date) + ",");
                             sb.Append(stockBuybackRow.Shares + ",");
                             sb.Append(stockBuybackRow.Value + ",");
-                            sb.Append(stockBuybackRow.Notes);
+                            sb.Append(stockBuybackRow.Notes.Replace("|", string.Empty));
                         }
 
                         string tempPath = System.IO.Path.GetTempPath();
