@@ -57,8 +57,8 @@ namespace RalroVo
                                 if (System.IO.File.Exists(fileName))
                                 {
                                     System.IO.File.Delete(fileName);
-                                    break;
                                 }
+                                break;
                             }
                             catch
                             {
