@@ -817,7 +817,7 @@ namespace DatabaseAdministration
                         {
                             try
                             {
-                                string url                              = @"http://www.microsoft.com/downloads/info.aspx?na=41&srcfamilyid=26435597-b28e-4568-9d16-017bdf47abdc&srcdisplaylang=en&u=http%3a%2f%2fdownload.microsoft.com%2fdownload%2f8%2f4%2fD%2f84DFA98B-CA99-4D53-81C5-CECFF9D20A38%2fSQLEXPR.EXE";
+                                string url                              = @"https://www.microsoft.com/downloads/info.aspx?na=41&srcfamilyid=26435597-b28e-4568-9d16-017bdf47abdc&srcdisplaylang=en&u=https%3a%2f%2fdownload.microsoft.com%2fdownload%2f8%2f4%2fD%2f84DFA98B-CA99-4D53-81C5-CECFF9D20A38%2fSQLEXPR.EXE";
                                 HttpWebRequest req                      = (HttpWebRequest)WebRequest.Create(url);
                                 req.KeepAlive                           = false;
                                 req.ReadWriteTimeout                    = 1200000;
